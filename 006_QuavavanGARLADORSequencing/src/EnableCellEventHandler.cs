@@ -1,0 +1,7 @@
+namespace Quavavan.GARLADOR.Sequencing
+{
+  /// <summary>
+  /// Signature for handlers that receive DataGridEnableEventArgs.
+  /// </summary>
+  public delegate void EnableCellEventHandler(object sender, DataGridEnableEventArgs e);
+}
