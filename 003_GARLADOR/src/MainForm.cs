@@ -29,6 +29,9 @@ internal partial class MainForm : Form
 		AddSequencingJobs();
 		AddImportJobs();
 		AddUICoreJobs();
+		AddLabelPartSetupJobs();
+		AddDataCommWizardJobs();
+		AddEditorDialogJobs();
 	}
 
 	// Each part's jobs join the menu in a file of their own.
@@ -36,6 +39,9 @@ internal partial class MainForm : Form
 	partial void AddSequencingJobs();
 	partial void AddImportJobs();
 	partial void AddUICoreJobs();
+	partial void AddLabelPartSetupJobs();
+	partial void AddDataCommWizardJobs();
+	partial void AddEditorDialogJobs();
 
 	/// <summary>Adds an item under the top menu whose name (without '&amp;') is given.</summary>
 	internal ToolStripMenuItem AddJob(string topMenu, string text, Action job)
