@@ -1,0 +1,82 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using Xunit;
+
+namespace GARLADOR.Tests
+{
+	/// <summary>
+	/// An install folder for tests: a temp folder whose bin/QuavavanParts.mdb is made from the SQL that
+	/// ships with 005, with HKLM Software\Quavavan\GARLADOR InstallPath pointing at it (in a Mono
+	/// registry store of the tests' own). Test classes using it join [Collection("PartsDatabase")].
+	/// </summary>
+	public class PartsDatabaseFixture : IDisposable
+	{
+		public readonly string InstallPath = Path.Combine(Path.GetTempPath(), "GARLADOR.Tests." + Guid.NewGuid().ToString("N")) + "/";
+
+		static PartsDatabaseFixture()
+		{
+			Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Path.GetTempPath(), "GARLADOR.Tests.registry"));
+		}
+
+		public PartsDatabaseFixture()
+		{
+			Registry.LocalMachine.CreateSubKey("Software\\Quavavan\\GARLADOR").SetValue("InstallPath", InstallPath);
+			Reset();
+		}
+
+		public string DatabaseFile
+		{
+			get { return InstallPath + "bin/QuavavanParts.mdb"; }
+		}
+
+		/// <summary>
+		/// Makes the database anew from the shipped SQL.
+		/// </summary>
+		public void Reset()
+		{
+			File.Delete(DatabaseFile);
+			Install.CreateDatabase(InstallPath, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sql/QuavavanParts.sql"));
+		}
+
+		public void Dispose()
+		{
+			Directory.Delete(InstallPath, true);
+		}
+
+		/// <summary>
+		/// Runs action, closing each message box it shows, and returns the messages shown.
+		/// </summary>
+		public static List<string> MessagesShown(Action action)
+		{
+			List<string> shown = new List<string>();
+			Timer timer = new Timer();
+			timer.Interval = 100;
+			timer.Tick += delegate {
+				foreach (Form form in Application.OpenForms) {
+					FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+					if (text != null) {
+						shown.Add((string)text.GetValue(form));
+						form.Close();
+						break;
+					}
+				}
+			};
+			timer.Start();
+			try {
+				action();
+			} finally {
+				timer.Dispose();
+			}
+			return shown;
+		}
+	}
+
+	[CollectionDefinition("PartsDatabase")]
+	public class PartsDatabaseCollection : ICollectionFixture<PartsDatabaseFixture>
+	{
+	}
+}
