@@ -9,22 +9,22 @@ using Xunit;
 namespace GARLADOR.Tests
 {
 	/// <summary>
-	/// An install folder for tests: a temp folder whose bin/QuavavanParts.mdb is made from the SQL that
-	/// ships with 005, with HKLM Software\Quavavan\GARLADOR InstallPath pointing at it (in a Mono
-	/// registry store of the tests' own). Test classes using it join [Collection("PartsDatabase")].
+	/// An install folder for tests: a temp folder whose bin/QuavavanParts.mdb is made from the SQL
+	/// that ships with 005. HKLM Software\Quavavan\GARLADOR InstallPath points at it while the
+	/// fixture lives (the value before is put back). Test classes using it join
+	/// [Collection("PartsDatabase")].
 	/// </summary>
 	public class PartsDatabaseFixture : IDisposable
 	{
 		public readonly string InstallPath = Path.Combine(Path.GetTempPath(), "GARLADOR.Tests." + Guid.NewGuid().ToString("N")) + "/";
 
-		static PartsDatabaseFixture()
-		{
-			Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Path.GetTempPath(), "GARLADOR.Tests.registry"));
-		}
+		private readonly RegistryKey key = Registry.LocalMachine.CreateSubKey("Software\\Quavavan\\GARLADOR");
+		private readonly object installPathBefore;
 
 		public PartsDatabaseFixture()
 		{
-			Registry.LocalMachine.CreateSubKey("Software\\Quavavan\\GARLADOR").SetValue("InstallPath", InstallPath);
+			installPathBefore = key.GetValue("InstallPath");
+			key.SetValue("InstallPath", InstallPath);
 			Reset();
 		}
 
@@ -44,6 +44,10 @@ namespace GARLADOR.Tests
 
 		public void Dispose()
 		{
+			if (installPathBefore == null)
+				key.DeleteValue("InstallPath");
+			else
+				key.SetValue("InstallPath", installPathBefore);
 			Directory.Delete(InstallPath, true);
 		}
 
