@@ -6,8 +6,6 @@ using Quavavan.GARLADOR.UICore;
 using Quavavan.GARLADOR.PartsDatabase;
 using Quavavan.GARLADOR.Sequencing;
 
-namespace GARLADOR
-{
     static unsafe partial class Module
     {
         #region Generated
@@ -693,4 +691,3 @@ namespace GARLADOR
 
         #endregion
     }
-}
