@@ -41,6 +41,7 @@ namespace Quavavan.GARLADOR.DateTime
 			this.second = 0;
 			this.AM = true;
 			this.militaryTime = false;
+			this.recordCopies = 1;
 			this.Formats.Add("MM");
 			this.Formats.Add(@"\/");
 			this.Formats.Add("dd");
