@@ -12,6 +12,7 @@ internal partial class MainForm
 		AddJob("Format", "Date/Time...", () =>
 		{
 			DateTimeDataDefinition data = new DateTimeDataDefinition();
+			// The editor hands over the label the text starts on; the stand-in has one page of labels.
 			data.StartingLabel = 1;
 			dateTimeForm = new DateTimeForm(data);
 			if (dateTimeForm.ShowDialog(this) == DialogResult.OK)
