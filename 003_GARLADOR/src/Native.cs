@@ -1,6 +1,7 @@
 // Declarations of the native MFC editor's types and functions that 003's Module names. The
 // native code is not in this repo and is not rebuilt: the types are empty unless Module reads a
 // field, and a call to an extern below fails at run time, so only Module's managed paths run.
+// CLabel, CObList and CPart are part's (002_part), which the editor shares with the renderer.
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
@@ -42,10 +43,8 @@ internal struct CBaseVIEW { }
 internal struct CWaitCursor { }
 internal struct CCmdUI { }
 internal struct CDataExchange { }
-internal struct CLabel { }
 internal struct CLabelList { }
 internal struct CSelLabelList { }
-internal struct CPart { }
 internal struct CUndoMgr { }
 internal struct CUserDefault { }
 internal struct CLinkedObject { }
@@ -65,11 +64,6 @@ internal struct DateTimeData { }
 internal struct ImportData { }
 internal struct bf { }
 internal struct cc { }
-
-/// <summary>
-/// A list node: the next node's pointer comes first and the element sits at +8.
-/// </summary>
-internal struct CObList { internal struct CNode { } }
 
 [StructLayout(LayoutKind.Explicit)]
 internal struct CArchive { [FieldOffset(24)] public int m_nMode; }
