@@ -178,6 +178,7 @@ namespace Quavavan.GARLADOR.Sequencing
             this.editSuffix.MaxLength = ((int)(resources.GetObject("editSuffix.MaxLength")));
             this.editSuffix.Multiline = ((bool)(resources.GetObject("editSuffix.Multiline")));
             this.editSuffix.Name = "editSuffix";
+            this.editSuffix.TextChanged += new System.EventHandler(this.editStartString_TextChanged);
             this.editSuffix.PasswordChar = ((char)(resources.GetObject("editSuffix.PasswordChar")));
             this.editSuffix.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("editSuffix.RightToLeft")));
             this.editSuffix.ScrollBars = ((System.Windows.Forms.ScrollBars)(resources.GetObject("editSuffix.ScrollBars")));
@@ -203,6 +204,7 @@ namespace Quavavan.GARLADOR.Sequencing
             this.editPrefix.MaxLength = ((int)(resources.GetObject("editPrefix.MaxLength")));
             this.editPrefix.Multiline = ((bool)(resources.GetObject("editPrefix.Multiline")));
             this.editPrefix.Name = "editPrefix";
+            this.editPrefix.TextChanged += new System.EventHandler(this.editStartString_TextChanged);
             this.editPrefix.PasswordChar = ((char)(resources.GetObject("editPrefix.PasswordChar")));
             this.editPrefix.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("editPrefix.RightToLeft")));
             this.editPrefix.ScrollBars = ((System.Windows.Forms.ScrollBars)(resources.GetObject("editPrefix.ScrollBars")));
@@ -231,6 +233,7 @@ namespace Quavavan.GARLADOR.Sequencing
             this.chkbxSuffix.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("chkbxSuffix.ImeMode")));
             this.chkbxSuffix.Location = ((System.Drawing.Point)(resources.GetObject("chkbxSuffix.Location")));
             this.chkbxSuffix.Name = "chkbxSuffix";
+            this.chkbxSuffix.CheckedChanged += new System.EventHandler(this.chkbxSuffix_CheckedChanged);
             this.chkbxSuffix.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("chkbxSuffix.RightToLeft")));
             this.chkbxSuffix.Size = ((System.Drawing.Size)(resources.GetObject("chkbxSuffix.Size")));
             this.chkbxSuffix.TabIndex = ((int)(resources.GetObject("chkbxSuffix.TabIndex")));
@@ -256,6 +259,7 @@ namespace Quavavan.GARLADOR.Sequencing
             this.chkbxPrefix.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("chkbxPrefix.ImeMode")));
             this.chkbxPrefix.Location = ((System.Drawing.Point)(resources.GetObject("chkbxPrefix.Location")));
             this.chkbxPrefix.Name = "chkbxPrefix";
+            this.chkbxPrefix.CheckedChanged += new System.EventHandler(this.chkbxPrefix_CheckedChanged);
             this.chkbxPrefix.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("chkbxPrefix.RightToLeft")));
             this.chkbxPrefix.Size = ((System.Drawing.Size)(resources.GetObject("chkbxPrefix.Size")));
             this.chkbxPrefix.TabIndex = ((int)(resources.GetObject("chkbxPrefix.TabIndex")));

@@ -1180,7 +1180,7 @@ namespace Quavavan.GARLADOR.Sequencing
 
 		private void editStartEndString_Leave(object sender, EventArgs e)
 		{
-			SequenceData Sequence;
+			SequenceData Sequence = new SequenceData();
 
 			Sequence.SerialType = Convert.ToUInt32(SequenceDataTable.Rows[CurrentRow]["Type"].ToString());
 			string SequenceKey = SequenceDataTable.Rows[CurrentRow]["SequenceKey"].ToString();
@@ -1559,7 +1559,7 @@ namespace Quavavan.GARLADOR.Sequencing
 				{
 					SequenceDataTable.Rows[i-1]["Comp"] = i;
 				}
-				e.Row["Comp"] = SequenceDataTable.Rows.Count + 1;
+				e.Row["Comp"] = SequenceDataTable.Rows.Count;
 			}
 		}
 
@@ -1686,6 +1686,8 @@ namespace Quavavan.GARLADOR.Sequencing
 				DR["SequenceKey"]  = Sequence.SequencingKey;
 				SequenceDataTable.Rows.Add(DR);
 			}
+			// The grid shows rows added to an empty table only after a reset of its list.
+			((CurrencyManager)this.BindingContext[FormDataSet, "Sequence"]).Refresh();
 
 			UpdatePreview();
 		}

@@ -8,7 +8,7 @@ namespace Quavavan.GARLADOR.Sequencing
     /// Produces label text runs. Each constructor fills the data for one kind of run, so only the
     /// matching Get method is meant to be called after it.
     /// </summary>
-    public class Sequencer
+    public partial class Sequencer
     {
         private string SequencingKey;
         private string OriginalKey;

@@ -152,7 +152,7 @@ namespace Quavavan.GARLADOR.Sequencing
       this.Controls.Add(btnSimpleToAdvanced);
       this.Controls.Add(btnCancel);
       this.Controls.Add(btnOK);
-      this.Controls.Add(seqDataPage1);
+      this.tabpageData.Controls.Add(seqDataPage1);
       this.Controls.Add(tabControl);
       this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
       this.MaximizeBox = false;
