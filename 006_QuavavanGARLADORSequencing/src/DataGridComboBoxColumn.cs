@@ -43,6 +43,8 @@ namespace Quavavan.GARLADOR.Sequencing
 		{
 			if (readOnly || !IsCellEnabled(rowNum))
 				return;
+			if (comboBox.Items.Count == 0)
+				BindList();
 			editSource = null;
 			comboBox.SelectedValue = Convert.ToInt32(base.GetColumnValueAtRow(source, rowNum));
 			editSource = source;
@@ -51,6 +53,20 @@ namespace Quavavan.GARLADOR.Sequencing
 			comboBox.Visible = cellIsVisible;
 			comboBox.BringToFront();
 			comboBox.Focus();
+		}
+
+		/// <summary>
+		/// A list given while the combo had no binding context yet is bound again.
+		/// </summary>
+		private void BindList()
+		{
+			object list = comboBox.DataSource;
+			string displayMember = comboBox.DisplayMember;
+			string valueMember = comboBox.ValueMember;
+			comboBox.DataSource = null;
+			comboBox.DataSource = list;
+			comboBox.DisplayMember = displayMember;
+			comboBox.ValueMember = valueMember;
 		}
 
 		/// <summary>

@@ -196,7 +196,7 @@ namespace Quavavan.GARLADOR.Sequencing
 		/// </summary>
 		private void ShowLabelsOn()
 		{
-			uint skipPattern = (uint)Array.IndexOf(skipButtons, Array.Find(skipButtons, button => button.Checked));
+			uint skipPattern = CheckedSkipPattern();
 			string[] labels = new string[20];
 			for (int index = 0; index < labels.Length; index++)
 				labels[index] = (SequencingFormData.StartingLabel + index * (skipPattern + 1)).ToString();
@@ -223,7 +223,12 @@ namespace Quavavan.GARLADOR.Sequencing
 		{
 			SequencingFormData.Copies = (uint)nudCopies.Value;
 			SequencingFormData.VerticalRows = chkbxVerticalLabelsDown.Checked ? (uint)nudVerticalLabelsDown.Value : 0;
-			SequencingFormData.SkipPattern = (uint)Array.IndexOf(skipButtons, Array.Find(skipButtons, button => button.Checked));
+			SequencingFormData.SkipPattern = CheckedSkipPattern();
+		}
+
+		private uint CheckedSkipPattern()
+		{
+			return (uint)Array.IndexOf(skipButtons, Array.Find(skipButtons, button => button.Checked));
 		}
 	}
 }

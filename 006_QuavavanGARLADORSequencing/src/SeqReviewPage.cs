@@ -1668,6 +1668,9 @@ namespace Quavavan.GARLADOR.Sequencing
 			}
 
 			// Clear all items to eliminate duplicates.
+			// The grid is bound again once the rows are in: it cannot follow a table refilled from
+			// empty row by row.
+			dgridSequenceComponents.SetDataBinding(null, "");
 			SequenceDataTable.Clear();
 
 			int SequenceCount = AdvancedSequencingFormData.SequenceCount;
@@ -1686,8 +1689,7 @@ namespace Quavavan.GARLADOR.Sequencing
 				DR["SequenceKey"]  = Sequence.SequencingKey;
 				SequenceDataTable.Rows.Add(DR);
 			}
-			// The grid shows rows added to an empty table only after a reset of its list.
-			((CurrencyManager)this.BindingContext[FormDataSet, "Sequence"]).Refresh();
+			dgridSequenceComponents.SetDataBinding(FormDataSet, "Sequence");
 
 			UpdatePreview();
 		}

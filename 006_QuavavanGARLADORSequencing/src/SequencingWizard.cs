@@ -146,7 +146,8 @@ namespace Quavavan.GARLADOR.Sequencing
 		private void ShowPage(UserControl page)
 		{
 			CurrentPage = page;
-			page.BringToFront();
+			foreach (Control pageControl in DisplayPanel.Controls)
+				pageControl.Visible = (pageControl == page);
 			btnBack.Enabled = (page != seqDataPage1);
 			btnNext.Enabled = false;
 			btnFinish.Enabled = false;
