@@ -57,12 +57,14 @@ namespace GARLADOR.Tests
 		public static List<string> MessagesShown(Action action)
 		{
 			List<string> shown = new List<string>();
+			List<Form> closed = new List<Form>();
 			Timer timer = new Timer();
 			timer.Interval = 100;
 			timer.Tick += delegate {
 				foreach (Form form in Application.OpenForms) {
 					FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-					if (text != null) {
+					if (text != null && !closed.Contains(form)) {
+						closed.Add(form);
 						shown.Add((string)text.GetValue(form));
 						form.Close();
 						break;
