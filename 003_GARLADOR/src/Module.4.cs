@@ -183,6 +183,25 @@ internal partial class Module {
     }
 
     /// <summary>
+    /// Hands the part the label part setup dialog chose to the editor, the program's main window:
+    /// true applies the new part to the open file, false puts the file's original part back.
+    /// </summary>
+    public static void alk(Quavavan.GARLADOR.PartsDatabase.LabelPart part, bool bApply) {
+        foreach (System.Windows.Forms.Form form in System.Windows.Forms.Application.OpenForms) {
+            MainForm editor = form as MainForm;
+            if (editor == null) {
+                continue;
+            }
+            if (bApply) {
+                editor.ApplyLabelPart(part);
+            } else {
+                editor.RestoreLabelPart(part);
+            }
+            return;
+        }
+    }
+
+    /// <summary>
     /// The tabbed import dialog on the wrapper's definition, in the definition's mode. Only OK
     /// returns true; the definition then holds what the user chose.
     /// </summary>
