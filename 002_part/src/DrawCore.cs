@@ -383,10 +383,12 @@ internal class Module {
     [SuppressUnmanagedCodeSecurityAttribute]
     public static extern void AfxThrowMemoryException();
     
+    [DllImport("partrenderer")]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurityAttribute]
     public unsafe static extern void operator_delete(void* pointer);
     
+    [DllImport("partrenderer")]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurityAttribute]
     public unsafe static extern void* operator_new(uint bytes);
@@ -446,6 +448,7 @@ internal class Module {
     [SuppressUnmanagedCodeSecurityAttribute]
     public unsafe static extern CPart* ConstructPart(CPart* self);
     
+    [DllImport("partrenderer")]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurityAttribute]
     public unsafe static extern void DestroyWindowDC(CWindowDC* self);
@@ -467,10 +470,12 @@ internal class Module {
     [SuppressUnmanagedCodeSecurityAttribute]
     public unsafe static extern CDC* ConstructDC(CDC* self);
     
+    [DllImport("partrenderer")]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurityAttribute]
     public unsafe static extern CWnd* FromHandle(HWND__* hWnd);
     
+    [DllImport("partrenderer")]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SpecialName]
     [SuppressUnmanagedCodeSecurityAttribute]
@@ -513,15 +518,18 @@ internal class Module {
     [SuppressUnmanagedCodeSecurityAttribute]
     public static extern void AfxThrowInvalidArgException();
     
+    [DllImport("partrenderer")]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SpecialName]
     [SuppressUnmanagedCodeSecurityAttribute]
     public unsafe static extern CTemplate* ConstructTemplate(CTemplate* self, CLabel* baseLabel, CObList* useableFields);
     
+    [DllImport("partrenderer")]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurityAttribute]
     public unsafe static extern int GetWidth(CTemplate* self);
     
+    [DllImport("partrenderer")]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurityAttribute]
     public unsafe static extern int GetHeight(CTemplate* self);
@@ -534,14 +542,17 @@ internal class Module {
     [SuppressUnmanagedCodeSecurityAttribute]
     public unsafe static extern ATL.b* GetEncoding(CTemplate* self, ATL.b* pInOut);
     
+    [DllImport("partrenderer")]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurityAttribute]
     public unsafe static extern void* GetPartHandle(CTemplate* self, CDC* pdc, int itemNo);
     
+    [DllImport("partrenderer")]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurityAttribute]
     public unsafe static extern void GetUnlockedObjectTypes(CTemplate* self, int* types);
     
+    [DllImport("libc")]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurityAttribute]
     public unsafe static extern void* malloc(uint _size);
@@ -549,10 +560,12 @@ internal class Module {
     /// <summary>
     /// The count returned here sets the size of the buffer that GetUnlockedObjectTypes fills.
     /// </summary>
+    [DllImport("partrenderer")]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurityAttribute]
     public unsafe static extern int GetUnlockedObjectTypesCount_(CTemplate* self);
     
+    [DllImport("partrenderer")]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurityAttribute]
     public unsafe static extern void FreeTemplates_(CTemplate* self);
@@ -575,6 +588,16 @@ internal class Module {
     [SuppressUnmanagedCodeSecurityAttribute]
     public unsafe static extern CStringArray* ConstructStringArray(CStringArray* self);
 
+    [DllImport("partrenderer")]
+    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [SuppressUnmanagedCodeSecurityAttribute]
+    public static extern int __crt_dll_initialize();
+    
+    [DllImport("partrenderer")]
+    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [SuppressUnmanagedCodeSecurityAttribute]
+    public static extern int __crt_dll_terminate();
+    
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurityAttribute]
     public unsafe static extern int _DllMainCRTStartup(void* hinstDLL, uint fdwReason, void* lpreserved);
