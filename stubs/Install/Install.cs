@@ -1,7 +1,7 @@
 // Stand-in for GARLADOR's Windows installer: makes the install folder the code reads. It writes
 // HKLM Software\Quavavan\GARLADOR InstallPath (in Mono's registry store) and creates
 // <InstallPath>bin/QuavavanParts.mdb (a SQLite file) from the parts database that ships with 005 as
-// SQL, each only when it is missing. ./garlador runs it: mono install.exe INSTALLPATH SQLFILE
+// SQL when it is missing. ./garlador runs it: mono install.exe INSTALLPATH SQLFILE
 using System.IO;
 using Microsoft.Win32;
 using Mono.Data.Sqlite;
@@ -11,8 +11,7 @@ public static class Install
 	public static void Main(string[] args)
 	{
 		RegistryKey key = Registry.LocalMachine.CreateSubKey("Software\\Quavavan\\GARLADOR");
-		if (key.GetValue("InstallPath") == null)
-			key.SetValue("InstallPath", args[0]);
+		key.SetValue("InstallPath", args[0]);
 		CreateDatabase(key.GetValue("InstallPath").ToString(), args[1]);
 		key.Close();
 	}
