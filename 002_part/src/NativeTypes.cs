@@ -16,6 +16,11 @@ public struct CLabel {
 public unsafe struct CObList {
     internal int m_nCount;
     internal int* m_pTypes;
+
+    /// <summary>
+    /// A node of the list, which 003's Module walks in the editor's lists.
+    /// </summary>
+    public struct CNode { }
 }
 
 internal struct CTemplate { }
