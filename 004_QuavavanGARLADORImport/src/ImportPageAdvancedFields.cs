@@ -8,8 +8,6 @@ using System.Windows.Forms;
 using System.Reflection;
 using System.Resources;
 using System.Runtime.InteropServices; //unmanaged code calls
-using Quavavan.GARLADOR.LowLevel.Template;
-using Quavavan.GARLADOR.LowLevel.ObjectDraw;
 
 
 namespace Quavavan.GARLADOR.Import
