@@ -818,7 +818,7 @@ namespace Quavavan.GARLADOR.Import
 		private void CreateManualGridStyle()
 		{
 			// In case the manual grid style already exists, remove it
-			if (dgridIncluded.TableStyles.Contains(dataGridTableStyleManual))
+			if (dataGridTableStyleManual != null && dgridIncluded.TableStyles.Contains(dataGridTableStyleManual))
 				dgridIncluded.TableStyles.Remove(dataGridTableStyleManual);
 
 			// Create the tablestyle that will be used to define the appearance of the
@@ -865,7 +865,7 @@ namespace Quavavan.GARLADOR.Import
 		private void CreateAutoGridStyle()
 		{
 			// If the gtrid style for automatic import alrady exists, remove it
-			if (dgridIncluded.TableStyles.Contains(dataGridTableStyleAuto))
+			if (dataGridTableStyleAuto != null && dgridIncluded.TableStyles.Contains(dataGridTableStyleAuto))
 				dgridIncluded.TableStyles.Remove(dataGridTableStyleAuto);
             
 			dataGridTableStyleAuto = new DataGridTableStyle();
@@ -916,7 +916,7 @@ namespace Quavavan.GARLADOR.Import
 		
 		private void FillManualGridFieldDropDown()
 		{
-			if (dgridIncluded.TableStyles.Contains(dataGridTableStyleManual))
+			if (dataGridTableStyleManual != null && dgridIncluded.TableStyles.Contains(dataGridTableStyleManual))
 			{
 				// Fill the comboboxes with all the fields available in the selected datasource
 				// and an empty field
