@@ -11,7 +11,7 @@ namespace System.Data.OleDb
 		Integer = 3
 	}
 
-	internal class OleDbCommand
+	internal partial class OleDbCommand
 	{
 		internal SqliteCommand Sqlite = new SqliteCommand();
 

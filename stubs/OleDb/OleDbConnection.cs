@@ -7,7 +7,7 @@ using Mono.Data.Sqlite;
 
 namespace System.Data.OleDb
 {
-	internal class OleDbConnection
+	internal partial class OleDbConnection
 	{
 		internal SqliteConnection Sqlite = new SqliteConnection();
 
@@ -27,7 +27,7 @@ namespace System.Data.OleDb
 			if (Sqlite.State == ConnectionState.Closed) {
 				DbConnectionStringBuilder builder = new DbConnectionStringBuilder();
 				builder.ConnectionString = ConnectionString;
-				string file = ((string)builder["Data Source"]).Replace('\\', Path.DirectorySeparatorChar);
+				string file = JetFile(builder);
 				Sqlite.ConnectionString = "Data Source=" + file + ";FailIfMissing=True";
 			}
 			return Sqlite;

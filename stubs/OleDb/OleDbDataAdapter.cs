@@ -4,7 +4,7 @@ using Mono.Data.Sqlite;
 
 namespace System.Data.OleDb
 {
-	internal class OleDbDataAdapter
+	internal partial class OleDbDataAdapter
 	{
 		public OleDbCommand SelectCommand { get; set; }
 
