@@ -15,7 +15,7 @@ namespace MSDASC
 		{
 			using (var form = new Form())
 			{
-				var label = new Label { Text = "Connection string (e.g. DSN=name or Driver=SQLite3;Database=file):", Location = new Point(8, 10), Size = new Size(420, 18) };
+				var label = new Label { Text = "Connection string, e.g. Provider=MSDASQL;Driver=SQLite3;Database=file", Location = new Point(8, 10), Size = new Size(420, 18) };
 				var text = new TextBox { Name = "editConnectionString", Location = new Point(8, 32), Size = new Size(420, 20) };
 				var ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Location = new Point(272, 64) };
 				var cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel, Location = new Point(353, 64) };
