@@ -1,0 +1,240 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Quavavan.GARLADOR.Import;
+using Xunit;
+
+namespace GARLADOR.Tests
+{
+	/// <summary>
+	/// The import dialogs driven through their pages as a user does, and the query building, text
+	/// loading and record selection they rest on. Sources: a text file and an Access file (SQLite)
+	/// written here, and the same file through the SQLite ODBC driver.
+	/// </summary>
+	public class ImportTests : IDisposable
+	{
+		private readonly string folder = Path.Combine(Path.GetTempPath(), "ImportTests." + Guid.NewGuid().ToString("N"));
+		private readonly string mdb;
+
+		public ImportTests()
+		{
+			Directory.CreateDirectory(folder);
+			string sql = Path.Combine(folder, "parts.sql");
+			File.WriteAllText(sql, "CREATE TABLE Parts (Name TEXT, Qty INTEGER, Color TEXT);" +
+				"INSERT INTO Parts VALUES ('bolt', 10, 'red'), ('nut', 5, 'blue'), ('screw', 7, 'red'), ('washer', 2, 'green');");
+			Install.CreateDatabase(folder, sql);
+			mdb = Path.Combine(folder, "bin", "QuavavanParts.mdb");
+		}
+
+		public void Dispose()
+		{
+			Directory.Delete(folder, true);
+		}
+
+		private string TextFile(string text)
+		{
+			string file = Path.Combine(folder, "parts.txt");
+			File.WriteAllText(file, text);
+			return file;
+		}
+
+		/// <summary>Loads a text file as the source page does on Next.</summary>
+		private ImportDataDefinition LoadText(string text, int delimiterType, string delimiter)
+		{
+			ImportDataDefinition def = Definition(0, "");
+			ImportPageSource page = new ImportPageSource { dataSourceData = def };
+			((TextBox)Get(page, "editDataSource")).Text = TextFile(text);
+			((RadioButton)Get(page, new[] { "rbDelimiterComma", "rbDelimiterTab", "rbDelimiterOther" }[delimiterType])).Checked = true;
+			((TextBox)Get(page, "editDelimiterOther")).Text = delimiter;
+			Assert.Empty(PartsDatabaseFixture.MessagesShown(page.ControlSave));
+			return def;
+		}
+
+		private static object Get(object o, string name)
+		{
+			return o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
+		}
+
+		private static object Call(object o, string name, params object[] args)
+		{
+			return o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, args);
+		}
+
+		/// <summary>Performs a click; a message box it shows fails the test (and is closed).</summary>
+		private static void Click(object o, string name)
+		{
+			Assert.Empty(PartsDatabaseFixture.MessagesShown(() => Call(o, name, null, EventArgs.Empty)));
+		}
+
+		private static ImportDataDefinition Definition(int sourceType, string source, int maxLabels = 100)
+		{
+			ImportDataDefinition def = new ImportDataDefinition();
+			def.StartingLabel = 1;
+			def.MaxNoLabels = maxLabels;
+			def.SourceType = sourceType;
+			def.ConnectionString = source;
+			def.manualTemplate = new ManagedTemplate();
+			return def;
+		}
+
+		/// <summary>A definition of the Parts rows with the given fields, filters and sort.</summary>
+		private ImportDataDefinition Parts(int sourceType, string table, string[] fields, string filter, string sort)
+		{
+			ImportDataDefinition def = sourceType == 0 ? LoadText("bolt,10,red\nnut,5,blue\nscrew,7,red\nwasher,2,green\n", 0, "") : Definition(sourceType, mdb);
+			def.TableName = table;
+			def.IncludedFieldsCount = fields.Length;
+			fields.CopyTo(def.IncludedFields, 0);
+			def.FiltersCount = filter == null ? 0 : 1;
+			if (filter != null)
+				def.Filters[0] = new FilterDefinition { Field = fields[2], Operation = "=", Value = filter, Chain = true };
+			def.SortFieldsCount = def.SortAscOrderCount = sort == null ? 0 : 1;
+			if (sort != null)
+			{
+				def.SortFields[0] = sort;
+				def.SortAscOrder[0] = false;
+			}
+			return def;
+		}
+
+		[Fact]
+		public void WizardImportsTextFileThroughItsPages()
+		{
+			ImportDataDefinition def = Definition(0, "");
+			using (ImportWizard wizard = new ImportWizard(def, true, false))
+			{
+				Click(wizard, "btnNext_Click");
+				object source = Get(wizard, "importPageSource1");
+				((TextBox)Get(source, "editDataSource")).Text = TextFile("bolt;10;red\nnut;5;blue\nscrew;7;red\n");
+				((RadioButton)Get(source, "rbDelimiterOther")).Checked = true;
+				((TextBox)Get(source, "editDelimiterOther")).Text = ";";
+				for (int page = 1; page < 7; page++)
+					Click(wizard, "btnNext_Click");
+				Click(wizard, "btnFinish_Click");
+				Assert.Equal(DialogResult.OK, wizard.DialogResult);
+			}
+			Assert.Equal(new[] { "bolt", "10", "red", "nut", "5", "blue", "screw", "7", "red" }, def.GetCompleteImportSequence());
+		}
+
+		[Fact]
+		public void TabbedFormImportsOdbcSource()
+		{
+			ImportDataDefinition def = Definition(3, "Provider=MSDASQL;Driver=SQLite3;Database=" + mdb);
+			using (ImportDataForm form = new ImportDataForm(def, true, false))
+			{
+				TabControl tabs = (TabControl)Get(form, "tabImporting");
+				for (int tab = 1; tab < 7; tab++)
+					tabs.SelectedIndex = tab;
+				Click(form, "btnOK_Click");
+				Assert.Equal(DialogResult.OK, form.DialogResult);
+			}
+			Assert.Equal(3, def.FieldsInResultSet);
+			Assert.Equal(12, def.GetCompleteImportSequence().Length);
+		}
+
+		[Fact]
+		public void SimpleFormImportsEveryFieldOfAccessTable()
+		{
+			ImportDataDefinition def = Definition(0, "");
+			using (ImportSimpleForm form = new ImportSimpleForm(def, true, false))
+			{
+				object source = Get(form, "importSimplifiedSource1");
+				((ComboBox)Get(source, "cbDataType")).SelectedIndex = 3;
+				((TextBox)Get(source, "editDataSource")).Text = mdb;
+				// What Browse does once its file dialog closes.
+				Call(source, "ValidateSource");
+				Call(source, "ReloadTables");
+				Click(form, "btnOK_Click");
+				Assert.Equal(DialogResult.OK, form.DialogResult);
+			}
+			Assert.Equal(4, def.SourceType);
+			Assert.Equal("Parts", def.TableName);
+			Assert.Equal(new[] { "bolt", "10", "red" }, new ArraySegment<string>(def.GetCompleteImportSequence(), 0, 3));
+		}
+
+		[Theory]
+		[InlineData(false, false, "SELECT [Name], [Qty] FROM [Parts] ")]
+		[InlineData(true, false, "SELECT DISTINCT [Name], [Qty] FROM [Parts] WHERE [Qty] > 4 AND [Color] = 'red' OR [Name] LIKE 'w%' ORDER BY [Color] ASC , [Qty] DESC  ")]
+		[InlineData(true, true, "SELECT [Name] FROM [Parts]")]
+		public void QueryBuildsFieldsDistinctFiltersAndSort(bool withRest, bool edited, string expected)
+		{
+			ImportDataDefinition def = Definition(4, mdb);
+			def.TableName = "Parts";
+			def.IncludedFieldsCount = 2;
+			def.IncludedFields[0] = "Name";
+			def.IncludedFields[1] = "Qty";
+			if (withRest)
+			{
+				def.Unique = true;
+				def.FiltersCount = 3;
+				def.Filters[0] = new FilterDefinition { Field = "Qty", Operation = ">", Value = "4", Chain = true };
+				def.Filters[1] = new FilterDefinition { Field = "Color", Operation = "=", Value = "'red'", Chain = false };
+				def.Filters[2] = new FilterDefinition { Field = "Name", Operation = "LIKE", Value = "'w%'", Chain = true };
+				def.SortFieldsCount = def.SortAscOrderCount = 2;
+				def.SortFields[0] = "Color";
+				def.SortAscOrder[0] = true;
+				def.SortFields[1] = "Qty";
+			}
+			Type import = typeof(ImportDataDefinition).Assembly.GetType("Quavavan.GARLADOR.Import.Import");
+			string query = (string)import.GetMethod("Query", new[] { typeof(ImportDataDefinition), typeof(bool), typeof(string) }).Invoke(null, new object[] { def, edited, "SELECT [Name] FROM [Parts]" });
+			Assert.Equal(expected, query);
+			if (!edited)
+			{
+				def.EditedQuery = false;
+				def.QueryText = "";
+				Assert.True(def.LoadResultsTable());
+			}
+		}
+
+		[Theory]
+		[InlineData(0, "", "a,b,c\nd,e,f\n", 3, 2, "e")]
+		[InlineData(1, "", "a\tb\tc\nd\te\tf\n", 3, 2, "e")]
+		[InlineData(2, "|", "a|b|c\nd|e|f\n", 3, 2, "e")]
+		[InlineData(0, "", "a,b\n\nd,e,f\ng\n", 2, 3, "e,f")]
+		public void TextFileLoadsByDelimiterAndFirstLine(int delimiterType, string delimiter, string text, int columns, int rows, string secondRowField2)
+		{
+			DataTable table = LoadText(text, delimiterType, delimiter).dsRawData.Tables[0];
+			Assert.Equal(columns, table.Columns.Count);
+			Assert.Equal(rows, table.Rows.Count);
+			Assert.Equal(secondRowField2, table.Rows[1][1]);
+		}
+
+		[Theory]
+		[InlineData(0, "Text Import Data", new[] { "F1", "F2", "F3" }, "'red'")]
+		[InlineData(4, "Parts", new[] { "Name", "Qty", "Color" }, "'red'")]
+		public void LoadResultsTableAppliesFilterAndSort(int sourceType, string table, string[] fields, string filter)
+		{
+			ImportDataDefinition def = Parts(sourceType, table, fields, filter, fields[0]);
+			Assert.True(def.LoadResultsTable());
+			DataView results = sourceType == 0 ? def.dsRawData.Tables[1].DefaultView : def.dsRawData.Tables["Results"].DefaultView;
+			Assert.Equal(new[] { "screw", "bolt" }, new[] { results[0][0], results[1][0] });
+		}
+
+		[Fact]
+		public void SelectedRecordsLimitTheSequence()
+		{
+			ImportDataDefinition def = Parts(4, "Parts", new[] { "Name", "Qty", "Color" }, null, null);
+			def.SelectedRecordsCount = 2;
+			def.SelectedRecords[0] = 1;
+			def.SelectedRecords[1] = 3;
+			Assert.Equal(new[] { "nut", "5", "blue", "washer", "2", "green" }, def.GetCompleteImportSequence());
+			Assert.Equal(2, def.GetRecordCount());
+		}
+
+		[Theory]
+		[InlineData(4, 0)]
+		[InlineData(3, 1)]
+		public void LabelLimitHoldsTheDialogOpen(int maxLabels, int messages)
+		{
+			ImportDataDefinition def = Parts(4, "Parts", new[] { "Name" }, null, null);
+			def.MaxNoLabels = maxLabels;
+			using (ImportDataForm form = new ImportDataForm(def, true, false))
+			{
+				Assert.Equal(messages, PartsDatabaseFixture.MessagesShown(() => Call(form, "btnOK_Click", null, EventArgs.Empty)).Count);
+				Assert.Equal(messages == 0 ? DialogResult.OK : DialogResult.None, form.DialogResult);
+			}
+		}
+	}
+}
