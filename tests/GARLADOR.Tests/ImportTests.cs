@@ -76,7 +76,7 @@ namespace GARLADOR.Tests
 			def.MaxNoLabels = maxLabels;
 			def.SourceType = sourceType;
 			def.ConnectionString = source;
-			def.manualTemplate = new ManagedTemplate();
+			def.manualTemplate = ManagedTemplate.FromLabel(20000, 7500, 2, 3, 2);
 			return def;
 		}
 
