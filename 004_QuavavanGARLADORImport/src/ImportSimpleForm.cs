@@ -123,7 +123,7 @@ namespace Quavavan.GARLADOR.Import
 			this.MinimizeBox = false;
 			this.Name = "ImportSimpleForm";
 			this.ShowInTaskbar = false;
-			this.StartPosition = FormStartPosition.CenterParent;
+			this.StartPosition = FormStartPosition.CenterScreen;
 			this.Text = resources.GetString("$this.Text");
 			this.ResumeLayout(false);
 
