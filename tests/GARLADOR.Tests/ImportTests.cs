@@ -7,6 +7,10 @@ using System.Windows.Forms;
 using Quavavan.GARLADOR.Import;
 using Xunit;
 
+// Dialogs and message boxes of one test are seen by another's form watcher (Application.OpenForms
+// is one list for the process), so the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace GARLADOR.Tests
 {
 	/// <summary>
