@@ -379,12 +379,12 @@ namespace Quavavan.GARLADOR.UICore
 				// adjust image size accoring to ratio of width to height (this is a quick fix)
 				if(labelPart.Height >= labelPart.Width)
 				{
-					double ratio = labelPart.Width / labelPart.Height;
+					double ratio = (double)labelPart.Width / labelPart.Height;
 					this.templatePreview.Width = (int)(ratio * this.templatePreview.Height);
 				}
 				else if(labelPart.Width > labelPart.Height)
 				{
-					double ratio = labelPart.Height / labelPart.Width;
+					double ratio = (double)labelPart.Height / labelPart.Width;
 					this.templatePreview.Height = (int)(ratio * this.templatePreview.Width);
 				}
 
@@ -511,7 +511,7 @@ namespace Quavavan.GARLADOR.UICore
 					}
 					else if(btnConstantText.Checked)
 					{
-						parent.ActiveObject.DataType = Quavavan.GARLADOR.PartsDatabase.DataTypeEnum.ConstantText;
+						parent.ActiveObject.DataType = DataTypeEnum.ConstantText;
 						//add the constant text page
 						WizardPageBase textConst = new ConstantTextPage(base.WizardPageParent);
 						base.WizardPageParent.Pages.Insert(currPageIndex+1, textConst);
