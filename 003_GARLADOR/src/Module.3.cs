@@ -740,7 +740,7 @@ internal partial class Module {
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public unsafe static fk* SetDataCommWizardForm(fk* self, Quavavan.GARLADOR.UICore.DataCommWizardForm obj) {
+    public unsafe static fk* SetDataCommWizardForm(fk* self, Quavavan.GARLADOR.UICore.FileNewWizardCtrl obj) {
         nint address;
         address = new System.IntPtr(*(int*)self);
         System.Runtime.InteropServices.GCHandle gCHandle = (System.Runtime.InteropServices.GCHandle)address;
@@ -748,11 +748,11 @@ internal partial class Module {
         return self;
     }
 
-    public unsafe static Quavavan.GARLADOR.UICore.DataCommWizardForm GetDataCommWizardForm(fk* self) {
+    public unsafe static Quavavan.GARLADOR.UICore.FileNewWizardCtrl GetDataCommWizardForm(fk* self) {
         nint address;
         address = new System.IntPtr(*(int*)self);
         System.Runtime.InteropServices.GCHandle gCHandle = (System.Runtime.InteropServices.GCHandle)address;
-        return (Quavavan.GARLADOR.UICore.DataCommWizardForm)gCHandle.Target;
+        return (Quavavan.GARLADOR.UICore.FileNewWizardCtrl)gCHandle.Target;
     }
 
     public unsafe static void DestroyObjectPropertiesWrapper(CObjectPropertiesWrapper* self) {
