@@ -32,6 +32,8 @@ namespace Quavavan.GARLADOR.UICore
 		public FileNewWizardCtrl()
 		{
 			InitializeComponent();
+			// Subscribed before any page, so a DefineObjectsPage finds its object active.
+			this.PageShown += new WizardNextEventHandler(FileNewWizardCtrl_PageShown);
 		}
 
 		#region Windows Form Designer generated code
@@ -103,19 +105,20 @@ namespace Quavavan.GARLADOR.UICore
 		}
 
 		/// <summary>
-		/// Makes the next unlocked object the active one; the first time, its DefineObjectsPage
-		/// follows the current page.
+		/// Makes the next unlocked object's definition and its DefineObjectsPage, after the current
+		/// page, unless they are made already. The object becomes the active one when its page is
+		/// shown.
 		/// </summary>
 		public void PrepareNextObjectDefn()
 		{
 			int objectNo = activeObject.ObjectNo + 1;
 			if (objectNo < objects.Count)
-			{
-				activeObject = (ObjectDefinition)objects[objectNo];
 				return;
-			}
+			// The page is made while its object is the active one, as it reads that object.
+			ObjectDefinition current = activeObject;
 			NewObjectDefn(objectNo);
 			Pages.Insert(Pages.IndexOf(CurrentPage) + 1, new DefineObjectsPage(this));
+			activeObject = current;
 		}
 
 		/// <summary>
@@ -134,6 +137,22 @@ namespace Quavavan.GARLADOR.UICore
 			objects.Add(activeObject);
 		}
 
+		/// <summary>
+		/// The n-th DefineObjectsPage defines the n-th object: showing it makes that object active.
+		/// </summary>
+		private void FileNewWizardCtrl_PageShown(object sender, EventNextArgs e)
+		{
+			if (!(e.CurrentPage is DefineObjectsPage))
+				return;
+			int objectNo = -1;
+			for (int i = 0; i <= Pages.IndexOf(e.CurrentPage); i++)
+			{
+				if (Pages[i] is DefineObjectsPage)
+					objectNo++;
+			}
+			activeObject = (ObjectDefinition)objects[objectNo];
+		}
+
 		protected override void OnLoad(EventArgs e)
 		{
 			NewObjectDefn(0);
@@ -142,28 +161,20 @@ namespace Quavavan.GARLADOR.UICore
 		}
 
 		/// <summary>
-		/// Once the pages have handled Next: when the page after this one belongs to another object
-		/// (its DefineObjectsPage or the NoLabelsPage), the active object's pages are done, so its
-		/// definition is recorded and the next object prepared, unless the pages did so already.
+		/// Once the pages have handled Next: when the page after this one is not the active object's
+		/// (it is the next DefineObjectsPage or the NoLabelsPage, or there is none), the object's
+		/// pages are done, so its definition is recorded and the next object prepared.
 		/// </summary>
 		protected override void OnNext(EventNextArgs e)
 		{
 			base.OnNext(e);
 			if (e.Step != WizardAction.NEXT)
 				return;
-			int index = Pages.IndexOf(CurrentPage);
-			if (index + 1 < Pages.Count && !(Pages[index + 1] is DefineObjectsPage) && !(Pages[index + 1] is NoLabelsPage))
-				return;
-			int objectNo = -1;
-			for (int i = 0; i <= index; i++)
-			{
-				if (Pages[i] is DefineObjectsPage)
-					objectNo++;
-			}
-			if (activeObject.ObjectNo != objectNo)
+			int index = Pages.IndexOf(CurrentPage) + 1;
+			if (index < Pages.Count && !(Pages[index] is DefineObjectsPage) && !(Pages[index] is NoLabelsPage))
 				return;
 			AddObjectDefinition(activeObject);
-			if (objectNo != GetNoUnlockedObjects() - 1)
+			if (activeObject.ObjectNo != GetNoUnlockedObjects() - 1)
 				PrepareNextObjectDefn();
 		}
 
