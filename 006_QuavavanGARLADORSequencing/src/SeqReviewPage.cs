@@ -1180,7 +1180,7 @@ namespace Quavavan.GARLADOR.Sequencing
 
 		private void editStartEndString_Leave(object sender, EventArgs e)
 		{
-			SequenceData Sequence;
+			SequenceData Sequence = new SequenceData();
 
 			Sequence.SerialType = Convert.ToUInt32(SequenceDataTable.Rows[CurrentRow]["Type"].ToString());
 			string SequenceKey = SequenceDataTable.Rows[CurrentRow]["SequenceKey"].ToString();
@@ -1559,7 +1559,7 @@ namespace Quavavan.GARLADOR.Sequencing
 				{
 					SequenceDataTable.Rows[i-1]["Comp"] = i;
 				}
-				e.Row["Comp"] = SequenceDataTable.Rows.Count + 1;
+				e.Row["Comp"] = SequenceDataTable.Rows.Count;
 			}
 		}
 
@@ -1668,6 +1668,9 @@ namespace Quavavan.GARLADOR.Sequencing
 			}
 
 			// Clear all items to eliminate duplicates.
+			// The grid is bound again once the rows are in: it cannot follow a table refilled from
+			// empty row by row.
+			dgridSequenceComponents.SetDataBinding(null, "");
 			SequenceDataTable.Clear();
 
 			int SequenceCount = AdvancedSequencingFormData.SequenceCount;
@@ -1686,6 +1689,7 @@ namespace Quavavan.GARLADOR.Sequencing
 				DR["SequenceKey"]  = Sequence.SequencingKey;
 				SequenceDataTable.Rows.Add(DR);
 			}
+			dgridSequenceComponents.SetDataBinding(FormDataSet, "Sequence");
 
 			UpdatePreview();
 		}
