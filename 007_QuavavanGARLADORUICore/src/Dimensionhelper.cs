@@ -2,8 +2,6 @@ using System;
 using System.Globalization;
 using System.Threading;
 
-using Quavavan.GARLADOR.Common; // For the MDimension enum
-using Quavavan.GARLADOR.Control_Library;
 using Quavavan.GARLADOR.Import;
 
 namespace Quavavan.GARLADOR.UICore

@@ -1,5 +1,4 @@
 using System;
-using Quavavan.GARLADOR.DrawCore;
 
 namespace Quavavan.GARLADOR.UICore
 {

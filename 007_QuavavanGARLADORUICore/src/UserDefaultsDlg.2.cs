@@ -84,10 +84,10 @@ namespace Quavavan.GARLADOR.UICore
             this.rdBtnDefault = new System.Windows.Forms.RadioButton();
             this.tabPageLabel = new System.Windows.Forms.TabPage();
             this.outputTypeUserCtrl = new Quavavan.GARLADOR.UICore.User_Controls.OutputTypeUserCtrl();
-            this.repeatUserControl = new Quavavan.GARLADOR.UICore.User_Controls.RepeatUserControl();
-            this.partFamilyUserCtrl = new Quavavan.GARLADOR.UICore.User_Controls.PartFamilyUserCtrl();
-            this.printerTypeUserCtrl = new Quavavan.GARLADOR.UICore.User_Controls.PrinterTypeUserCtrl();
-            this.lstParts = new Quavavan.GARLADOR.UICore.User_Controls.PartListUserCtrl();
+            this.repeatUserControl = new Quavavan.GARLADOR.UICore.RepeatUserControl();
+            this.partFamilyUserCtrl = new Quavavan.GARLADOR.UICore.PartFamilyUserCtrl();
+            this.printerTypeUserCtrl = new Quavavan.GARLADOR.UICore.PrinterTypeUserCtrl();
+            this.lstParts = new Quavavan.GARLADOR.UICore.PartListUserCtrl();
             this.btnDeselect = new System.Windows.Forms.Button();
             this.editPart = new System.Windows.Forms.TextBox();
             this.label12 = new System.Windows.Forms.Label();

@@ -1,11 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Quavavan.GARLADOR.Common;
-using Quavavan.GARLADOR.CircuitProcessor;
-using Quavavan.GARLADOR.CodeGenerator;
-using Quavavan.GARLADOR.Controls;
-using Quavavan.GARLADOR.DataModel;
 using Quavavan.GARLADOR.Import;
 
 namespace Quavavan.GARLADOR.UICore

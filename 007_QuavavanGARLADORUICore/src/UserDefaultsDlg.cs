@@ -3,17 +3,10 @@ using System.Windows.Forms;
 using System.Resources;
 using System.Xml.Serialization;
 using System.Runtime.InteropServices;
-using Quavavan.GARLADOR.Templates;
-using Quavavan.GARLADOR.DrawCore;
 using Quavavan.GARLADOR.Import;
-using Quavavan.GARLADOR.AutoDate;
-using Quavavan.GARLADOR.SerializeData;
-using Quavavan.GARLADOR.PartsDatabaseUI;
 using Quavavan.GARLADOR.PartsDatabase;
 using Quavavan.GARLADOR.Sequencing;
-using Quavavan.GARLADOR.Format;
 using Quavavan.GARLADOR.UICore.User_Controls;
-using Quavavan.GARLADOR.Label_UI;
 
 
 namespace Quavavan.GARLADOR.UICore
