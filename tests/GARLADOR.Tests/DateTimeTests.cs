@@ -13,12 +13,12 @@ public class DateTimeTests
 		Thread.CurrentThread.CurrentCulture = CultureInfo.GetCultureInfo("en-US");
 	}
 
-	static T Find<T>(Control root, string name) where T : Control
+	internal static T Find<T>(Control root, string name) where T : Control
 	{
 		return (T)root.Controls.Find(name, true)[0];
 	}
 
-	static void Click(Control root, params string[] names)
+	internal static void Click(Control root, params string[] names)
 	{
 		MethodInfo onClick = typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance);
 		foreach (string name in names)
