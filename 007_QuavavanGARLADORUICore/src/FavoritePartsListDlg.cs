@@ -48,17 +48,30 @@ namespace Quavavan.GARLADOR.UICore
 		{
 			DimensionHelper.dimension = (MDimension)dimension.dimValue;
 			lstAllParts.Populate(string.Empty, "All", DimensionHelper.dimension, false);
-			lstFavoriteParts.Populate(string.Empty, "All", DimensionHelper.dimension, true);
+			// FavoritePartList holds a part once for each output it serves, so the favorites are
+			// listed through AddPart, which lists each part once.
+			foreach (LabelPart part in new PartsDBMgr().GetAllParts(string.Empty, "All", true))
+				foreach (ListViewItem item in lstAllParts.Items)
+					if (item.SubItems[4].Text == part.PartID.ToString())
+						AddFavorite(item);
+		}
+
+		/// <summary>
+		/// Lists a part of the all parts list among the favorites, unless it is there already (same
+		/// part ID in the 5th column).
+		/// </summary>
+		private void AddFavorite(ListViewItem item)
+		{
+			lstFavoriteParts.AddPart(item.SubItems[0].Text, item.SubItems[1].Text,
+				item.SubItems[2].Text, item.SubItems[3].Text, item.SubItems[4].Text);
 		}
 
 		#region Event Handlers
 
 		private void btnAdd_Click(object sender, System.EventArgs e)
 		{
-			// AddPart skips a part already in the favorites (same part ID in the 5th column).
 			foreach (ListViewItem item in lstAllParts.SelectedItems)
-				lstFavoriteParts.AddPart(item.SubItems[0].Text, item.SubItems[1].Text,
-					item.SubItems[2].Text, item.SubItems[3].Text, item.SubItems[4].Text);
+				AddFavorite(item);
 		}
 
 		private void btnRemove_Click(object sender, System.EventArgs e)
