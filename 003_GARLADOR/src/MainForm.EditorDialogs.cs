@@ -1,6 +1,4 @@
-using System;
 using System.Collections;
-using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Quavavan.GARLADOR.PartsDatabase;
@@ -10,21 +8,19 @@ using Quavavan.GARLADOR.UICore;
 // state they start from (its font table, the selected object) is held here in its plainest form.
 partial class MainForm
 {
-	private static readonly int[] fontSizes = { 8, 9, 10, 11, 12, 14, 16, 18, 20, 24, 28, 36, 48, 72 };
-
 	private ManagedInitFontData fontData;
 	private MGeneralObjectData selectedObject;
 	private MBarcodeObjectData selectedBarcode;
 
 	partial void AddEditorDialogJobs()
 	{
-		// The font table the editor hands to its font lists: the installed fonts.
-		ManagedFont[] fonts = FontFamily.Families.Select(f => new ManagedFont { fontName = f.Name, fontSizes = fontSizes }).ToArray();
-		fontData = new ManagedInitFontData { AvailableFonts = fonts, selectedFontName = FontFamily.GenericSansSerif.Name, selectedFontSize = 10 };
+		// The editor hands its font table (the user defaults' fonts) to its font lists.
+		ManagedFont[] fonts = userDefaults.AvailableFonts;
+		fontData = new ManagedInitFontData { AvailableFonts = fonts, selectedFontName = userDefaults.fontName, selectedFontSize = userDefaults.fontSize };
 		// The selected object: a barcode with its human readable text.
 		selectedObject = new MGeneralObjectData { objectType = (int)ObjectTypeEnum.Barcode, left = 2500, top = 2500, width = 15000, height = 5000 };
 		selectedBarcode = new MBarcodeObjectData { symbology = 1, ratio = 3, narrowBarWidth = 2, height = 4000 };
-		selectedBarcode.textData = new MTextObjectData { AvailableFonts = fonts, text = "12345", selectedFontName = FontFamily.GenericSansSerif.Name, selectedFontSize = 10 };
+		selectedBarcode.textData = new MTextObjectData { AvailableFonts = fonts, text = "12345", selectedFontName = userDefaults.fontName, selectedFontSize = userDefaults.fontSize };
 
 		AddJob("File", "Welcome...", ShowWelcome);
 		AddJob("Format", "Font...", ShowFont);
@@ -36,7 +32,7 @@ partial class MainForm
 	{
 		using (WelcomeDlg dlg = new WelcomeDlg())
 			if (dlg.ShowDialog(this) == DialogResult.OK)
-				Report("Welcome", "UserSelection: " + dlg.UserSelection + " (" + (int)dlg.UserSelection + ")" + Environment.NewLine + "SkipThisScreen: " + dlg.SkipThisScreen);
+				Report("Welcome", "UserSelection = " + dlg.UserSelection + " (" + (int)dlg.UserSelection + ")\r\nSkipThisScreen = " + dlg.SkipThisScreen);
 	}
 
 	private void ShowFont()
@@ -58,12 +54,12 @@ partial class MainForm
 	{
 		using (FavoritePartsListDlg dlg = new FavoritePartsListDlg())
 		{
-			dlg.InitDialog(new ManagedDimension { dimValue = (int)MDimension.Inches });
+			dlg.InitDialog(new ManagedDimension { dimValue = userDefaults.dimension });
 			if (dlg.ShowDialog(this) != DialogResult.OK)
 				return;
 		}
 		ArrayList favorites = new PartsDBMgr().GetAllParts(string.Empty, "All", true);
-		Report("Favorite parts", string.Join(Environment.NewLine, favorites.Cast<LabelPart>().Select(p => p.PartID + " " + p.Name).Distinct()));
+		Report("Favorite parts", string.Join("\r\n", favorites.Cast<LabelPart>().Select(p => p.PartID + " " + p.Name).Distinct()));
 	}
 
 	private void ShowObjectProperties()
@@ -75,16 +71,6 @@ partial class MainForm
 			selectedObject = dlg.generalData;
 			selectedBarcode = dlg.barcodeData;
 		}
-		Report("Object properties", Fields(selectedObject) + Environment.NewLine + Fields(selectedBarcode) + Environment.NewLine + Fields(selectedBarcode.textData));
-	}
-
-	/// <summary>
-	/// One "name: value" line for each field of what a dialog handed back (lists left out).
-	/// </summary>
-	private static string Fields(object data)
-	{
-		return string.Join(Environment.NewLine, data.GetType().GetFields()
-			.Where(f => !f.FieldType.IsArray && !f.FieldType.IsValueType || f.FieldType.IsPrimitive)
-			.Select(f => f.Name + ": " + f.GetValue(data)));
+		Report("Object properties", Fields(selectedObject) + "\r\n" + Fields(selectedBarcode) + "\r\n" + Fields(selectedBarcode.textData));
 	}
 }
