@@ -14,11 +14,18 @@ internal partial class MainForm
 	{
 		AddJob("File", "New Data-Comm File...", () =>
 		{
-			dataCommWizard = new FileNewWizardCtrl();
-			dataCommWizard.SelPart = CurrentPartName();
-			dataCommWizard.SelTemplate = CurrentTemplate;
-			if (dataCommWizard.ShowDialog(this) == DialogResult.OK)
-				ReportObjectDefinitions(dataCommWizard);
+			unsafe
+			{
+				// 003 keeps the wizard in its data-comm wrapper while it runs.
+				CNewDataCommWrapper dataComm;
+				Module.SetDataCommWizardForm(Module.InitDataCommWizardFormHandle(&dataComm._thisWrapper), new FileNewWizardCtrl());
+				dataCommWizard = Module.GetDataCommWizardForm(&dataComm._thisWrapper);
+				dataCommWizard.SelPart = CurrentPartName();
+				dataCommWizard.SelTemplate = CurrentTemplate;
+				if (dataCommWizard.ShowDialog(this) == DialogResult.OK)
+					ReportObjectDefinitions(dataCommWizard);
+				Module.DestroyNewDataCommWrapper(&dataComm);
+			}
 		});
 	}
 

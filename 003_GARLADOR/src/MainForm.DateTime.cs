@@ -14,9 +14,19 @@ internal partial class MainForm
 			DateTimeDataDefinition data = new DateTimeDataDefinition();
 			// The editor hands over the label the text starts on; the stand-in has one page of labels.
 			data.StartingLabel = 1;
-			dateTimeForm = new DateTimeForm(data);
-			if (dateTimeForm.ShowDialog(this) == DialogResult.OK)
-				ReportDateTime(dateTimeForm.DateTimeFormData);
+			unsafe
+			{
+				// The definition and the form stay in 003's handles while the dialog is open.
+				er definition;
+				es form;
+				Module.ahq(&definition, data);
+				Module.ahx(Module.ahv(&form), new DateTimeForm(Module.aht(&definition)));
+				dateTimeForm = Module.ahy(&form);
+				if (dateTimeForm.ShowDialog(this) == DialogResult.OK)
+					ReportDateTime(dateTimeForm.DateTimeFormData);
+				Module.ahw(&form);
+				Module.ahr(&definition);
+			}
 		});
 	}
 

@@ -28,45 +28,67 @@ partial class MainForm
 		AddJob("Edit", "Object Properties...", ShowObjectProperties);
 	}
 
-	private void ShowWelcome()
+	private unsafe void ShowWelcome()
 	{
 		using (WelcomeDlg dlg = new WelcomeDlg())
-			if (dlg.ShowDialog(this) == DialogResult.OK)
-				Report("Welcome", "UserSelection = " + dlg.UserSelection + " (" + (int)dlg.UserSelection + ")\r\nSkipThisScreen = " + dlg.SkipThisScreen);
+		{
+			CWelcomeDlgWrapper welcome;
+			Module.SetWelcomeDlg(Module.CreateWelcomeDlgRoot(&welcome._thisWrapper), dlg);
+			if (Module.ShowWelcomeDlg(&welcome) == 1)
+				Report("Welcome", "UserSelection = " + (MSelection)welcome.UserSelection + " (" + welcome.UserSelection + ")\r\nSkipThisScreen = " + welcome.SkipWelcome);
+			Module.DestroyWelcomeDlgWrapper(&welcome);
+		}
 	}
 
-	private void ShowFont()
+	private unsafe void ShowFont()
 	{
 		using (FontDlg dlg = new FontDlg(fontData))
 		{
-			if (dlg.ShowDialog(this) != DialogResult.OK)
-				return;
-			fontData.selectedFontName = dlg.SelectedFontName;
-			fontData.selectedFontSize = dlg.SelectedFontSize;
-			fontData.bold = dlg.Bold;
-			fontData.italic = dlg.Italic;
-			fontData.underline = dlg.Underline;
-			Report("Font", Fields(fontData));
+			CFontDlgWrapper font;
+			Module.ajm(Module.ajk(&font._thisWrapper), dlg);
+			if (Module.aje(&font) == 1)
+			{
+				// The name's getter builds a native string, so the name is read from the dialog.
+				fontData.selectedFontName = dlg.SelectedFontName;
+				fontData.selectedFontSize = Module.ajg(&font);
+				fontData.bold = Module.ajh(&font) ? 1 : 0;
+				fontData.italic = Module.aji(&font) ? 1 : 0;
+				fontData.underline = Module.ajj(&font) ? 1 : 0;
+				Report("Font", Fields(fontData));
+			}
+			Module.ajl(&font._thisWrapper);
 		}
 	}
 
-	private void ShowFavoriteParts()
+	private unsafe void ShowFavoriteParts()
 	{
 		using (FavoritePartsListDlg dlg = new FavoritePartsListDlg())
 		{
-			dlg.InitDialog(new ManagedDimension { dimValue = userDefaults.dimension });
-			if (dlg.ShowDialog(this) != DialogResult.OK)
+			CFavoritePartsListDlgWrapper list;
+			Module.aik(Module.aii(&list._thisWrapper), dlg);
+			// aig reads the dimension from the native editor's user defaults; the stand-in hands in its own.
+			Module.ail(&list._thisWrapper).InitDialog(new ManagedDimension { dimValue = userDefaults.dimension });
+			int shown = Module.aih(&list);
+			Module.aif(&list);
+			if (shown != 1)
 				return;
 		}
-		ArrayList favorites = new PartsDBMgr().GetAllParts(string.Empty, "All", true);
+		CPartsDBWrapper partsDB;
+		Module.SetPartsDBMgr(Module.InitPartsDBMgrHandle(&partsDB._thisWrapper), new PartsDBMgr());
+		ArrayList favorites = Module.GetPartsDBMgr(&partsDB._thisWrapper).GetAllParts(string.Empty, "All", true);
+		Module.DestroyPartsDBWrapper(&partsDB);
 		Report("Favorite parts", string.Join("\r\n", favorites.Cast<LabelPart>().Select(p => p.PartID + " " + p.Name).Distinct()));
 	}
 
-	private void ShowObjectProperties()
+	private unsafe void ShowObjectProperties()
 	{
 		using (ObjectPropertiesSheet dlg = new ObjectPropertiesSheet(selectedObject, selectedBarcode.textData, selectedBarcode))
 		{
-			if (dlg.ShowDialog(this) != DialogResult.OK)
+			CObjectPropertiesWrapper sheet;
+			Module.SetObjectPropertiesSheet(Module.InitObjectPropertiesSheetHandle(&sheet._thisWrapper), dlg);
+			int shown = Module.ShowObjectPropertiesSheet(&sheet);
+			Module.DestroyObjectPropertiesWrapper(&sheet);
+			if (shown != 1)
 				return;
 			selectedObject = dlg.generalData;
 			selectedBarcode = dlg.barcodeData;

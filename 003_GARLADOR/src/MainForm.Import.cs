@@ -12,9 +12,9 @@ partial class MainForm
 
 	partial void AddImportJobs()
 	{
-		AddJob("Import", "Wizard...", () => ShowImport("Import wizard", def => new ImportWizard(def, true, false)));
-		AddJob("Import", "Tabbed...", () => ShowImport("Import", def => new ImportDataForm(def, true, false)));
-		AddJob("Import", "Simple...", () => ShowImport("Simple import", def => new ImportSimpleForm(def, true, false)));
+		AddJob("Import", "Wizard...", () => ShowImport("Import wizard", true, false));
+		AddJob("Import", "Tabbed...", () => ShowImport("Import", false, false));
+		AddJob("Import", "Simple...", () => ShowImport("Simple import", false, true));
 	}
 
 	/// <summary>A new definition with the label limits and the current label for the fields preview.</summary>
@@ -27,15 +27,22 @@ partial class MainForm
 		return def;
 	}
 
-	void ShowImport(string title, Func<ImportDataDefinition, Form> dialog)
+	/// <summary>
+	/// Shows the dialog the flags choose through 003's ShowImportDialog, with the definition and
+	/// the three dialogs' handles in the wrapper.
+	/// </summary>
+	unsafe void ShowImport(string title, bool useWizard, bool doSimple)
 	{
 		ImportDataDefinition def = NewImportDefinition();
-		using (Form form = dialog(def))
-		{
-			if (form.ShowDialog(this) != DialogResult.OK)
-				return;
-		}
-		Report(title, ImportedRecords(def));
+		CImportWrapper import;
+		Module.InitImportDataDefinitionHandle(&import._importDataDefinition, def);
+		Module.InitImportDataFormHandle(&import._importDataForm);
+		Module.InitImportSimpleFormHandle(&import._importSimpleForm);
+		Module.InitImportWizardHandle(&import._importWizard);
+		bool imported = Module.ShowImportDialog(&import, useWizard, doSimple, false);
+		Module.aju(&import);
+		if (imported)
+			Report(title, ImportedRecords(def));
 	}
 
 	/// <summary>The imported records, FieldsInResultSet values to a row.</summary>

@@ -24,12 +24,15 @@ internal partial class MainForm
 		return data;
 	}
 
-	internal void SimpleSequence()
+	internal unsafe void SimpleSequence()
 	{
 		AdvancedSequenceData data = NewSequenceData();
 		DialogResult result;
-		using (SimpleSequencingForm form = new SimpleSequencingForm(data))
+		ft handle;
+		Module.SetSimpleSequencingForm(Module.InitSimpleSequencingFormHandle(&handle), new SimpleSequencingForm(data));
+		using (SimpleSequencingForm form = Module.GetSimpleSequencingForm(&handle))
 			result = form.ShowDialog(this);
+		Module.FreeSimpleSequencingFormHandle(&handle);
 		// Yes asks for the advanced dialog on the same data.
 		if (result == DialogResult.Yes)
 			AdvancedSequence(data);
@@ -37,40 +40,64 @@ internal partial class MainForm
 			ReportSequence("Simple sequence", data);
 	}
 
-	internal void AdvancedSequence(AdvancedSequenceData data)
+	internal unsafe void AdvancedSequence(AdvancedSequenceData data)
 	{
-		using (AdvancedSequencingForm form = new AdvancedSequencingForm(data))
+		fs dataHandle;
+		AdvancedSequenceDialogW handle;
+		Module.InitAdvancedSequenceDataHandle(&dataHandle, data);
+		Module.SetAdvancedSequencingForm(Module.CreateAdvancedSequencingFormRoot(&handle), new AdvancedSequencingForm(Module.GetAdvancedSequenceData((AdvancedSequenceDataW*)&dataHandle)));
+		using (AdvancedSequencingForm form = Module.GetAdvancedSequencingForm(&handle))
 			if (form.ShowDialog(this) == DialogResult.OK)
 				ReportSequence("Advanced sequence", data);
+		Module.FreeAdvancedSequencingFormRoot(&handle);
+		Module.FreeAdvancedSequenceDataHandle(&dataHandle);
 	}
 
-	internal void WizardSequence()
+	internal unsafe void WizardSequence()
 	{
 		AdvancedSequenceData data = NewSequenceData();
-		using (SequencingWizard form = new SequencingWizard(data))
+		SequencingWizardW handle;
+		Module.SetSequencingWizard(Module.CreateSequencingWizardRoot(&handle), new SequencingWizard(data));
+		using (SequencingWizard form = Module.GetSequencingWizard(&handle))
 			if (form.ShowDialog(this) == DialogResult.OK)
 				ReportSequence("Sequencing wizard", data);
+		Module.FreeSequencingWizardRoot(&handle);
 	}
 
 	/// <summary>
 	/// The editor's 110 block object gave the row layout; this stand-in uses a 25-pair row of
 	/// five 5-pair blocks.
 	/// </summary>
-	internal void BlockSequence()
+	internal unsafe void BlockSequence()
 	{
 		BlockSequenceData data = new BlockSequenceData();
 		data.StartingValue = "1";
 		data.NumberOfIterations = 1;
 		data.LabelsPerRow = 5;
 		data.PairsPerBlock = 5;
-		using (BlockSequencingForm form = new BlockSequencingForm(data))
+		BlockSequencingFormW handle;
+		Module.SetBlockSequencingForm(Module.CreateBlockSequencingFormRoot(&handle), new BlockSequencingForm(data));
+		using (BlockSequencingForm form = Module.GetBlockSequencingForm(&handle))
 			if (form.ShowDialog(this) == DialogResult.OK)
-				Report("110 block sequence", String.Join(Environment.NewLine, new Sequencer(form.BlockSequencingFormData).Get110BlockSequence()));
+				Report("110 block sequence", Generated(new Sequencer(form.BlockSequencingFormData), s => s.Get110BlockSequence()));
+		Module.FreeBlockSequencingFormRoot(&handle);
 	}
 
 	internal void ReportSequence(string title, AdvancedSequenceData data)
 	{
 		Report(title, String.Format("copies {0}, labels down {1}, skip pattern {2}", data.Copies, data.VerticalRows, data.SkipPattern)
-			+ Environment.NewLine + String.Join(Environment.NewLine, new Sequencer(data).GetCompleteAdvancedSequence()));
+			+ Environment.NewLine + Generated(new Sequencer(data), s => s.GetCompleteAdvancedSequence()));
+	}
+
+	/// <summary>
+	/// The labels the sequencer generates, one to a line; 003 holds the sequencer while it runs.
+	/// </summary>
+	static unsafe string Generated(Sequencer sequencer, Func<Sequencer, string[]> generate)
+	{
+		SequencerW handle;
+		Module.SetSequencer(Module.CreateSequencerRoot(&handle), sequencer);
+		string labels = String.Join(Environment.NewLine, generate(Module.GetSequencer(&handle)));
+		Module.FreeSequencerRoot(&handle);
+		return labels;
 	}
 }

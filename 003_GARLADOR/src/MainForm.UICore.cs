@@ -24,20 +24,25 @@ internal partial class MainForm
 		AddJob("Tools", "User Defaults...", ShowUserDefaults);
 	}
 
-	private void ShowZoom()
+	private unsafe void ShowZoom()
 	{
-		ZoomDlg dlg = new ZoomDlg();
-		dlg.InitDialog(zoomLevel, zoomPercentage);
-		if (dlg.ShowDialog(this) != DialogResult.OK)
-			return;
-		zoomLevel = dlg.ZoomLevel;
-		zoomPercentage = dlg.ZoomPercentage;
-		Report("Zoom", "ZoomLevel = " + zoomLevel + ", ZoomPercentage = " + zoomPercentage);
+		CZoomDlgWrapper zoom;
+		Module.SetZoomDlg(Module.CreateZoomDlgRoot(&zoom._thisWrapper), new ZoomDlg());
+		Module.InitZoomDlg(&zoom, zoomLevel, zoomPercentage);
+		if (Module.ShowZoomDlg(&zoom) == 1)
+		{
+			zoomLevel = Module.GetZoomLevel(&zoom);
+			zoomPercentage = Module.GetZoomPercentage(&zoom);
+			Report("Zoom", "ZoomLevel = " + zoomLevel + ", ZoomPercentage = " + zoomPercentage);
+		}
+		Module.DestroyZoomDlgWrapper(&zoom);
 	}
 
-	private void ShowFileNew()
+	private unsafe void ShowFileNew()
 	{
 		FileNewDlg dlg = new FileNewDlg();
+		CFileNewDlgWrapper fileNew;
+		Module.aix(Module.aiv(&fileNew._thisWrapper), dlg);
 		dlg.UserSelection = fileNewData.userSelection;
 		dlg.TemplateFileDir = userDefaults.templateFileDir;
 		dlg.DefaultPrinter = userDefaults.printer;
@@ -49,36 +54,50 @@ internal partial class MainForm
 		dlg.UseFavorite = fileNewData.defaultUseFavorite;
 		dlg.Repeat = fileNewData.defaultRepeat;
 		if (dlg.ShowDialog(this) != DialogResult.OK)
+		{
+			Module.ain(&fileNew);
 			return;
-		fileNewData.userSelection = dlg.UserSelection;
+		}
+		// The text getters build native strings, so the text is read from the dialog itself.
+		fileNewData.userSelection = Module.aiq(&fileNew);
 		// From a template the part comes with the template; otherwise the part chosen is the next default.
-		if (dlg.UserSelection != (int)MSelection.CreateFileFromTemplate)
+		if (fileNewData.userSelection != (int)MSelection.CreateFileFromTemplate)
 		{
 			fileNewData.defaultPartName = dlg.PartName;
-			fileNewData.defaultRepeat = (int)dlg.GetRepeatValue();
+			fileNewData.defaultRepeat = Module.aiu(&fileNew);
 		}
-		if (dlg.SetPrinterAsDefault)
+		if (Module.ait(&fileNew))
 			userDefaults.printer = dlg.DefaultPrinter;
+		Module.ain(&fileNew);
 		Report("New", "UserSelection = " + (MSelection)dlg.UserSelection + "\r\nPartName = " + fileNewData.defaultPartName
 			+ "\r\nTemplateFile = " + dlg.TemplateFile + "\r\nDefaultPrinter = " + dlg.DefaultPrinter
 			+ "\r\nSetPrinterAsDefault = " + dlg.SetPrinterAsDefault + "\r\nRepeat = " + fileNewData.defaultRepeat);
 	}
 
-	private void ShowCommandMultiplier()
+	private unsafe void ShowCommandMultiplier()
 	{
-		CommandMultiplierForm dlg = new CommandMultiplierForm(cmdMultData, false, lastDataLabel, maxLabels);
-		if (dlg.ShowDialog(this) != DialogResult.OK)
+		eo handle;
+		Module.ahc(Module.aha(&handle), new CommandMultiplierForm(cmdMultData, false, lastDataLabel, maxLabels));
+		CommandMultiplierForm dlg = Module.ahd(&handle);
+		DialogResult result = dlg.ShowDialog(this);
+		Module.ahb(&handle);
+		if (result != DialogResult.OK)
 			return;
 		cmdMultData = dlg.dialogData;
 		Report("Command Multiplier", Fields(cmdMultData));
 	}
 
-	private void ShowUserDefaults()
+	private unsafe void ShowUserDefaults()
 	{
-		UserDefaultsDlg dlg = new UserDefaultsDlg();
+		CUserDefaultsWrapper wrapper;
+		Module.SetUserDefaultsDlg(Module.CreateUserDefaultsDlgRoot(&wrapper._thisWrapper), new UserDefaultsDlg());
+		UserDefaultsDlg dlg = Module.GetUserDefaultsDlg(&wrapper._thisWrapper);
+		// FillUserDefaults reads the native font table; these defaults already hold the machine's fonts.
 		dlg.UserDefaults = userDefaults;
 		dlg.InitDialog();
-		if (dlg.ShowDialog(this) != DialogResult.OK)
+		DialogResult result = dlg.ShowDialog(this);
+		Module.DestroyUserDefaultsWrapper(&wrapper);
+		if (result != DialogResult.OK)
 			return;
 		userDefaults = dlg.UserDefaults;
 		Report("User Defaults", Fields(userDefaults));

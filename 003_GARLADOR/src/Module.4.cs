@@ -192,11 +192,7 @@ internal partial class Module {
             if (editor == null) {
                 continue;
             }
-            if (bApply) {
-                editor.ApplyLabelPart(part);
-            } else {
-                editor.RestoreLabelPart(part);
-            }
+            editor.Report(bApply ? "Label part applied" : "Label part restored", part.Name);
             return;
         }
     }

@@ -1,0 +1,98 @@
+using System;
+using System.Windows.Forms;
+using Quavavan.GARLADOR.PartsDatabase;
+using Quavavan.GARLADOR.UICore;
+using Xunit;
+
+namespace GARLADOR.Tests
+{
+	/// <summary>
+	/// The main window's dialog jobs, which go through 003's Module as the native editor did: each
+	/// test picks the menu item, acts on the dialog as a user would and reads what the job reported.
+	/// </summary>
+	[Collection("PartsDatabase")]
+	public class ModuleTests
+	{
+		public ModuleTests(PartsDatabaseFixture fixture)
+		{
+			fixture.Reset();
+		}
+
+		/// <summary>
+		/// Picks top > item in a new main window, shown as the program shows it; once a dialog of
+		/// type T is open, drive acts on it and closes it. Returns what the main window shows.
+		/// </summary>
+		static string Run<T>(string top, string item, Action<T> drive) where T : Form
+		{
+			using (MainForm main = new MainForm())
+			using (Timer timer = new Timer { Interval = 20 })
+			{
+				timer.Tick += delegate
+				{
+					foreach (Form form in Application.OpenForms)
+						if (form is T && !(form is MainForm) && form.Visible)
+						{
+							timer.Stop();
+							drive((T)form);
+							return;
+						}
+				};
+				timer.Start();
+				main.Show();
+				foreach (ToolStripMenuItem menu in main.menu.Items)
+					if (menu.Text.Replace("&", "") == top)
+						foreach (ToolStripItem job in menu.DropDownItems)
+							if (job.Text == item)
+								job.PerformClick();
+				return main.output.Text;
+			}
+		}
+
+		/// <summary>
+		/// Each of moves ("name" ticks a box or clicks a button, "name=text" types into a box), then a
+		/// click on button.
+		/// </summary>
+		static void Act(Form form, string moves, string button)
+		{
+			foreach (string move in (moves + "|" + button).Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries))
+			{
+				string[] nameText = move.Split('=');
+				Control control = form.Controls.Find(nameText[0], true)[0];
+				if (nameText.Length > 1)
+					control.Text = nameText[1];
+				else if (control is CheckBox)
+					((CheckBox)control).Checked = true;
+				else if (control is RadioButton)
+					((RadioButton)control).Checked = true;
+				else
+					((Button)control).PerformClick();
+			}
+		}
+
+		[Theory]
+		[InlineData("View", "Zoom...", "rdBtn200", "btnOk", "ZoomLevel = 5, ZoomPercentage = 0")]
+		[InlineData("File", "Welcome...", "rdBtnOpenFile|chkSkipThisScreen", "btnOk", "UserSelection = OpenFile (1)\r\nSkipThisScreen = True")]
+		[InlineData("File", "New...", "editPart=ct-100", "btnOK", "PartName = CT-100")]
+		[InlineData("Format", "Font...", "chkItalic", "btnOk", "italic = 1")]
+		[InlineData("Format", "Date/Time...", "btnClear|btnYearLong", "btnOK", "Formats: yyyy")]
+		[InlineData("Edit", "Command Multiplier...", "rbCopyLabel", "btnOK", "commandType = 1")]
+		[InlineData("Edit", "Object Properties...", "chkLocked", "btnOk", "locked = True")]
+		[InlineData("Tools", "User Defaults...", "rdBtnMillimeters", "btnOK", "dimension = 1")]
+		[InlineData("Tools", "Favorite Parts...", "", "btnOk", "LS-310")]
+		public void DialogJobHandsBackThroughModule(string top, string item, string moves, string button, string shown)
+		{
+			Assert.Contains(shown, Run<Form>(top, item, form => Act(form, moves, button)));
+		}
+
+		[Theory]
+		[InlineData("Wizard...", "ImportWizard")]
+		[InlineData("Tabbed...", "ImportDataForm")]
+		[InlineData("Simple...", "ImportSimpleForm")]
+		public void ImportMenuShowsTheDialogItsFlagsChoose(string item, string dialog)
+		{
+			string shown = null;
+			Assert.DoesNotContain("==", Run<Form>("Import", item, form => { shown = form.GetType().Name; form.Close(); }));
+			Assert.Equal(dialog, shown);
+		}
+	}
+}
