@@ -8,6 +8,7 @@ namespace Quavavan.GARLADOR.PartsDatabase {
 		SELFLAM,		// laminate region
 		CUTOUT,			//Cut Out region
 		PREPRINTED,
+		BarCode,		// a zone for a barcode
 	}
 
 	public enum ZoneShape {

@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Quavavan.GARLADOR.Control;
-using Quavavan.GARLADOR.DrawCore;
 using Quavavan.GARLADOR.Import;
 using Quavavan.GARLADOR.PartsDatabase;
 using Quavavan.GARLADOR.Sequencing;

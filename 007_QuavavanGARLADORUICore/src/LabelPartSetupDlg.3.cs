@@ -5,12 +5,8 @@ namespace Quavavan.GARLADOR.UICore
 	using System.Windows.Forms;
     using System.Text;
 
-	using DALLibrary;
-    using Quavavan.GARLADOR.DALLibrary;
-	using IndLabelCore;
 	using PartsDatabase;
 	using UICore;
-    using ContolLibrary;
 
 
 	public partial class LabelPartSetupDlg : System.Windows.Forms.Form

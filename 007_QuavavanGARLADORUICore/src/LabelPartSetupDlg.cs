@@ -1,20 +1,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Quavavan.GARLADOR.Core;
-using Quavavan.GARLADOR.Drawing;
-using Quavavan.GARLADOR.DrawingCore;
-using Quavavan.GARLADOR.DrawingCore.Drawables;
-using Quavavan.GARLADOR.GlobalSettings;
-using Quavavan.GARLADOR.Messenging;
-using Quavavan.GARLADOR.Messenging.Messages;
 using Quavavan.GARLADOR.PartsDatabase;
-using Quavavan.GARLADOR.Printing;
 using Quavavan.GARLADOR.Import;
-using Quavavan.GARLADOR.Import.PanTouch;
-using Quavavan.GARLADOR.Export;
-using Quavavan.GARLADOR.PrintersCore;
-using Quavavan.GARLADOR.UICore.ItemControls;
 using Quavavan.GARLADOR.UICore.User_Controls;
 
 namespace Quavavan.GARLADOR.UICore
