@@ -155,6 +155,13 @@ namespace Quavavan.GARLADOR.UICore
 		private bool selectTabApplied;
 		private bool createTabDirty;
 		private bool createTabSaved;
+		/// <summary>
+		/// Mono raises a page's Enter again on each click inside it, so each page is filled once
+		/// per visit; these tell whether the page was filled since it was selected.
+		/// </summary>
+		private bool editTabShown;
+		private bool createTabShown;
+		private bool deleteTabShown;
 		#endregion
 
 		public LabelPartSetupDlg()
@@ -217,7 +224,10 @@ namespace Quavavan.GARLADOR.UICore
 			// The document's part is not in the parts database, so it is listed from the document.
 			if(labelPartSetupData.newPartToAdd)
 				selectTabPartList.AddPart(documentPart.Name, (int)documentPart.Width, (int)documentPart.Height, documentPart.PartID);
+			// Selecting the part again is no new choice, so an applied part stays applied.
+			bool applied = selectTabApplied;
 			selectTabPartList.SelectPart(selectedPartName);
+			selectTabApplied = applied;
 		}
 
 		/// <summary>
@@ -233,12 +243,15 @@ namespace Quavavan.GARLADOR.UICore
 
 		/// <summary>
 		/// Back on the Select tab the list is filled again, so parts saved or deleted on the other
-		/// tabs show there.
+		/// tabs show there. The pages left are filled anew on their next visit.
 		/// </summary>
 		/// <param name="sender">an arg</param>
 		/// <param name="e">an arg</param>
 		private void tabControl_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
+			editTabShown = editTabShown && (tabControl.SelectedTab == editTabPage);
+			createTabShown = createTabShown && (tabControl.SelectedTab == createTabPage);
+			deleteTabShown = deleteTabShown && (tabControl.SelectedTab == deleteTabPage);
 			if(tabControl.SelectedTab == selectTabPage)
 				PopulateSelectTabPartList();
 		}
@@ -246,11 +259,15 @@ namespace Quavavan.GARLADOR.UICore
 
 		#region Edit tab
 		/// <summary>
-		/// Shows part on the Edit tab; filling the boxes does not count as an edit.
+		/// Shows part on the Edit tab; filling the boxes does not count as an edit. The edited part
+		/// is shown once per visit, so edits not yet read into it stay.
 		/// </summary>
 		/// <param name="part">the part to show</param>
 		private void PopulateEditTab(LabelPart part)
 		{
+			if((part == editedPart) && editTabShown)
+				return;
+			editTabShown = true;
 			populatingEditTab = true;
 			editPart.Text = part.Name;
 			editDescription.Text = part.Desc;
@@ -285,10 +302,14 @@ namespace Quavavan.GARLADOR.UICore
 
 		#region Create tab
 		/// <summary>
-		/// Shows createdPart on the Create tab. Whether the tab holds unsaved changes stays as it was.
+		/// Shows createdPart on the Create tab once per visit. Whether the tab holds unsaved changes
+		/// stays as it was.
 		/// </summary>
 		private void PopulateCreateTab()
 		{
+			if(createTabShown)
+				return;
+			createTabShown = true;
 			bool dirty = createTabDirty;
 			createTabPrinterCtrl.Populate(string.Empty, false);
 			createTabPrinterCtrl.Select(createdPart.PrinterType);
@@ -336,6 +357,7 @@ namespace Quavavan.GARLADOR.UICore
 		{
 			createdPart = new LabelPart();
 			AddDefaultZone(createdPart);
+			createTabShown = false;
 			PopulateCreateTab();
 		}
 
@@ -392,6 +414,9 @@ namespace Quavavan.GARLADOR.UICore
 		/// <param name="e">an arg</param>
 		private void deleteTabPage_Enter(object sender, System.EventArgs e)
 		{
+			if(deleteTabShown && (sender == deleteTabPage))
+				return;
+			deleteTabShown = true;
 			string printerType = deleteTabPrinterCtrl.Text;
 			populatingPartInfo = true;
 			deleteTabPrinterCtrl.Populate(string.Empty, rdBtnDeleteTabFavorite.Checked, true);
