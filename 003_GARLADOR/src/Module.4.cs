@@ -192,7 +192,11 @@ internal partial class Module {
             if (editor == null) {
                 continue;
             }
-            editor.Report(bApply ? "Label part applied" : "Label part restored", part.Name);
+            if (bApply) {
+                editor.ApplyLabelPart(part);
+            } else {
+                editor.RestoreLabelPart(part);
+            }
             return;
         }
     }

@@ -94,5 +94,20 @@ namespace GARLADOR.Tests
 			Assert.DoesNotContain("==", Run<Form>("Import", item, form => { shown = form.GetType().Name; form.Close(); }));
 			Assert.Equal(dialog, shown);
 		}
+
+		[Fact]
+		public void LabelPartSetupAppliesAndRestoresThroughCallbacks()
+		{
+			string shown = Run<LabelPartSetupDlg>("Tools", "Label Part Setup...", dlg =>
+			{
+				PartListUserCtrl parts = (PartListUserCtrl)dlg.Controls.Find("selectTabPartList", true)[0];
+				parts.SelectedItems.Clear();
+				parts.SelectPart("DC-207");
+				Act(dlg, "btnSelectTabApply", "btnSelectTabRestore");
+				dlg.Close();
+			});
+			Assert.Contains("== Label part applied" + Environment.NewLine + "DC-207", shown);
+			Assert.Contains("== Label part restored" + Environment.NewLine + "DC-105", shown);
+		}
 	}
 }
