@@ -201,6 +201,9 @@ namespace Quavavan.GARLADOR.UICore
 		private void PopulateDataGrid()
 		{
 			PartsDataTable.Clear();						// clear out table
+			// Mono's grid makes no row for the first one added to its bound empty table (shows it
+			// empty, and a click in it throws), so the rows are added unbound, then bound again.
+			partListGrid.SetDataBinding(null, "");
 			DataRow row;
 			// Rebuilds every row from the list view in its current sort order. Each item must
 			// carry at least four subitems; part IDs are not copied.
@@ -213,6 +216,7 @@ namespace Quavavan.GARLADOR.UICore
 				row["Height"] = item.SubItems[3].Text;
 				PartsDataTable.Rows.Add(row);
 			}
+			partListGrid.SetDataBinding(PartsDataTable.DataSet, "Parts");
 		}
 
 

@@ -204,5 +204,24 @@ namespace GARLADOR.Tests
 				Assert.Equal(parts, Parts(dlg));
 			}
 		}
+
+		[Fact]
+		public void ClickOnTheOnlyPartOfAListSelectsIt()
+		{
+			using (Form form = new Form())
+			{
+				PartListUserCtrl list = new PartListUserCtrl();
+				form.Controls.Add(list);
+				list.AddPart("My Tag", 20000, 10000, 7);
+				form.Show();
+				PartDataGrid grid = Get<PartDataGrid>(list, "partListGrid");
+				// The click focuses the grid (its OnEnter), then its MouseUp selects the row.
+				typeof(DataGrid).GetMethod("OnEnter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { EventArgs.Empty });
+				System.Drawing.Rectangle cell = grid.GetCellBounds(0, 0);
+				typeof(DataGrid).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid,
+					new object[] { new MouseEventArgs(MouseButtons.Left, 1, cell.X + 2, cell.Y + 2, 0) });
+				Assert.Equal("My Tag", list.SelectedItems[0].Text);
+			}
+		}
 	}
 }
