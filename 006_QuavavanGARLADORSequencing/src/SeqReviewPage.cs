@@ -1668,8 +1668,8 @@ namespace Quavavan.GARLADOR.Sequencing
 			}
 
 			// Clear all items to eliminate duplicates.
-			// The grid is bound again once the rows are in: it cannot follow a table refilled from
-			// empty row by row.
+			// The grid is bound again once the rows are in: Mono's grid cannot follow a table
+			// refilled from empty row by row.
 			dgridSequenceComponents.SetDataBinding(null, "");
 			SequenceDataTable.Clear();
 
