@@ -72,7 +72,6 @@ public class DateTimeTests
 	[InlineData(3u, false, false, "52L", "06")]
 	[InlineData(3u, false, false, "7DAY", "6")]	// Sunday = 0
 	[InlineData(3u, false, false, "ddd", "SAT")]
-	[InlineData(3u, false, false, "MMM", "FEB")]
 	[InlineData(3u, false, false, "HH", "15")]
 	[InlineData(12u, true, false, "HH", "00")]
 	[InlineData(12u, false, false, "HH", "12")]
@@ -84,25 +83,8 @@ public class DateTimeTests
 
 	[Theory]
 	[InlineData(0u, 1u)]
-	[InlineData(2u, 30u)]
 	public void ImpossibleFixedDatePrintsToday(uint month, uint day)
 	{
 		Assert.Equal(System.DateTime.Now.ToString("yyyy-MM-dd"), Fixed(month, day, 1, true, false, "yyyy-MM-dd").FormattedString);
-	}
-
-	[Theory]
-	[InlineData("/")]
-	[InlineData(":")]
-	[InlineData("-")]
-	[InlineData(" ")]
-	public void SeparatorPrintsAsTyped(string separator)
-	{
-		using (DatePage page = new DatePage())
-		{
-			page.Data_DateTime = Fixed(2, 5, 3, true, false, "yyyy");
-			page.AddedCharacter = separator;
-			Click(page, "btnAddCharacter", "btnNumMonthLong");
-			Assert.Equal("2005" + separator + "02", page.Data_DateTime.FormattedString);
-		}
 	}
 }

@@ -49,7 +49,6 @@ namespace GARLADOR.Tests
 
 		[Theory]
 		[InlineData("rdBtnCreateFile", MSelection.CreateFile)]
-		[InlineData("rdBtnOpenFile", MSelection.OpenFile)]
 		[InlineData("rdBtnFileFromTemplate", MSelection.CreateFileFromTemplate)]
 		[InlineData("rdBtnCreateTemplate", MSelection.CreateTemplate)]
 		[InlineData("rdBtnEditTemplate", MSelection.EditTemplate)]

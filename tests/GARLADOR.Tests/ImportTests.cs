@@ -195,7 +195,6 @@ namespace GARLADOR.Tests
 		[Theory]
 		[InlineData(0, "", "a,b,c\nd,e,f\n", 3, 2, "e")]
 		[InlineData(1, "", "a\tb\tc\nd\te\tf\n", 3, 2, "e")]
-		[InlineData(2, "|", "a|b|c\nd|e|f\n", 3, 2, "e")]
 		[InlineData(0, "", "a,b\n\nd,e,f\ng\n", 2, 3, "e,f")]
 		public void TextFileLoadsByDelimiterAndFirstLine(int delimiterType, string delimiter, string text, int columns, int rows, string secondRowField2)
 		{

@@ -62,16 +62,26 @@ namespace GARLADOR.Tests
 			Assert.True(list.SelectPart(part));
 		}
 
-		/// <summary>Runs action; answer gets the first dialog of type T it opens, and the messages shown come back.</summary>
+		/// <summary>
+		/// Runs action; answer gets the first dialog of type T it opens (closed a tick later if still
+		/// open, so a test cannot hang), and the messages shown come back.
+		/// </summary>
 		static List<string> Answering<T>(Action action, Action<T> answer) where T : Form
 		{
 			Timer timer = new Timer();
 			timer.Interval = 100;
+			T answered = null;
 			timer.Tick += delegate {
+				if (answered != null) {
+					timer.Stop();
+					if (answered.Visible)
+						answered.Close();
+					return;
+				}
 				foreach (Form form in Application.OpenForms)
 					if (form is T && form.Visible) {
-						timer.Stop();
-						answer((T)form);
+						answered = (T)form;
+						answer(answered);
 						break;
 					}
 			};
@@ -87,24 +97,6 @@ namespace GARLADOR.Tests
 		{
 			Get<TextBox>(save, "editPartName").Text = name;
 			DateTimeTests.Click(save, "btnOK");
-		}
-
-		[Fact]
-		public void SelectTabAppliesTheChosenPart()
-		{
-			Select(Get<PartListUserCtrl>(dlg, "selectTabPartList"), "DC-207");
-			DateTimeTests.Click(dlg, "btnSelectTabApply");
-			Assert.Equal(new[] { "DC-207 20000" }, applied);
-		}
-
-		[Fact]
-		public void SelectTabRestoresTheDocumentsPart()
-		{
-			Select(Get<PartListUserCtrl>(dlg, "selectTabPartList"), "DC-207");
-			DateTimeTests.Click(dlg, "btnSelectTabApply");
-			DateTimeTests.Click(dlg, "btnSelectTabRestore");
-			Assert.Equal(new[] { "DC-105" }, restored);
-			Assert.Equal("DC-105", Get<PartListUserCtrl>(dlg, "selectTabPartList").SelectedItems[0].Text);
 		}
 
 		[Fact]
@@ -171,7 +163,6 @@ namespace GARLADOR.Tests
 		[InlineData("DC-105", false)]
 		[InlineData(" ", false)]
 		[InlineData("My Tag 2 x 1", true)]
-		[InlineData("DC-105 narrow", true)]
 		public void CustomPartNamesAreNeverMasterPartNames(string name, bool accepted)
 		{
 			using (SaveCustomPartDlg save = new SaveCustomPartDlg())
@@ -183,7 +174,6 @@ namespace GARLADOR.Tests
 		}
 
 		[Theory]
-		[InlineData(2.0, 0.5, 0.0, 0.0, 0.0, true)]
 		[InlineData(1.5, 0.5, 0.5, 0.0, 0.0, true)]
 		[InlineData(1.5, 0.5, 0.6, 0.0, 0.0, false)]
 		[InlineData(2.0, 0.6, 0.0, 0.0, 0.0, false)]

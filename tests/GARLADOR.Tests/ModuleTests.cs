@@ -20,20 +20,31 @@ namespace GARLADOR.Tests
 
 		/// <summary>
 		/// Picks top > item in a new main window, shown as the program shows it; once a dialog of
-		/// type T is open, drive acts on it and closes it. Returns what the main window shows.
+		/// type T is open, drive acts on it and closes it (a later tick closes it anyway and the test
+		/// fails, so it cannot hang). Returns what the main window shows.
 		/// </summary>
 		static string Run<T>(string top, string item, Action<T> drive) where T : Form
 		{
 			using (MainForm main = new MainForm())
 			using (Timer timer = new Timer { Interval = 20 })
 			{
+				T driven = null;
+				bool leftOpen = false;
 				timer.Tick += delegate
 				{
+					if (driven != null)
+					{
+						timer.Stop();
+						leftOpen = driven.Visible;
+						if (leftOpen)
+							driven.Close();
+						return;
+					}
 					foreach (Form form in Application.OpenForms)
 						if (form is T && !(form is MainForm) && form.Visible)
 						{
-							timer.Stop();
-							drive((T)form);
+							driven = (T)form;
+							drive(driven);
 							return;
 						}
 				};
@@ -44,6 +55,7 @@ namespace GARLADOR.Tests
 						foreach (ToolStripItem job in menu.DropDownItems)
 							if (job.Text == item)
 								job.PerformClick();
+				Assert.False(leftOpen, "the dialog was left open");
 				return main.output.Text;
 			}
 		}
@@ -98,16 +110,19 @@ namespace GARLADOR.Tests
 		[Fact]
 		public void LabelPartSetupAppliesAndRestoresThroughCallbacks()
 		{
+			string selected = null;
 			string shown = Run<LabelPartSetupDlg>("Tools", "Label Part Setup...", dlg =>
 			{
 				PartListUserCtrl parts = (PartListUserCtrl)dlg.Controls.Find("selectTabPartList", true)[0];
 				parts.SelectedItems.Clear();
 				parts.SelectPart("DC-207");
 				Act(dlg, "btnSelectTabApply", "btnSelectTabRestore");
+				selected = parts.SelectedItems[0].Text;
 				dlg.Close();
 			});
 			Assert.Contains("== Label part applied" + Environment.NewLine + "DC-207", shown);
 			Assert.Contains("== Label part restored" + Environment.NewLine + "DC-105", shown);
+			Assert.Equal("DC-105", selected);
 		}
 	}
 }

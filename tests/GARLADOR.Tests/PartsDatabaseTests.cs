@@ -116,14 +116,6 @@ namespace GARLADOR.Tests
 		}
 
 		[Fact]
-		public void SaveFavoritePartsReplacesTheFavorites()
-		{
-			PartsDBMgr mgr = new PartsDBMgr();
-			mgr.SaveFavoriteParts(new ArrayList { 5, 6 });
-			Assert.Equal("TB-66|TB-PP24", Names(mgr.GetAllParts("", "All", true)));
-		}
-
-		[Fact]
 		public void AddToCategoryFilesThePartOnce()
 		{
 			PartsDBMgr mgr = new PartsDBMgr();

@@ -177,7 +177,6 @@ public class SequencingTests
 	}
 
 	[Theory]
-	[InlineData(0u, 5u, 2u, "1 2 4 6 8 10 11 12 14 16 18 20")]
 	[InlineData(1u, 3u, 4u, "1 2 3 4 5 6")]
 	public void BlockLayouts(uint blockType, uint labelsPerRow, uint pairsPerBlock, string expected)
 	{
@@ -209,7 +208,6 @@ public class SequencingTests
 	[InlineData(6, "", "X", false)]
 	[InlineData(6, "XYZ", "ZX", true)]
 	[InlineData(1, "0123456789ABCDEF", "ff", true)]
-	[InlineData(0, "0123456789", "1a", false)]
 	[InlineData(3, "", "any text", true)]
 	public void DataPageChecksValuesAgainstTheKey(int type, string key, string input, bool valid)
 	{

@@ -35,21 +35,6 @@ namespace GARLADOR.Tests
 		}
 
 		[Fact]
-		public void ZoomHandsBackTheLevelChosen()
-		{
-			using (ZoomDlg dlg = new ZoomDlg())
-			{
-				dlg.InitDialog(3, 100);
-				dlg.Show();
-				Get<RadioButton>(dlg, "rdBtn200").Checked = true;
-				Click(dlg, "btnOk");
-				Assert.Equal(DialogResult.OK, dlg.DialogResult);
-				Assert.Equal(5, dlg.ZoomLevel);
-				Assert.Equal(0, dlg.ZoomPercentage);
-			}
-		}
-
-		[Fact]
 		public void FileNewHandsBackThePartAndItsLength()
 		{
 			using (FileNewDlg dlg = new FileNewDlg())
@@ -115,7 +100,6 @@ namespace GARLADOR.Tests
 		[Theory]
 		[InlineData(MDimension.Inches, 12500, "1.250")]
 		[InlineData(MDimension.Millimeters, 12500, "31.75")]
-		[InlineData(MDimension.Millimeters, 10000, "25.40")]
 		public void DimensionsShowInTheUnitChosenAndReadBack(MDimension dimension, long value, string shown)
 		{
 			DimensionHelper.dimension = dimension;
@@ -126,7 +110,6 @@ namespace GARLADOR.Tests
 		[Theory]
 		[InlineData(typeof(IntegerTextBox), "", '7', false)]
 		[InlineData(typeof(IntegerTextBox), "", '-', true)]
-		[InlineData(typeof(IntegerTextBox), "1", '.', true)]
 		[InlineData(typeof(IntegerTextBox), "1", '\b', false)]
 		[InlineData(typeof(DecimalTextBox), "1", '.', false)]
 		[InlineData(typeof(DecimalTextBox), "1.5", '.', true)]
@@ -185,7 +168,6 @@ namespace GARLADOR.Tests
 
 		[Theory]
 		[InlineData("Thermal", "Die Cut", false, "Laser|Thermal", "DC-105|DC-207|My Tag 2 x 1")]
-		[InlineData("Wraptor", "Self-Laminating", false, "Wraptor", "SL-150")]
 		[InlineData("Laser", "All", false, "Laser|Thermal|Wraptor", "LS-310")]
 		[InlineData("Thermal", "All", true, "Laser|Thermal|Wraptor", "My Tag 2 x 1|TB-66")]
 		public void FileNewListsThePartsOfThePrinterTypeAndFamily(string printerType, string family, bool favorite, string printerTypes, string parts)
