@@ -12,7 +12,7 @@ public static class Install
 	{
 		RegistryKey key = Registry.LocalMachine.CreateSubKey("Software\\Quavavan\\GARLADOR");
 		key.SetValue("InstallPath", args[0]);
-		CreateDatabase(key.GetValue("InstallPath").ToString(), args[1]);
+		CreateDatabase(args[0], args[1]);
 		key.Close();
 	}
 
