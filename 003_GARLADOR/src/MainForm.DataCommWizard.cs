@@ -7,9 +7,6 @@ using Quavavan.GARLADOR.UICore;
 
 internal partial class MainForm
 {
-	/// <summary>The new data-comm file wizard, kept as 003 keeps its handle to it.</summary>
-	internal FileNewWizardCtrl dataCommWizard;
-
 	partial void AddDataCommWizardJobs()
 	{
 		AddJob("File", "New Data-Comm File...", () =>
@@ -19,7 +16,7 @@ internal partial class MainForm
 				// 003 keeps the wizard in its data-comm wrapper while it runs.
 				CNewDataCommWrapper dataComm;
 				Module.SetDataCommWizardForm(Module.InitDataCommWizardFormHandle(&dataComm._thisWrapper), new FileNewWizardCtrl());
-				dataCommWizard = Module.GetDataCommWizardForm(&dataComm._thisWrapper);
+				FileNewWizardCtrl dataCommWizard = Module.GetDataCommWizardForm(&dataComm._thisWrapper);
 				dataCommWizard.SelPart = CurrentPartName();
 				dataCommWizard.SelTemplate = CurrentTemplate;
 				if (dataCommWizard.ShowDialog(this) == DialogResult.OK)

@@ -4,9 +4,6 @@ using Quavavan.GARLADOR.DateTime;
 
 internal partial class MainForm
 {
-	/// <summary>The date/time dialog, kept as 003 keeps its handle to it.</summary>
-	internal DateTimeForm dateTimeForm;
-
 	partial void AddDateTimeJobs()
 	{
 		AddJob("Format", "Date/Time...", () =>
@@ -21,7 +18,7 @@ internal partial class MainForm
 				es form;
 				Module.ahq(&definition, data);
 				Module.ahx(Module.ahv(&form), new DateTimeForm(Module.aht(&definition)));
-				dateTimeForm = Module.ahy(&form);
+				DateTimeForm dateTimeForm = Module.ahy(&form);
 				if (dateTimeForm.ShowDialog(this) == DialogResult.OK)
 					ReportDateTime(dateTimeForm.DateTimeFormData);
 				Module.ahw(&form);

@@ -7,9 +7,6 @@ using Quavavan.GARLADOR.Import;
 
 partial class MainForm
 {
-	/// <summary>The most labels the editor's document holds.</summary>
-	internal const int MaxImportLabels = 1000;
-
 	partial void AddImportJobs()
 	{
 		AddJob("Import", "Wizard...", () => ShowImport("Import wizard", true, false));
@@ -22,7 +19,7 @@ partial class MainForm
 	{
 		var def = new ImportDataDefinition();
 		def.StartingLabel = 1;
-		def.MaxNoLabels = MaxImportLabels;
+		def.MaxNoLabels = maxLabels;
 		def.manualTemplate = CurrentTemplate;
 		return def;
 	}
