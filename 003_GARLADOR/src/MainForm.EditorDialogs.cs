@@ -35,7 +35,10 @@ partial class MainForm
 			CWelcomeDlgWrapper welcome;
 			Module.SetWelcomeDlg(Module.CreateWelcomeDlgRoot(&welcome._thisWrapper), dlg);
 			if (Module.ShowWelcomeDlg(&welcome) == 1)
+			{
+				userDefaults.showWelcomeScreen = !welcome.SkipWelcome;
 				Report("Welcome", "UserSelection = " + (MSelection)welcome.UserSelection + " (" + welcome.UserSelection + ")\r\nSkipThisScreen = " + welcome.SkipWelcome);
+			}
 			Module.DestroyWelcomeDlgWrapper(&welcome);
 		}
 	}

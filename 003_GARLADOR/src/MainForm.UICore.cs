@@ -77,6 +77,8 @@ internal partial class MainForm
 	private unsafe void ShowCommandMultiplier()
 	{
 		eo handle;
+		// The incoming command is the editor's selection, its one selected object; the rest is kept.
+		cmdMultData.commandType = (int)CommandMultiplierForm.CMType.CopyObject;
 		Module.ahc(Module.aha(&handle), new CommandMultiplierForm(cmdMultData, false, lastDataLabel, maxLabels));
 		CommandMultiplierForm dlg = Module.ahd(&handle);
 		DialogResult result = dlg.ShowDialog(this);

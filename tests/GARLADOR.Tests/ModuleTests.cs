@@ -26,6 +26,12 @@ namespace GARLADOR.Tests
 		static string Run<T>(string top, string item, Action<T> drive) where T : Form
 		{
 			using (MainForm main = new MainForm())
+				return Run(main, top, item, drive);
+		}
+
+		/// <summary>The same in a main window that keeps its state from job to job.</summary>
+		static string Run<T>(MainForm main, string top, string item, Action<T> drive) where T : Form
+		{
 			using (Timer timer = new Timer { Interval = 20 })
 			{
 				T driven = null;
@@ -94,6 +100,32 @@ namespace GARLADOR.Tests
 		public void DialogJobHandsBackThroughModule(string top, string item, string moves, string button, string shown)
 		{
 			Assert.Contains(shown, Run<Form>(top, item, form => Act(form, moves, button)));
+		}
+
+		[Fact]
+		public void CommandMultiplierStartsFromTheSelectionEachTime()
+		{
+			bool copyEnabled = false;
+			using (MainForm main = new MainForm())
+			{
+				Run<Form>(main, "Edit", "Command Multiplier...", form => Act(form, "rbDeleteLabel", "btnOK"));
+				Run<Form>(main, "Edit", "Command Multiplier...", form =>
+				{
+					copyEnabled = form.Controls.Find("rbCopyObject", true)[0].Enabled && form.Controls.Find("rbCopyLabel", true)[0].Enabled;
+					form.Close();
+				});
+			}
+			Assert.True(copyEnabled);
+		}
+
+		[Fact]
+		public void WelcomeSkipChoiceIsKeptInTheUserDefaults()
+		{
+			using (MainForm main = new MainForm())
+			{
+				Run<Form>(main, "File", "Welcome...", form => Act(form, "chkSkipThisScreen", "btnOk"));
+				Assert.Contains("showWelcomeScreen = False", Run<Form>(main, "Tools", "User Defaults...", form => Act(form, "", "btnOK")));
+			}
 		}
 
 		[Theory]
