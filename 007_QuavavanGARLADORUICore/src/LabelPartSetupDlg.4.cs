@@ -107,9 +107,9 @@ namespace Quavavan.GARLADOR.UICore
             {
                 SaveEditedPart();
                 // A trailing asterisk marks a part applied with edits that differ from its stored
-                // stock. It is added only when the name box does not already end with one, so
+                // stock. It is added only when the part's name does not already end with one, so
                 // repeated Apply clicks give "Name*" rather than "Name**".
-                if (!(editPart.Text.EndsWith("*")))
+                if (!(editedPart.Name.EndsWith("*")))
                     editedPart.Name += "*";
 
                 // Apply writes the edited part into the open document. The Select tab is then
@@ -165,7 +165,12 @@ namespace Quavavan.GARLADOR.UICore
 			else
 			{
 				PartsDBMgr partsDBMgr = new PartsDBMgr();
-				partToApply = partsDBMgr.GetPartByName(selectedPartName);
+				// The document's part is taken from the document: an applied, edited part is not in
+				// the database.
+				if(selectedPartName == documentPart.Name)
+					partToApply = (LabelPart)documentPart.Clone();
+				else
+					partToApply = partsDBMgr.GetPartByName(selectedPartName);
 				// Continuous and TB parts take their length from the repeat control and not from
 				// the database, so the user's value is set before applying.
 				if(partToApply.IsContinuousOrTB())
@@ -369,6 +374,8 @@ namespace Quavavan.GARLADOR.UICore
 		/// <param name="e">an arg</param>
 		private void editTabPage_Enter(object sender, System.EventArgs e)
 		{
+			if(editTabShown)
+				return;
 			LabelPart partToAssign;
 			if(selectTabPartList.SelectedItems.Count > 0)
 			{

@@ -221,9 +221,10 @@ namespace Quavavan.GARLADOR.UICore
 
 			selectTabPartList.Populate(selectTabPrinterCtrl.Text, selectTabOutputCtrl.Text, UICoreRes.GetString("strAll"),
 				DimensionHelper.dimension, rdBtnFavorite.Checked);
-			// The document's part is not in the parts database, so it is listed from the document.
+			// The document's part is not in the parts database, so it is listed from the document,
+			// under an ID no database part has: an edited part keeps the ID of the part it came from.
 			if(labelPartSetupData.newPartToAdd)
-				selectTabPartList.AddPart(documentPart.Name, (int)documentPart.Width, (int)documentPart.Height, documentPart.PartID);
+				selectTabPartList.AddPart(documentPart.Name, (int)documentPart.Width, (int)documentPart.Height, 0);
 			// Selecting the part again is no new choice, so an applied part stays applied.
 			bool applied = selectTabApplied;
 			selectTabPartList.SelectPart(selectedPartName);
@@ -259,14 +260,12 @@ namespace Quavavan.GARLADOR.UICore
 
 		#region Edit tab
 		/// <summary>
-		/// Shows part on the Edit tab; filling the boxes does not count as an edit. The edited part
-		/// is shown once per visit, so edits not yet read into it stay.
+		/// Shows part on the Edit tab; filling the boxes does not count as an edit. The tab is
+		/// filled once per visit (see editTabPage_Enter), so edits not yet read into editedPart stay.
 		/// </summary>
 		/// <param name="part">the part to show</param>
 		private void PopulateEditTab(LabelPart part)
 		{
-			if((part == editedPart) && editTabShown)
-				return;
 			editTabShown = true;
 			populatingEditTab = true;
 			editPart.Text = part.Name;

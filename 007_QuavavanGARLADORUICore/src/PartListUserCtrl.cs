@@ -274,9 +274,9 @@ namespace Quavavan.GARLADOR.UICore
 				{	
 					int index;
                     if (labelPart.Rotated == true)
-						index = 1;
-					else
 						index = 2;
+					else
+						index = 3;
 					item.SubItems[index].Text = "continuous";
 				}
 

@@ -50,7 +50,7 @@ namespace GARLADOR.Tests
 		}
 
 		/// <summary>Shows the tab as a click on it does, its Enter included.</summary>
-		void ShowTab(string page)
+		internal static void ShowTab(LabelPartSetupDlg dlg, string page)
 		{
 			Get<TabControl>(dlg, "tabControl").SelectedTab = Get<TabPage>(dlg, page);
 			dlg.GetType().GetMethod(page + "_Enter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dlg, new object[] { dlg, EventArgs.Empty });
@@ -102,7 +102,7 @@ namespace GARLADOR.Tests
 		[Fact]
 		public void EditTabAppliesEditedZones()
 		{
-			ShowTab("editTabPage");
+			ShowTab(dlg, "editTabPage");
 			Get<RadioButton>(dlg, "rdBtnETMultipleZones").Checked = true;
 			Answering<EditPrintZoneDlg>(() => DateTimeTests.Click(dlg, "btnETEditZone"), zones => {
 				Get<DataTable>(zones, "zoneTable").Rows[0][0] = 0.75m;
@@ -115,7 +115,7 @@ namespace GARLADOR.Tests
 		[Fact]
 		public void CreateTabSavesACustomWraptorPart()
 		{
-			ShowTab("createTabPage");
+			ShowTab(dlg, "createTabPage");
 			Get<PrinterTypeUserCtrl>(dlg, "createTabPrinterCtrl").Select("Wraptor");
 			Get<TextBox>(dlg, "editCreateTabLabelWidth").Text = "1.5";
 			Answering<SaveCustomPartDlg>(() => DateTimeTests.Click(dlg, "btnCreateTabSavetoDB"), save => SaveAs(save, "Wrap15"));
@@ -134,7 +134,7 @@ namespace GARLADOR.Tests
 			part.Custom = true;
 			new PartsDBMgr().CreateNewPart(part);
 			new WraptorDriver().AddCustomPart(part);
-			ShowTab("deleteTabPage");
+			ShowTab(dlg, "deleteTabPage");
 			Get<PrinterTypeUserCtrl>(dlg, "deleteTabPrinterCtrl").Select("Wraptor");
 			Select(Get<PartListUserCtrl>(dlg, "deleteTabPartList"), "Wrap1");
 			DateTimeTests.Click(dlg, "btnDelete");
@@ -152,7 +152,7 @@ namespace GARLADOR.Tests
 		[InlineData("editEditTabPrintableWidth", "")]
 		public void EditTabRefusesPartDataItCannotRead(string box, string text)
 		{
-			ShowTab("editTabPage");
+			ShowTab(dlg, "editTabPage");
 			Get<TextBox>(dlg, box).Text = text;
 			List<string> shown = PartsDatabaseFixture.MessagesShown(() => DateTimeTests.Click(dlg, "btnEditTabApply"));
 			Assert.Single(shown);

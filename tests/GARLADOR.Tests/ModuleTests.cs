@@ -19,17 +19,18 @@ namespace GARLADOR.Tests
 		}
 
 		/// <summary>
-		/// Picks top > item in a new main window, shown as the program shows it; once a dialog of
-		/// type T is open, drive acts on it and closes it (a later tick closes it anyway and the test
-		/// fails, so it cannot hang). Returns what the main window shows.
+		/// Picks top > item in a new main window, shown as the program shows it, once for each drive;
+		/// once a dialog of type T is open, drive acts on it and closes it (a later tick closes it
+		/// anyway and the test fails, so it cannot hang). Returns what the main window shows.
 		/// </summary>
-		static string Run<T>(string top, string item, Action<T> drive) where T : Form
+		static string Run<T>(string top, string item, params Action<T>[] drives) where T : Form
 		{
 			using (MainForm main = new MainForm())
 			using (Timer timer = new Timer { Interval = 20 })
 			{
 				T driven = null;
 				bool leftOpen = false;
+				Action<T> drive = null;
 				timer.Tick += delegate
 				{
 					if (driven != null)
@@ -48,14 +49,19 @@ namespace GARLADOR.Tests
 							return;
 						}
 				};
-				timer.Start();
 				main.Show();
-				foreach (ToolStripMenuItem menu in main.menu.Items)
-					if (menu.Text.Replace("&", "") == top)
-						foreach (ToolStripItem job in menu.DropDownItems)
-							if (job.Text == item)
-								job.PerformClick();
-				Assert.False(leftOpen, "the dialog was left open");
+				foreach (Action<T> each in drives)
+				{
+					driven = null;
+					drive = each;
+					timer.Start();
+					foreach (ToolStripMenuItem menu in main.menu.Items)
+						if (menu.Text.Replace("&", "") == top)
+							foreach (ToolStripItem job in menu.DropDownItems)
+								if (job.Text == item)
+									job.PerformClick();
+					Assert.False(leftOpen, "the dialog was left open");
+				}
 				return main.output.Text;
 			}
 		}
@@ -123,6 +129,55 @@ namespace GARLADOR.Tests
 			Assert.Contains("== Label part applied" + Environment.NewLine + "DC-207", shown);
 			Assert.Contains("== Label part restored" + Environment.NewLine + "DC-105", shown);
 			Assert.Equal("DC-105", selected);
+		}
+
+		[Fact]
+		public void LabelPartSetupKeepsWhatIsTypedForTheDocumentsPart()
+		{
+			string shown = Run<LabelPartSetupDlg>("Tools", "Label Part Setup...", dlg =>
+			{
+				((PartListUserCtrl)dlg.Controls.Find("selectTabPartList", true)[0]).SelectedItems.Clear();
+				LabelPartSetupTests.ShowTab(dlg, "editTabPage");
+				Act(dlg, "editEditTabDown=2", "");
+				// Mono raises the page's Enter again on a click inside it.
+				LabelPartSetupTests.ShowTab(dlg, "editTabPage");
+				Act(dlg, "", "btnEditTabApply");
+				dlg.Close();
+			});
+			Assert.Contains("DC-105* (Thermal, Die Cut): 1.000 x 0.500, 1 across, 2 down", shown);
+		}
+
+		[Fact]
+		public void LabelPartSetupListsAndAppliesTheAppliedEditedPart()
+		{
+			string applied = "== Label part applied" + Environment.NewLine + "DC-207* (Thermal, Die Cut): 2.000 x 0.750, 3 across";
+			string shown = Run<LabelPartSetupDlg>("Tools", "Label Part Setup...", dlg =>
+			{
+				PartListUserCtrl parts = (PartListUserCtrl)dlg.Controls.Find("selectTabPartList", true)[0];
+				parts.SelectedItems.Clear();
+				parts.SelectPart("DC-207");
+				LabelPartSetupTests.ShowTab(dlg, "editTabPage");
+				Act(dlg, "editEditTabAcross=3", "btnEditTabApply");
+				dlg.Close();
+			}, dlg =>
+			{
+				Act(dlg, "", "btnSelectTabApply");
+				dlg.Close();
+			});
+			Assert.Equal(2, shown.Split(new[] { applied }, StringSplitOptions.None).Length - 1);
+		}
+
+		[Fact]
+		public void LabelPartSetupMarksAPartAppliedTwiceOnce()
+		{
+			string shown = Run<LabelPartSetupDlg>("Tools", "Label Part Setup...", dlg =>
+			{
+				LabelPartSetupTests.ShowTab(dlg, "editTabPage");
+				Act(dlg, "editEditTabDown=2", "btnEditTabApply");
+				Act(dlg, "editEditTabDown=3", "btnEditTabApply");
+				dlg.Close();
+			});
+			Assert.Contains("DC-105* (Thermal, Die Cut): 1.000 x 0.500, 1 across, 3 down", shown);
 		}
 	}
 }

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Quavavan.GARLADOR.PartsDatabase;
 using Quavavan.GARLADOR.UICore;
 using Xunit;
 
@@ -203,6 +204,22 @@ namespace GARLADOR.Tests
 				typeof(DataGrid).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid,
 					new object[] { new MouseEventArgs(MouseButtons.Left, 1, cell.X + 2, cell.Y + 2, 0) });
 				Assert.Equal("My Tag", list.SelectedItems[0].Text);
+			}
+		}
+
+		[Fact]
+		public void PartListShowsTheContinuousSide()
+		{
+			LabelPart rotated = new PartsDBMgr().GetPartByName("CT-100");
+			rotated.Name = "CT-100R";
+			rotated.Rotated = true;
+			new PartsDBMgr().CreateNewPart(rotated);
+			DimensionHelper.dimension = MDimension.Inches;
+			using (PartListUserCtrl list = new PartListUserCtrl())
+			{
+				list.Populate("Thermal", "Continuous", DimensionHelper.dimension, false);
+				Assert.Equal("CT-100|Continuous tape 1.00 wide|1.000|continuous CT-100R|Continuous tape 1.00 wide|continuous|2.000",
+					string.Join(" ", list.Items.Cast<ListViewItem>().OrderBy(i => i.Text).Select(i => string.Join("|", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Take(4).Select(s => s.Text)))));
 			}
 		}
 	}
