@@ -19,11 +19,11 @@ namespace GARLADOR.Tests
 		}
 
 		/// <summary>
-		/// Picks top > item in a new main window, shown as the program shows it, once for each drive;
-		/// once a dialog of type T is open, drive acts on it and closes it (a later tick closes it
-		/// anyway and the test fails, so it cannot hang). Returns what the main window shows.
+		/// Picks top > item in a new main window, shown as the program shows it; once a dialog of
+		/// type T is open, drive acts on it and closes it (a later tick closes it anyway and the test
+		/// fails, so it cannot hang). Returns what the main window shows.
 		/// </summary>
-		static string Run<T>(string top, string item, params Action<T>[] drives) where T : Form
+		static string Run<T>(string top, string item, Action<T> drive) where T : Form
 		{
 			using (MainForm main = new MainForm())
 				return Run(main, top, item, drive);
@@ -36,7 +36,6 @@ namespace GARLADOR.Tests
 			{
 				T driven = null;
 				bool leftOpen = false;
-				Action<T> drive = null;
 				timer.Tick += delegate
 				{
 					if (driven != null)
@@ -55,19 +54,14 @@ namespace GARLADOR.Tests
 							return;
 						}
 				};
+				timer.Start();
 				main.Show();
-				foreach (Action<T> each in drives)
-				{
-					driven = null;
-					drive = each;
-					timer.Start();
-					foreach (ToolStripMenuItem menu in main.menu.Items)
-						if (menu.Text.Replace("&", "") == top)
-							foreach (ToolStripItem job in menu.DropDownItems)
-								if (job.Text == item)
-									job.PerformClick();
-					Assert.False(leftOpen, "the dialog was left open");
-				}
+				foreach (ToolStripMenuItem menu in main.menu.Items)
+					if (menu.Text.Replace("&", "") == top)
+						foreach (ToolStripItem job in menu.DropDownItems)
+							if (job.Text == item)
+								job.PerformClick();
+				Assert.False(leftOpen, "the dialog was left open");
 				return main.output.Text;
 			}
 		}
@@ -183,19 +177,24 @@ namespace GARLADOR.Tests
 		public void LabelPartSetupListsAndAppliesTheAppliedEditedPart()
 		{
 			string applied = "== Label part applied" + Environment.NewLine + "DC-207* (Thermal, Die Cut): 2.000 x 0.750, 3 across";
-			string shown = Run<LabelPartSetupDlg>("Tools", "Label Part Setup...", dlg =>
+			string shown;
+			using (MainForm main = new MainForm())
 			{
-				PartListUserCtrl parts = (PartListUserCtrl)dlg.Controls.Find("selectTabPartList", true)[0];
-				parts.SelectedItems.Clear();
-				parts.SelectPart("DC-207");
-				LabelPartSetupTests.ShowTab(dlg, "editTabPage");
-				Act(dlg, "editEditTabAcross=3", "btnEditTabApply");
-				dlg.Close();
-			}, dlg =>
-			{
-				Act(dlg, "", "btnSelectTabApply");
-				dlg.Close();
-			});
+				Run<LabelPartSetupDlg>(main, "Tools", "Label Part Setup...", dlg =>
+				{
+					PartListUserCtrl parts = (PartListUserCtrl)dlg.Controls.Find("selectTabPartList", true)[0];
+					parts.SelectedItems.Clear();
+					parts.SelectPart("DC-207");
+					LabelPartSetupTests.ShowTab(dlg, "editTabPage");
+					Act(dlg, "editEditTabAcross=3", "btnEditTabApply");
+					dlg.Close();
+				});
+				shown = Run<LabelPartSetupDlg>(main, "Tools", "Label Part Setup...", dlg =>
+				{
+					Act(dlg, "", "btnSelectTabApply");
+					dlg.Close();
+				});
+			}
 			Assert.Equal(2, shown.Split(new[] { applied }, StringSplitOptions.None).Length - 1);
 		}
 
