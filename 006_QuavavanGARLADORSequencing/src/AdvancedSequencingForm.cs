@@ -174,6 +174,9 @@ namespace Quavavan.GARLADOR.Sequencing
 			changingTabs = true;
 			int selectedTab = tabControl.SelectedIndex;
 			SavePage(currentTab);
+			// A tab inserted at the clicked index would leave the selection on its index with the
+			// old page shown; selecting the clicked tab from the one left shows its own page.
+			tabControl.SelectedIndex = currentTab;
 			SetupComponentTabs();
 			currentTab = Math.Min(selectedTab, tabControl.TabCount - 1);
 			tabControl.SelectedIndex = currentTab;

@@ -170,6 +170,7 @@ namespace Quavavan.GARLADOR.Sequencing
     {
       // Save before validating, so ValidateSeq checks what is currently entered.
       seqDataPage1.ControlSave();
+      seqOptionsPage1.ControlSave();
       if (!seqDataPage1.ValidateSeq ())
       {
         // DialogResult stays unset, so the dialog stays open for correction.

@@ -82,6 +82,21 @@ public class SequencingTests
 	}
 
 	[Fact]
+	public void SimpleJobKeepsTheOptionsWhenOKIsClickedOnTheOptionsTab()
+	{
+		string report = RunJob("Simple...", form =>
+		{
+			Enter(Get<object>(form, "seqDataPage1"), "8", "20");
+			Get<TabControl>(form, "tabControl").SelectedIndex = 1;
+			object options = Get<object>(form, "seqOptionsPage1");
+			Get<NumericUpDown>(options, "nudCopies").Value = 2;
+			Get<RadioButton>(options, "rbEvery3").Checked = true;
+			Get<Button>(form, "btnOK").PerformClick();
+		});
+		Assert.Equal("copies 2, labels down 0, skip pattern 2", report.Split(new[] { Environment.NewLine }, StringSplitOptions.None)[1]);
+	}
+
+	[Fact]
 	public void SimpleJobSwitchesToAdvancedWithTheSameData()
 	{
 		string report = RunJob("Simple...",
@@ -111,6 +126,34 @@ public class SequencingTests
 			Get<Button>(form, "btnOK").PerformClick();
 		});
 		Assert.Equal(new[] { "15", "16", "17", "25", "26", "27" }, Labels(report));
+	}
+
+	[Fact]
+	public void AdvancedJobShowsEachNewComponentTabItsOwnPage()
+	{
+		List<bool> shown = new List<bool>();
+		string report = RunJob("Advanced...", form =>
+		{
+			TabControl tabs = Get<TabControl>(form, "tabControl");
+			// Each component as type, start, end and priority; all but the last ask for more.
+			string[][] components = { new[] { "3", "R-", "", "0" }, new[] { "4", "Z", "AA", "2" }, new[] { "1", "F", "10", "1" } };
+			for (int i = 0; i < components.Length; i++)
+			{
+				Control page = tabs.TabPages[i].Controls[0];
+				shown.Add(page.Visible);
+				Get<ComboBox>(page, "cbSerialType").SelectedValue = int.Parse(components[i][0]);
+				Enter(page, components[i][1], components[i][2]);
+				Get<ComboBox>(page, "cbPriority").SelectedIndex = int.Parse(components[i][3]);
+				Get<RadioButton>(page, i < components.Length - 1 ? "rbMoreYes" : "rbMoreNo").Checked = true;
+				tabs.SelectedIndex = i + 1;
+			}
+			object review = tabs.TabPages[3].Controls[0];
+			Get<CheckBox>(review, "chkbxPrefix").Checked = true;
+			Get<TextBox>(review, "editPrefix").Text = "K";
+			Get<Button>(form, "btnOK").PerformClick();
+		});
+		Assert.Equal(new[] { true, true, true }, shown);
+		Assert.Equal(new[] { "KR-ZF", "KR-Z10", "KR-AAF", "KR-AA10" }, Labels(report));
 	}
 
 	[Fact]
