@@ -1,9 +1,11 @@
 // The editor's import jobs: Import > Wizard..., Tabbed... and Simple... open the import dialogs
 // as the native editor did, and the text box shows the records they hand back.
 using System;
+using System.Collections;
 using System.Text;
 using System.Windows.Forms;
 using Quavavan.GARLADOR.Import;
+using Quavavan.GARLADOR.UICore;
 
 partial class MainForm
 {
@@ -14,13 +16,20 @@ partial class MainForm
 		AddJob("Import", "Simple...", () => ShowImport("Simple import", false, true));
 	}
 
-	/// <summary>A new definition with the label limits and the current label for the fields preview.</summary>
+	/// <summary>
+	/// A new definition with the label limits, the current label for the fields preview and the
+	/// label's objects, by type and number, as the targets the fields can be mapped to.
+	/// </summary>
 	internal ImportDataDefinition NewImportDefinition()
 	{
 		var def = new ImportDataDefinition();
 		def.StartingLabel = 1;
 		def.MaxNoLabels = maxLabels;
 		def.manualTemplate = CurrentTemplate;
+		ArrayList objects = CurrentTemplate.GetUnlockedObjectTypes();
+		def.AvailableTargetsCount = objects.Count;
+		for (int i = 0; i < objects.Count; i++)
+			def.AvailableTargets[i] = (ObjectTypeEnum)objects[i] + " " + (i + 1);
 		return def;
 	}
 

@@ -1194,9 +1194,15 @@ namespace Quavavan.GARLADOR.Import
 			// connection string is cleared.
 			this.bValidSource = connectionFound;
 			if (connectionFound)
+			{
 				this.dataSourceData.ConnectionString = editDataSource.Text;
+				this.OnValid();
+			}
 			else
+			{
 				this.dataSourceData.ConnectionString = string.Empty;
+				this.OnInvalid();
+			}
 		}
 
 		private void editDelimiterOther_TextChanged(object sender, System.EventArgs e)

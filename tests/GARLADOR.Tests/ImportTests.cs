@@ -104,22 +104,29 @@ namespace GARLADOR.Tests
 		}
 
 		[Fact]
-		public void WizardImportsTextFileThroughItsPages()
+		public void WizardImportsTextFileOntoTheLabelsObjects()
 		{
-			ImportDataDefinition def = Definition(0, "");
-			using (ImportWizard wizard = new ImportWizard(def, true, false))
+			string shown = ModuleTests.Run<ImportWizard>("Import", "Wizard...", wizard =>
 			{
 				Click(wizard, "btnNext_Click");
 				object source = Get(wizard, "importPageSource1");
 				((TextBox)Get(source, "editDataSource")).Text = TextFile("bolt;10;red\nnut;5;blue\nscrew;7;red\n");
 				((RadioButton)Get(source, "rbDelimiterOther")).Checked = true;
 				((TextBox)Get(source, "editDelimiterOther")).Text = ";";
-				for (int page = 1; page < 7; page++)
+				Click(wizard, "btnNext_Click");
+				// The label's first text gets the colour, its barcode the name and its last text nothing.
+				object fields = Get(wizard, "importPageFields1");
+				((RadioButton)Get(fields, "rbManual")).PerformClick();
+				DataGrid grid = (DataGrid)Get(fields, "dgridIncluded");
+				grid[0, 1] = 3;
+				grid[1, 1] = 1;
+				grid[2, 1] = 0;
+				for (int page = 2; page < 7; page++)
 					Click(wizard, "btnNext_Click");
 				Click(wizard, "btnFinish_Click");
-				Assert.Equal(DialogResult.OK, wizard.DialogResult);
-			}
-			Assert.Equal(new[] { "bolt", "10", "red", "nut", "5", "blue", "screw", "7", "red" }, def.GetCompleteImportSequence());
+			});
+			string nl = Environment.NewLine;
+			Assert.Equal("== Import wizard" + nl + "red\tbolt" + nl + "blue\tnut" + nl + "red\tscrew" + nl + nl, shown);
 		}
 
 		[Fact]
@@ -141,21 +148,28 @@ namespace GARLADOR.Tests
 		[Fact]
 		public void SimpleFormImportsEveryFieldOfAccessTable()
 		{
-			ImportDataDefinition def = Definition(0, "");
-			using (ImportSimpleForm form = new ImportSimpleForm(def, true, false))
+			bool[] okEnabled = new bool[3];
+			string shown = ModuleTests.Run<ImportSimpleForm>("Import", "Simple...", form =>
 			{
 				object source = Get(form, "importSimplifiedSource1");
-				((ComboBox)Get(source, "cbDataType")).SelectedIndex = 3;
-				((TextBox)Get(source, "editDataSource")).Text = mdb;
-				// What Browse does once its file dialog closes.
-				Call(source, "ValidateSource");
-				Call(source, "ReloadTables");
-				Click(form, "btnOK_Click");
-				Assert.Equal(DialogResult.OK, form.DialogResult);
-			}
-			Assert.Equal(4, def.SourceType);
-			Assert.Equal("Parts", def.TableName);
-			Assert.Equal(new[] { "bolt", "10", "red" }, new ArraySegment<string>(def.GetCompleteImportSequence(), 0, 3));
+				Button ok = (Button)Get(form, "btnOK");
+				// A text file, no file (Browse cancelled), then the Access file.
+				int[] types = { 0, 0, 3 };
+				string[] files = { TextFile("a,b\n"), "", mdb };
+				for (int i = 0; i < files.Length; i++)
+				{
+					((ComboBox)Get(source, "cbDataType")).SelectedIndex = types[i];
+					((TextBox)Get(source, "editDataSource")).Text = files[i];
+					// What Browse does once its file dialog closes.
+					Call(source, "ValidateSource");
+					Call(source, "ReloadTables");
+					okEnabled[i] = ok.Enabled;
+				}
+				ok.PerformClick();
+			});
+			Assert.Equal(new[] { true, false, true }, okEnabled);
+			string nl = Environment.NewLine;
+			Assert.Equal("== Simple import" + nl + "bolt\t10\tred" + nl + "nut\t5\tblue" + nl + "screw\t7\tred" + nl + "washer\t2\tgreen" + nl + nl, shown);
 		}
 
 		[Theory]

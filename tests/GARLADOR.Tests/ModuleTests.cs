@@ -23,7 +23,7 @@ namespace GARLADOR.Tests
 		/// type T is open, drive acts on it and closes it (a later tick closes it anyway and the test
 		/// fails, so it cannot hang). Returns what the main window shows.
 		/// </summary>
-		static string Run<T>(string top, string item, Action<T> drive) where T : Form
+		internal static string Run<T>(string top, string item, Action<T> drive) where T : Form
 		{
 			using (MainForm main = new MainForm())
 			using (Timer timer = new Timer { Interval = 20 })
@@ -97,9 +97,7 @@ namespace GARLADOR.Tests
 		}
 
 		[Theory]
-		[InlineData("Wizard...", "ImportWizard")]
 		[InlineData("Tabbed...", "ImportDataForm")]
-		[InlineData("Simple...", "ImportSimpleForm")]
 		public void ImportMenuShowsTheDialogItsFlagsChoose(string item, string dialog)
 		{
 			string shown = null;
