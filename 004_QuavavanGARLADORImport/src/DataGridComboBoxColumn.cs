@@ -46,6 +46,9 @@ namespace Quavavan.GARLADOR.Import
 			if (readOnly || ReadOnly)
 				return;
 			comboBox.Parent = DataGridTableStyle.DataGrid;
+			// A list given while the combo had no binding context yet is bound now.
+			if (comboBox.Items.Count == 0)
+				comboBox.BindingContext = new BindingContext();
 			comboBox.Bounds = bounds;
 			comboBox.SelectedValue = base.GetColumnValueAtRow(source, rowNum);
 			comboBox.Visible = cellIsVisible;
@@ -59,6 +62,11 @@ namespace Quavavan.GARLADOR.Import
 				SetColumnValueAtRow(dataSource, rowNum, comboBox.SelectedValue);
 			comboBox.Visible = false;
 			return true;
+		}
+
+		protected override void ConcedeFocus()
+		{
+			comboBox.Visible = false;
 		}
 
 		protected override void Abort(int rowNum)

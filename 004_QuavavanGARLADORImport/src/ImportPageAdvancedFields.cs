@@ -946,6 +946,9 @@ namespace Quavavan.GARLADOR.Import
 		// Reload all the fields in the grid
 		private void ReloadAllFields()
 		{
+			// Mono's grid cannot follow a bound table refilled from empty row by row (its current
+			// cell stays on the first row from then on), so the rows are added unbound.
+			dgridIncluded.SetDataBinding(null, "");
 			dataTableManual.Clear();
 			dataTableAuto.Clear();
 			// Hides any active cell editor first, so a pending edit is not written into a row that
@@ -990,9 +993,9 @@ namespace Quavavan.GARLADOR.Import
 				}
 			}
 			if (rbManual.Checked)
-				dgridIncluded.DataMember = "IncludedManual";
+				dgridIncluded.SetDataBinding(datasetIncluded, "IncludedManual");
 			else
-				dgridIncluded.DataMember = "IncludedAutomatic";
+				dgridIncluded.SetDataBinding(datasetIncluded, "IncludedAutomatic");
 			dgridIncluded.Refresh();
 			btnMoveUp.Enabled = false;
 			btnMoveDown.Enabled = false;
@@ -1139,6 +1142,7 @@ namespace Quavavan.GARLADOR.Import
 			{
 				DataTable dtRaw;
 				string sField;
+				dgridIncluded.SetDataBinding(null, "");
 				dt2Use.Clear();
 				dtRaw = dataSourceData.dsRawData.Tables[dataSourceData.TableName];
 				if (rbManual.Checked)
@@ -1206,6 +1210,7 @@ namespace Quavavan.GARLADOR.Import
 					}
 				}
 				
+				dgridIncluded.SetDataBinding(datasetIncluded, dt2Use.TableName);
 
 			}
 			dgridIncluded.Refresh();

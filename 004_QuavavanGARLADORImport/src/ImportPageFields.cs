@@ -732,6 +732,9 @@ namespace Quavavan.GARLADOR.Import
 				else
 					tbSelected = this.dataTableAuto;
 
+				// Mono's grid cannot follow a bound table filled from empty row by row (its current
+				// cell stays on the first row from then on), so the rows are added unbound.
+				this.gridIncluded.SetDataBinding(null, "");
 				foreach (string s in listAvailable.SelectedItems)
 				{
 					dr = tbSelected.NewRow();
@@ -741,6 +744,7 @@ namespace Quavavan.GARLADOR.Import
 						dr["Object"] = 0;
 					tbSelected.Rows.Add(dr);
 				}
+				this.gridIncluded.SetDataBinding(this.datasetIncluded, tbSelected.TableName);
 				// Always true here, since at least one row was added above.
 				if (tbSelected.Rows.Count>0)
 					OnValid();
@@ -936,6 +940,7 @@ namespace Quavavan.GARLADOR.Import
 			int j = 0;
 			// j indexes FieldToTargetMap in step with IncludedFields. In manual mode the map must
 			// hold at least as many entries as there are fields.
+			this.gridIncluded.SetDataBinding(null, "");
 			foreach (string s in dataSourceData.IncludedFields)
 			{
 				// add to selected fields
@@ -947,6 +952,7 @@ namespace Quavavan.GARLADOR.Import
 				TableSelected.Rows.Add(drNew);
 				j++;
 			}
+			this.gridIncluded.SetDataBinding(this.datasetIncluded, TableSelected.TableName);
 			if (TableSelected.Rows.Count == 0)
 				OnInvalid();
 			else

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -143,5 +144,31 @@ public class DataCommWizardTests
 			Assert.Equal(new[] { "DefineObjectsPage", "SeqComponentWizPage", "SeqReviewPageWiz", "NoLabelsPage" }, PageNames(wizard));
 			Assert.Equal(1, wizard.ActiveObject.SequenceData.SequenceCount);
 		}
+	}
+
+	[Fact]
+	public void ImportedDataFieldsGridActsOnTheClickedRow()
+	{
+		string file = Path.Combine(Path.GetTempPath(), "DataCommWizardTests.txt");
+		File.WriteAllText(file, "Anna,Oslo,34\nBernt,Bergen,27\nCarla,Tromso,45\n");
+		using (FileNewWizardCtrl wizard = Wizard(ObjectTypeEnum.Text))
+		{
+			Find<RadioButton>(wizard, "btnImport").Checked = true;
+			Click(wizard, "btnNext");
+			Find<TextBox>(wizard, "editDataSource").Text = file;
+			Click(wizard, "btnNext");
+			ListBox available = Find<ListBox>(wizard, "listAvailable");
+			for (int i = 0; i < available.Items.Count; i++)
+				available.SetSelected(i, true);
+			Click(wizard, "btnCopyField");
+			// F3 moved up above F2, then removed from there.
+			DataGrid grid = Find<DataGrid>(wizard, "gridIncluded");
+			GARLADOR.Tests.ImportTests.ClickCell(grid, 2, 0);
+			Click(wizard, "btnFieldUp");
+			GARLADOR.Tests.ImportTests.ClickCell(grid, 1, 0);
+			Click(wizard, "btnRemoveField", "btnNext");
+			Assert.Equal(new[] { "F1", "F2" }, ((ImportFieldWizPage)wizard.Pages[2]).DataSourceData.IncludedFields);
+		}
+		File.Delete(file);
 	}
 }

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Quavavan.GARLADOR.Import;
@@ -143,6 +144,50 @@ namespace GARLADOR.Tests
 			}
 			Assert.Equal(3, def.FieldsInResultSet);
 			Assert.Equal(12, def.GetCompleteImportSequence().Length);
+		}
+
+		/// <summary>A click in the middle of the grid's cell, as the mouse hands it to the grid.</summary>
+		internal static void ClickCell(DataGrid grid, int row, int column)
+		{
+			System.Drawing.Rectangle cell = grid.GetCellBounds(row, column);
+			Call(grid, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0));
+		}
+
+		[Fact]
+		public void TabbedFieldsGridActsOnTheClickedCells()
+		{
+			string file = TextFile("Anna,Oslo,34\nBernt,Bergen,27\nCarla,Tromso,45\n");
+			string[] shown = new string[2];
+			for (int run = 0; run < 2; run++)
+				shown[run] = ModuleTests.Run<ImportDataForm>("Import", "Tabbed...", form =>
+				{
+					((TextBox)Get(Get(form, "importPageFullSource1"), "editDataSource")).Text = file;
+					Call(form, "tabPageSource_Validating", null, new CancelEventArgs());
+					((TabControl)Get(form, "tabImporting")).SelectedIndex = 1;
+					object fields = Get(form, "importPageFields1");
+					DataGrid grid = (DataGrid)Get(fields, "dgridIncluded");
+					if (run == 0)
+					{
+						// Create new objects: F2 deleted, then F3 moved above F1.
+						ClickCell(grid, 1, 0);
+						Click(fields, "btnFieldDelete_Click");
+						ClickCell(grid, 1, 0);
+						Click(fields, "btnMoveUp_Click");
+					}
+					else
+					{
+						// Use the label's objects: Text 3 takes F2 from the drop-down in its cell.
+						((RadioButton)Get(fields, "rbManual")).PerformClick();
+						ClickCell(grid, 2, 1);
+						grid.Controls.OfType<ComboBox>().Single(combo => combo.Visible).SelectedIndex = 2;
+					}
+					// The mouse on OK takes the focus from the grid, which ends its edit.
+					((Button)Get(form, "btnOK")).Focus();
+					((Button)Get(form, "btnOK")).PerformClick();
+				});
+			string nl = Environment.NewLine;
+			Assert.Equal("== Import" + nl + "34\tAnna" + nl + "27\tBernt" + nl + "45\tCarla" + nl + nl, shown[0]);
+			Assert.Equal("== Import" + nl + "Anna\tOslo\tOslo" + nl + "Bernt\tBergen\tBergen" + nl + "Carla\tTromso\tTromso" + nl + nl, shown[1]);
 		}
 
 		[Fact]
