@@ -1091,7 +1091,8 @@ namespace Quavavan.GARLADOR.DateTime
 				nd.Text = "0";
 			// Empty text was replaced by "0" above, so a field whose minimum is 1 (day, hour in
 			// 12-hour mode) fails this range check when left blank.
-			if (((decimal)(Convert.ToInt32(nd.Text))) > nd.Maximum || ((decimal)(Convert.ToInt32(nd.Text))) < nd.Minimum)
+			decimal typedValue;
+			if (!decimal.TryParse(nd.Text, out typedValue) || typedValue > nd.Maximum || typedValue < nd.Minimum)
 			{
 				MessageBox.Show(LocalResources.GetString("strExceedMinMax"), LocalResources.GetString("strAppName"));
 				// Cancelling keeps focus in the field until the typed value lies within its own
