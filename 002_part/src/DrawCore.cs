@@ -319,6 +319,7 @@ public partial class ManagedTemplate {
         for (int i = 0; i < count; i++) {
             result.Add(types[i]);
         }
+        Module.free(types);
         return result;
     }
     
@@ -510,6 +511,7 @@ internal class Module {
     [SuppressUnmanagedCodeSecurityAttribute]
     public unsafe static extern ATL.i* ConstructSimpleString(ATL.i* self, ATL.IAtlStringMgr* pNew);
     
+    [DllImport("libc")]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurityAttribute]
     public unsafe static extern void free(void* p);
