@@ -626,9 +626,9 @@ internal partial class Module {
     }
 
     public unsafe static void MDIActivate(CMDIChildWnd* self) {
-        // Message 547 is WM_MDIACTIVATE. It is sent to the parent, the MDI client, with this
+        // Message 546 is WM_MDIACTIVATE. It is sent to the parent, the MDI client, with this
         // child's window handle, read at +32, so the client activates this child.
-        SendMessageW(*(int*)((nint)GetWndParent((CWnd*)self) + 32), 547u, (uint)(*(int*)((nint)self + 32)), 0);
+        SendMessageW(*(int*)((nint)GetWndParent((CWnd*)self) + 32), 546u, (uint)(*(int*)((nint)self + 32)), 0);
     }
 
     public unsafe static uint GetBarStyle(CControlBar* self) {
