@@ -283,14 +283,16 @@ public class ImportDataDefinition
 				return SelectedRecords.Length;
 
 
-			LoadResultsTable();
+			bool loaded = LoadResultsTable();
 			int count;
 			// For text sources, Tables[1] is expected to be the Results table, added after the raw
 			// file rows at index 0. Its view count reflects the current filter.
 			if( SourceType == 0 )
 				count = dsRawData.Tables[1].DefaultView.Count;
-			else
+			else if( loaded && dsRawData.Tables.Contains("Results") )
 				count = dsRawData.Tables["Results"].DefaultView.Count;
+			else
+				count = 0;
 				
 			return count;
 		}
