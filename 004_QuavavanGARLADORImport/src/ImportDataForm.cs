@@ -74,6 +74,13 @@ namespace Quavavan.GARLADOR.Import
 			dataSourceData.Template     = bTemplate;
 
 			importPageFullSource1.dataSourceData = dataSourceData;
+			importPageFields1.dataSourceData  = dataSourceData;
+			importPageFilter1.dataSourceData  = dataSourceData;
+			importPageSort1.dataSourceData    = dataSourceData;
+			importPageQuery1.dataSourceData   = dataSourceData;
+			importPageResults1.dataSourceData = dataSourceData;
+			importPageOptions1.dataSourceData = dataSourceData;
+
 			importPageFullSource1.ControlSetup();
 			importPageFullSource1.ControlSave();
 		}
