@@ -566,13 +566,14 @@ namespace Quavavan.GARLADOR.Import
 			catch(Exception)
 			{
 				MessageBox.Show(LocStringResources.GetString("strInvalidDataSource"), LocStringResources.GetString("strAppName"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				textStreamReader.Close();
+				return false;
 			}
 			// This is reached with the reader from the first open or the reopen. A second Close on
 			// an already closed reader does no harm.
 			textStreamReader.Close();
 		
-			// This returns true even after a parse error has been caught, so a file that opened
-			// but failed to parse still counts as a valid source.
+			// A file that opened but failed to parse returns false from the catch above.
 			return true;
 		}
 
@@ -815,6 +816,7 @@ namespace Quavavan.GARLADOR.Import
 
 				// If ODBC
 				case 3:
+					bIsODBC = editDataSource.Text.IndexOf("MSDASQL") != -1 || editDataSource.Text.IndexOf("DSN") != -1;
 					// if data source is something else (ODBC)
 					if (bIsODBC)
 					{
@@ -823,7 +825,7 @@ namespace Quavavan.GARLADOR.Import
 
 
 						// Open the connection 
-						connection.Open( editDataSource.Text, null, null, 0);
+						// (opened inside the try block below)
 
 
 						// Initialize schema's `arguments parameter 
@@ -855,6 +857,7 @@ namespace Quavavan.GARLADOR.Import
 						try
 						{
 							// Obtain table list 
+							connection.Open( editDataSource.Text, null, null, 0);
 							rs = connection.OpenSchema( SchemaEnum.adSchemaTables, addParams2 );
 
 						 // Loop through the tables and get the schema information
