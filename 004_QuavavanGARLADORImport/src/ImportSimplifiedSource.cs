@@ -585,6 +585,7 @@ namespace Quavavan.GARLADOR.Import
 					{
 						checkedDataSourceString = editDataSource.Text;
 						ValidateSource();
+						ReloadTables();
 						if (bValidSource)
 						{
 							this.dataSourceData.ConnectionString = editDataSource.Text;
