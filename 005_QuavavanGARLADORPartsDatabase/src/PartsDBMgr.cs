@@ -209,9 +209,10 @@ namespace Quavavan.GARLADOR.PartsDatabase {
 			// The connection is opened outside the try, so a failure here propagates to the caller
 			// instead of being reported.
 			this.partsDBConnection.Open();
-			OleDbDataReader dataReader = command.ExecuteReader();
+			OleDbDataReader dataReader = null;
 			ArrayList partList = new ArrayList();
 			try {
+				dataReader = command.ExecuteReader();
 				while(dataReader.Read()) {
 					LabelPart p = new LabelPart();
 					p.PartID = dataReader.GetInt32(dataReader.GetOrdinal("PartID"));
@@ -279,9 +280,10 @@ namespace Quavavan.GARLADOR.PartsDatabase {
 			if (subCat != PartsDBRes.GetString("strAll") && subCat != string.Empty)
 				AddParameter(command, "CategoryName", subCat);
 			this.partsDBConnection.Open();
-			OleDbDataReader dataReader = command.ExecuteReader();
+			OleDbDataReader dataReader = null;
 			ArrayList partList = new ArrayList();
 			try {
+				dataReader = command.ExecuteReader();
 				while(dataReader.Read()) {
 					LabelPart p = new LabelPart();
 					p.PartID = dataReader.GetInt32(dataReader.GetOrdinal("PartID"));
@@ -312,9 +314,10 @@ namespace Quavavan.GARLADOR.PartsDatabase {
 			OleDbCommand command = new OleDbCommand(query,this.partsDBConnection);
 			AddParameter(command, "Name", name);
 			this.partsDBConnection.Open();
-			OleDbDataReader dataReader = command.ExecuteReader();
+			OleDbDataReader dataReader = null;
 			LabelPart p = null;
 			try {
+				dataReader = command.ExecuteReader();
 				if(dataReader.Read()) {
 					p = new LabelPart();
 					p.PartID = dataReader.GetInt32(dataReader.GetOrdinal("PartID"));
@@ -407,9 +410,10 @@ namespace Quavavan.GARLADOR.PartsDatabase {
 			string query = "SELECT Name From MasterPartList Where Name = '" + partName + "' AND Custom = 0";
 			OleDbCommand command = new OleDbCommand(query,this.partsDBConnection);
 			this.partsDBConnection.Open();
-			OleDbDataReader dataReader = command.ExecuteReader();
+			OleDbDataReader dataReader = null;
 			bool foundMatch = false;
 			try {
+				dataReader = command.ExecuteReader();
 				if (dataReader.Read()) {
 					foundMatch = true;
 				}
