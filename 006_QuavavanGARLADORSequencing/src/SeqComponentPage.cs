@@ -597,7 +597,7 @@ namespace Quavavan.GARLADOR.Sequencing
                 nudStepValue.Value = System.Math.Abs(AdvancedSequencingFormData[currentRow].IterationStep);
                 editEndString.Text = AdvancedSequencingFormData[currentRow].EndingValue;
 
-                cbPriority.SelectedIndex = (int)AdvancedSequencingFormData[currentRow].Priority;
+                cbPriority.SelectedIndex = (int)SimpleSequencingFormData.Priority;
             }
 
             UpdatePreview();
@@ -645,11 +645,11 @@ namespace Quavavan.GARLADOR.Sequencing
             // 20, end 10, step 2 is saved as -2, while start 10, end 20 is saved as +2.
             if (StartingValue > EndingValue)
             {
-                nIncrement = (short)(-System.Math.Abs(nudStepValue.Value));
+                nIncrement = (short)(-System.Math.Min(System.Math.Abs(nudStepValue.Value), short.MaxValue));
             }
             else
             {
-                nIncrement = (short)System.Math.Abs(nudStepValue.Value);
+                nIncrement = (short)System.Math.Min(System.Math.Abs(nudStepValue.Value), short.MaxValue);
             }
 
             SimpleSequencingFormData.IterationStep = nIncrement;
