@@ -428,7 +428,7 @@ namespace Quavavan.GARLADOR.Sequencing
             this.nudStepValue.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("nudStepValue.ImeMode")));
             this.nudStepValue.Location = ((System.Drawing.Point)(resources.GetObject("nudStepValue.Location")));
             this.nudStepValue.Maximum = new decimal(new int[] {
-            10000000,
+            32767,
             0,
             0,
             0});
@@ -787,6 +787,8 @@ namespace Quavavan.GARLADOR.Sequencing
                 editPrefix.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
                 editSuffix.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
                 editCustomString.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
+                editStartString.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
+                editEndString.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
             }
         }
         //
@@ -960,7 +962,7 @@ namespace Quavavan.GARLADOR.Sequencing
                     MessageBox.Show(LocStringResources.GetString("strDuplicateCustomCharacter"),
                         LocStringResources.GetString("strAppName"));
                     editCustomString.Text = SimpleSequencingFormData.SequencingKey;
-                    break;
+                    return;
                 }
             }
 
@@ -977,7 +979,7 @@ namespace Quavavan.GARLADOR.Sequencing
             {
                 // Only EAN128 barcodes filter keys here. Pasted text bypasses KeyPress, so the
                 // Leave handlers check the whole text again.
-                e.Handled = !Char.IsDigit(e.KeyChar);
+                e.Handled = !(Char.IsDigit(e.KeyChar) || Char.IsControl(e.KeyChar));
             }
         }
 
