@@ -1273,6 +1273,8 @@ namespace Quavavan.GARLADOR.Sequencing
 			// CurrentRow follows the grid's CurrencyManager. Handlers that act on "the current
 			// component" index SequenceDataTable with it.
 			CurrentRow = ((CurrencyManager)sender).Position;
+			if(CurrentRow < 0)
+				return;
 			// Set custom edit box to values associated with the row.
 			int s = Convert.ToInt32(SequenceDataTable.Rows[CurrentRow]["Type"].ToString());
 			if(s == (int)SEQUENCE_TYPE.SEQ_TYPE_CUSTOM)
@@ -1324,6 +1326,9 @@ namespace Quavavan.GARLADOR.Sequencing
 
 		private void editCustomString_TextChanged(object sender, System.EventArgs e)
 		{
+			// A disabled box is only being cleared for a non-custom row, so the row's key stays.
+			if(!editCustomString.Enabled)
+				return;
 			string InputString = editCustomString.Text;
 			int CharIndex, i;
 			char CharCheck;
@@ -1481,6 +1486,9 @@ namespace Quavavan.GARLADOR.Sequencing
 					{
 						SelectedItems.Add(CurrentRow);
 					}
+					// At least one component must remain, so the first row is kept.
+					if(SelectedItems.Count >= SequenceDataTable.Rows.Count)
+						SelectedItems.RemoveAt(SelectedItems.Count - 1);
 					
 					for(int i = 0; i < SelectedItems.Count; i++)
 					{
@@ -1493,10 +1501,10 @@ namespace Quavavan.GARLADOR.Sequencing
 						SequenceDataTable.Rows[i-1]["Comp"] = i;
 					}
 					// Reset current grid selection as necessary.
-					if(dgridSequenceComponents.CurrentRowIndex > SequenceDataTable.Rows.Count)
-						dgridSequenceComponents.CurrentRowIndex = SequenceDataTable.Rows.Count;
-					// After a delete, the last remaining row becomes the current component.
-					CurrentRow = SequenceDataTable.Rows.Count - 1;
+					if(dgridSequenceComponents.CurrentRowIndex > SequenceDataTable.Rows.Count - 1)
+						dgridSequenceComponents.CurrentRowIndex = SequenceDataTable.Rows.Count - 1;
+					// After a delete, the grid's current row becomes the current component.
+					CurrentRow = dgridSequenceComponents.CurrentRowIndex;
 				}
 			}
 			UpdatePreview();
