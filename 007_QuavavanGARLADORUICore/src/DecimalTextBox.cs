@@ -80,7 +80,7 @@ namespace Quavavan.GARLADOR.UICore
             {
                 e.Handled = true;
             }
-            else if (e.KeyChar.ToString() == strDecimalSep && this.Text.IndexOf(strDecimalSep) >= 0 &&
+            else if (e.KeyChar.ToString() == strDecimalSep && base.Text.IndexOf(strDecimalSep) >= 0 &&
                 this.SelectedText.IndexOf(strDecimalSep) == -1)
             {
                 // A second separator is refused unless the current selection holds the existing
