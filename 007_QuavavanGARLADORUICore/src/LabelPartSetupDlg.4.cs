@@ -381,7 +381,7 @@ namespace Quavavan.GARLADOR.UICore
 			{
 				string selectedPartName = selectTabPartList.SelectedItems[0].Text;
 				//if editedPart is an edited version of the selected part, leave it alone.
-				if(editedPart.Name.StartsWith(selectedPartName))
+				if((editedPart.Name == selectedPartName) || (editedPart.Name == selectedPartName + "*"))
 				{
 					partToAssign = editedPart;
 				}
