@@ -363,16 +363,17 @@ namespace Quavavan.GARLADOR.UICore
 		private void RetrieveFormatTabPage() 
 		{
 			defaults.fontName = this.cbFontName.Text;
-			// Convert.ToInt32 throws if the size, line spacing or width text is empty or not a
-			// whole number. Nothing here catches it.
-			defaults.fontSize = System.Convert.ToInt32(this.cbFontSize.Text);
+			// If the size, line spacing or width text is empty or not a whole number, the stored
+			// value is kept.
+			int parsed;
+			if (int.TryParse(this.cbFontSize.Text, out parsed)) defaults.fontSize = parsed;
 
 			defaults.bold = this.chkBoxBold.Checked;
 			defaults.italic = this.chkBoxItalic.Checked;
 			defaults.underline = this.chkBoxUnderline.Checked;
 
-			defaults.lineSpacing = System.Convert.ToInt32(this.editLineSpacing.Text);
-			defaults.widthAdj = System.Convert.ToInt32(this.editWidthAdj.Text);
+			if (int.TryParse(this.editLineSpacing.Text, out parsed)) defaults.lineSpacing = parsed;
+			if (int.TryParse(this.editWidthAdj.Text, out parsed)) defaults.widthAdj = parsed;
 
 			// The stored values 0, 1 and 2 match MHorzJust and MVertJust. If no button is checked,
 			// the previous value is kept.
@@ -473,8 +474,8 @@ namespace Quavavan.GARLADOR.UICore
 		}
 
 		/// <summary>
-		/// Copies every page back into defaults. A conversion error on the format page stops the
-		/// refresh and import pages from being read.
+		/// Copies every page back into defaults. Format page numbers that are not whole numbers
+		/// keep their stored values.
 		/// </summary>
 		private void btnOK_Click(object sender, System.EventArgs e)
 		{
@@ -565,8 +566,8 @@ namespace Quavavan.GARLADOR.UICore
 			// The helper's unit is changed before Populate, so the value is shown in the new unit.
 			// The digit count is reset to match that unit.
 			DimensionHelper.dimension = dim;
-			this.repeatUserControl.Populate(val, dim, this.printerTypeUserCtrl.Text);
 			DimensionHelper.SetNoDecimalDigits();
+			this.repeatUserControl.Populate(val, dim, this.printerTypeUserCtrl.Text);
 		}
 
 		private void lstParts_SelectedIndexChanged(object sender, System.EventArgs e)
