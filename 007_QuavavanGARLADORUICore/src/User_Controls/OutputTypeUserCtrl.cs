@@ -215,9 +215,9 @@ namespace Quavavan.GARLADOR.UICore.User_Controls
                 }
                 else
                 {
-                    // The selection is cleared only when the looked-up name is "None". Any other
+                    // The selection is cleared only when the requested name is "None". Any other
                     // miss selects the first item.
-                    if ((localizedOutputType != null) && (localizedOutputType.CompareTo("None") == 0))
+                    if ((outputType != null) && (outputType.CompareTo("None") == 0))
                         cbOutputType.SelectedIndex = -1;
                     else
                         cbOutputType.SelectedIndex = 0;
@@ -235,9 +235,10 @@ namespace Quavavan.GARLADOR.UICore.User_Controls
         {
             get
             {
-                // Only the literal "All" is passed through. Other text is mapped back to its
-                // database name, and text absent from the map yields null.
-                if (this.cbOutputType.Text == "All")
+                // The "All" entry is passed through as shown, in the UI language, as the parts lookup
+                // compares it. Other text is mapped back to its database name, and text absent from the
+                // map yields null.
+                if (this.cbOutputType.Text == UICoreRes.GetString("strAll"))
                     return this.cbOutputType.Text;
                 else
                     return localizedOutputTypes[this.cbOutputType.Text];
