@@ -12,7 +12,7 @@ namespace Quavavan.GARLADOR.UICore
 
 		public bool AddCustomPart(LabelPart customPart)
 		{
-			string sDrvDataFile = "c:\\WINNT\\System32\\drvData.ini";
+			string sDrvDataFile = Path.Combine(Environment.SystemDirectory, "drvData.ini");
 			if (!File.Exists(sDrvDataFile)) return false;
 			
 			// read the existing ini file into memory
@@ -47,6 +47,13 @@ namespace Quavavan.GARLADOR.UICore
 						sPageSizeCount = "PageSize" + nSpecialSizes.ToString();
 						++nSpecialSizes;
 						drvDataWriter.WriteLine("PageSizeCount = " + nSpecialSizes.ToString());
+						if (nSpecialSizes == 1)
+						{
+							drvDataWriter.WriteLine("PageSize1 = " 
+								+ customPart.Name + "," + customPart.Width + "," + customPart.Height);
+							bInWraptorRegion = false;
+							bDrvFileChanged = true;
+						}
 					}
 					else if (bInWraptorRegion && line.StartsWith(sPageSizeCount))
 					{
@@ -93,7 +100,7 @@ namespace Quavavan.GARLADOR.UICore
 	
 		public bool DeleteCustomPart(string customPartName)
 		{
-			string sDrvDataFile = "c:\\WINNT\\System32\\drvData.ini";
+			string sDrvDataFile = Path.Combine(Environment.SystemDirectory, "drvData.ini");
 			if (!File.Exists(sDrvDataFile)) return false;
 			
 			// read the existing ini file into memory
@@ -114,6 +121,11 @@ namespace Quavavan.GARLADOR.UICore
 					if (line == "[Wraptor]")
 					{
 						bInWraptorRegion = true;
+						drvDataWriter.WriteLine(line);
+					}
+					else if (bInWraptorRegion && line.StartsWith("["))
+					{
+						bInWraptorRegion = false;
 						drvDataWriter.WriteLine(line);
 					}
 					else if (bInWraptorRegion && line.StartsWith("PageSizeCount"))
@@ -144,12 +156,9 @@ namespace Quavavan.GARLADOR.UICore
 						}
 						else if (bDrvFileChanged && pieces[0].StartsWith("PageSize"))
 						{	// we have to renumber
-							// Each following size line must hold seven fields after '=', or
-							// indexing throws and false is returned.
+							// Every field after '=' is carried over, however many the line holds.
 							line = "PageSize" + nSpecialSizes.ToString() + " = " 
-								+ pieces[2] + "," + pieces[3] + "," + pieces[4] 
-								+ "," + pieces[5] + "," + pieces[6] + "," + pieces[7]
-								 + "," + pieces[8];
+								+ string.Join(",", pieces, 2, pieces.Length - 2);
 							drvDataWriter.WriteLine(line);
 							++nSpecialSizes;
 						}

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -17,18 +16,15 @@ namespace GARLADOR.Tests
 	[Collection("PartsDatabase")]
 	public class LabelPartSetupTests : IDisposable
 	{
-		const string DriverSizes = "c:\\WINNT\\System32\\drvData.ini";
+		static readonly string DriverSizes = Path.Combine(Environment.SystemDirectory, "drvData.ini");
 		readonly List<string> applied = new List<string>(), restored = new List<string>();
 		readonly LabelPartSetupDlg dlg = new LabelPartSetupDlg();
 
 		public LabelPartSetupTests(PartsDatabaseFixture fixture)
 		{
 			fixture.Reset();
-			// The Wraptor driver's sizes: File.Exists takes the name as it is, FileStream under
-			// MONO_IOMAP the folders it names.
-			Directory.CreateDirectory("c:/WINNT/System32");
-			File.WriteAllText("c:/WINNT/System32/drvData.ini", "[Wraptor]\nPageSizeCount = 1\nPageSize1 = Letter,85000,110000\n");
-			Process.Start("ln", "-sf c:/WINNT/System32/drvData.ini '" + DriverSizes + "'").WaitForExit();
+			// The Wraptor driver's sizes, in the system folder (under Mono the working folder).
+			File.WriteAllText(DriverSizes, "[Wraptor]\nPageSizeCount = 1\nPageSize1 = Letter,85000,110000\n");
 			ManagedLabelPartData data = new ManagedLabelPartData();
 			data.documentOpen = true;
 			data.originalPart = new PartsDBMgr().GetPartByName("DC-105");
