@@ -605,8 +605,7 @@ namespace Quavavan.GARLADOR.Import
 		}
 
 		/// <summary>
-		/// Returns false only when the file cannot be opened. A parse failure shows a message but
-		/// still returns true, so ValidateSource treats such a file as found.
+		/// Returns false when the file cannot be opened or parsed; a parse failure shows a message.
 		/// </summary>
 		protected bool LoadTextFile(string filePath)
 		{
@@ -696,6 +695,8 @@ namespace Quavavan.GARLADOR.Import
 			catch (Exception)
 			{
 				MessageBox.Show(LocStringResources.GetString("strInvalidDataSource"), LocStringResources.GetString("strAppName"), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+				sr.Close();
+				return false;
 			}
 
 			sr.Close();
@@ -842,6 +843,7 @@ namespace Quavavan.GARLADOR.Import
 					}
 					break;
 				case 4: // Other
+					this.bIsODBC = this.editDataSource.Text.IndexOf("MSDASQL") != -1 || this.editDataSource.Text.IndexOf("DSN") != -1;
 					if(this.bIsODBC)
 					{
 						try

@@ -878,6 +878,8 @@ namespace Quavavan.GARLADOR.Import
 			catch (Exception)
 			{
 				MessageBox.Show(LocStringResources.GetString("strInvalidDataSource"),LocStringResources.GetString("strAppName"),MessageBoxButtons.OK,MessageBoxIcon.Error);
+				txtStream.Close();
+				return false;
 			}
 
 			txtStream.Close();
@@ -1094,6 +1096,7 @@ namespace Quavavan.GARLADOR.Import
 					case 4:
 						/*	Use code for ODBC import
 						*/
+						bIsODBC = (editDataSource.Text.IndexOf("MSDASQL") != -1) || (editDataSource.Text.IndexOf("DSN") != -1);
 						if (bIsODBC)
 						{
 							try
