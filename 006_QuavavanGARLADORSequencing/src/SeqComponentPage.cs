@@ -113,8 +113,7 @@ namespace Quavavan.GARLADOR.Sequencing
         private void SetBarcodeCase(bool state)
         {
             // Upper-case entry is forced only for CODE_39 and CODABAR barcodes. Turning the state
-            // off restores normal casing on the custom-key box alone; the start and end boxes keep
-            // whatever casing they had.
+            // off restores normal casing on the custom-key, start and end boxes.
             if (state)
             {
                 if (AdvancedSequencingFormData.BarcodeType == (int)BarcodeTypes.CODE_39 ||
@@ -127,7 +126,11 @@ namespace Quavavan.GARLADOR.Sequencing
                 }
             }
             else
+            {
                 editCustomStringComponent.CharacterCasing = CharacterCasing.Normal;
+                editStartString.CharacterCasing = CharacterCasing.Normal;
+                editEndString.CharacterCasing = CharacterCasing.Normal;
+            }
         }
 
         protected void SetSerialTypeCombo(int BarcodeType,bool IsBarcode)

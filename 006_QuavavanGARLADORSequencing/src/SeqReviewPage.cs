@@ -1591,6 +1591,8 @@ namespace Quavavan.GARLADOR.Sequencing
 				editPrefix.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
 				editSuffix.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
 				editCustomString.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
+				dataGridTextBoxColumnStart.TextBox.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
+				dataGridTextBoxColumnEnd.TextBox.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
 			}
 		}
 
