@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Globalization;
 using System.Reflection;
 using System.Threading;
@@ -62,6 +63,23 @@ public class DateTimeTests
 			Assert.Equal(DialogResult.OK, form.DialogResult);
 			Assert.Equal("036/200503:07PM", form.DateTimeFormData.FormattedString);
 			Assert.Equal(new[] { "365L", "\\/", "yyyy", "hh", "\\:", "mm", "tt" }, System.Linq.Enumerable.Cast<string>(form.DateTimeFormData.Formats));
+		}
+	}
+
+	[Fact]
+	public void TypedDateOutsideItsRangeIsRefused()
+	{
+		using (DateTimeForm form = new DateTimeForm(new DateTimeDataDefinition()))
+		{
+			NumericUpDown day = Find<NumericUpDown>(form, "nudDay");
+			// Typed into the box, as Mono's NumericUpDown clamps a Text set from code.
+			((TextBox)typeof(UpDownBase).GetField("txtView", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(day)).Text = "123456789012";
+			CancelEventArgs leaving = new CancelEventArgs();
+			Control options = Find<Control>(form, "dateTimeOptionsPage1");
+			int messages = GARLADOR.Tests.PartsDatabaseFixture.MessagesShown(() =>
+				options.GetType().GetMethod("nudDateTime_Validating", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(options, new object[] { day, leaving })).Count;
+			Assert.Equal(1, messages);
+			Assert.True(leaving.Cancel);
 		}
 	}
 

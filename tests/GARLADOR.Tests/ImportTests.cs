@@ -263,6 +263,33 @@ namespace GARLADOR.Tests
 			Assert.Equal(secondRowField2, table.Rows[1][1]);
 		}
 
+		/// <summary>The wizard's source page on a source it cannot read, and on a connection string typed in.</summary>
+		[Theory]
+		[InlineData(0, "", "ab", 1, false)]
+		[InlineData(3, "", "Provider=MSDASQL;Driver=SQLite3;Database=", 0, true)]
+		[InlineData(3, "Provider=MSDASQL;Driver=SQLite3;Database=", "Provider=MSDASQL;Driver=NoSuchDriver", 1, false)]
+		public void SourcePageValidatesWhatItReads(int sourceType, string saved, string typed, int messages, bool valid)
+		{
+			ImportPageSource page = new ImportPageSource { dataSourceData = Definition(sourceType, saved == "" ? "" : saved + mdb) };
+			page.ControlSetup();
+			((TextBox)Get(page, "editDataSource")).Text = sourceType == 3 ? typed + (typed.EndsWith("=") ? mdb : "") : TextFile("a,b\n");
+			if (sourceType == 0)
+			{
+				((RadioButton)Get(page, "rbDelimiterOther")).Checked = true;
+				((TextBox)Get(page, "editDelimiterOther")).Text = typed;
+			}
+			Assert.Equal(messages, PartsDatabaseFixture.MessagesShown(() => Call(page, "ValidateSource")).Count);
+			Assert.Equal(valid, page.ValidSource);
+		}
+
+		[Fact]
+		public void RecordCountOfASourceThatCannotLoadIsZero()
+		{
+			ImportDataDefinition def = Definition(4, Path.Combine(folder, "missing", "parts.mdb"));
+			def.TableName = "Parts";
+			PartsDatabaseFixture.MessagesShown(() => Assert.Equal(0, def.GetRecordCount()));
+		}
+
 		[Theory]
 		[InlineData(0, "Text Import Data", new[] { "F1", "F2", "F3" }, "'red'")]
 		[InlineData(4, "Parts", new[] { "Name", "Qty", "Color" }, "'red'")]

@@ -121,6 +121,18 @@ namespace GARLADOR.Tests
 			Assert.Contains("PageSize2 = Wrap15,15000,5000", File.ReadAllText(DriverSizes));
 		}
 
+		/// <summary>The driver's sizes: the first one added, and one deleted, within the [Wraptor] section.</summary>
+		[Fact]
+		public void DriverSizesChangeWithinTheirSection()
+		{
+			File.WriteAllText(DriverSizes, "[Wraptor]\nPageSizeCount = 0\n[Other]\nPageSizeCount = 1\nPageSize1 = X,1,2\n");
+			WraptorDriver driver = new WraptorDriver();
+			Assert.True(driver.AddCustomPart(new LabelPart { Name = "Wrap1", Width = 100, Height = 200 }));
+			Assert.True(driver.AddCustomPart(new LabelPart { Name = "Wrap2", Width = 300, Height = 400 }));
+			Assert.True(driver.DeleteCustomPart("Wrap1"));
+			Assert.Equal("[Wraptor]\nPageSizeCount = 1\nPageSize1 = Wrap2,300,400\n[Other]\nPageSizeCount = 1\nPageSize1 = X,1,2\n", File.ReadAllText(DriverSizes));
+		}
+
 		[Fact]
 		public void DeleteTabDeletesACustomPart()
 		{

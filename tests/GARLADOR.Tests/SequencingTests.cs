@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -200,8 +201,14 @@ public class SequencingTests
 	[InlineData("3 LOT- _ 1 0|0 1 3 1 1", 4, "LOT-1 LOT-2 LOT-3 LOT-1")]
 	public void SequencerSteps(string components, uint count, string expected)
 	{
-		AdvancedSequenceData data = new AdvancedSequenceData();
+		AdvancedSequenceData data = Components(components);
 		data.NumberOfIterations = count;
+		Assert.Equal(expected, string.Join(" ", new Sequencer(data).GetCompleteAdvancedSequence()));
+	}
+
+	static AdvancedSequenceData Components(string components)
+	{
+		AdvancedSequenceData data = new AdvancedSequenceData();
 		string[] rows = components.Split('|');
 		for (int i = 0; i < rows.Length; i++)
 		{
@@ -216,7 +223,80 @@ public class SequencingTests
 			component.Priority = uint.Parse(v[4]);
 			data.SetComponentAt(i, component);
 		}
-		Assert.Equal(expected, string.Join(" ", new Sequencer(data).GetCompleteAdvancedSequence()));
+		return data;
+	}
+
+	/// <summary>A step typed above what a component holds, and a counting component stored at priority 0.</summary>
+	[Fact]
+	public void ComponentPagesSaveAStepInRangeAndACountingPriority()
+	{
+		AdvancedSequenceData data = Components("0 1 2 1 0");
+		using (SeqComponentPage page = new SeqComponentPage { AdvancedSequencingFormData = data })
+		{
+			page.ControlSetup();
+			Get<NumericUpDown>(page, "nudStepValue").Value = 40000;
+			page.ControlSave();
+		}
+		Assert.Equal(1u, data[0].Priority);
+		Assert.Equal(short.MaxValue, data[0].IterationStep);
+		using (SimpleSequencingForm form = new SimpleSequencingForm(new AdvancedSequenceData()))
+		{
+			object page = Get<object>(form, "seqDataPage1");
+			Enter(page, "1", "2");
+			NumericUpDown step = Get<NumericUpDown>(page, "nudStepValue");
+			step.Value = 2;
+			step.Text = "40000";
+			Call(page, "ControlSave");
+			Assert.Equal(short.MaxValue, form.SequencingFormData[0].IterationStep);
+		}
+	}
+
+	/// <summary>The review page's grid: moving off a custom row, and deleting the current or every row.</summary>
+	[Fact]
+	public void ReviewPageKeepsEachRowsKeyAndAtLeastOneRow()
+	{
+		AdvancedSequenceData data = Components("6 X Y 1 1 XYZ|0 1 2 1 1|0 3 4 1 1");
+		using (Form host = new Form())
+		{
+			SeqReviewPage page = new SeqReviewPage { AdvancedSequencingFormData = data };
+			host.Controls.Add(page);
+			host.Show();
+			page.ControlSetup();
+			DataGrid grid = Get<DataGrid>(page, "dgridSequenceComponents");
+			DataTable table = Get<DataTable>(page, "SequenceDataTable");
+			grid.CurrentRowIndex = 1;
+			Assert.Equal("0123456789", table.Rows[1]["SequenceKey"]);
+			// Yes to each "delete?": the first row, then the current one again, leave the third.
+			grid.CurrentRowIndex = 0;
+			Answer(DialogResult.Yes, () => Call(page, "btnDeleteComponent_Click", page, EventArgs.Empty));
+			Answer(DialogResult.Yes, () => Call(page, "btnDeleteComponent_Click", page, EventArgs.Empty));
+			Assert.Equal("3", table.Rows.Cast<DataRow>().Single()["Start"]);
+			page.ControlSetup();
+			for (int row = 0; row < 3; row++)
+				grid.Select(row);
+			Answer(DialogResult.Yes, () => Call(page, "btnDeleteComponent_Click", page, EventArgs.Empty));
+			Assert.Equal("X", table.Rows.Cast<DataRow>().Single()["Start"]);
+		}
+	}
+
+	/// <summary>Runs action, answering each message box it shows.</summary>
+	static void Answer(DialogResult answer, Action action)
+	{
+		Timer timer = new Timer { Interval = 100 };
+		timer.Tick += (s, e) =>
+		{
+			Form box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.GetType().GetField("msgbox_text", Any) != null);
+			if (box != null)
+				box.DialogResult = answer;
+		};
+		timer.Start();
+		try { action(); }
+		finally
+		{
+			timer.Dispose();
+			// Lets the box close before another opens.
+			Application.DoEvents();
+		}
 	}
 
 	[Theory]

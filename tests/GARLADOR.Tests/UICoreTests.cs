@@ -91,9 +91,12 @@ namespace GARLADOR.Tests
 				Get<CheckBox>(dlg, "chkboxAutoDate").Checked = true;
 				Assert.True(Get<CheckBox>(dlg, "chkboxAutoDateOpen").Enabled);
 				Get<CheckBox>(dlg, "chkboxAutoDateOpen").Checked = true;
+				// A line spacing left empty keeps the one stored.
+				Get<TextBox>(dlg, "editLineSpacing").Text = "";
 				Click(dlg, "btnOK");
 				Assert.Equal(1, dlg.UserDefaults.dimension);
 				Assert.Equal(12, dlg.UserDefaults.fontSize);
+				Assert.Equal(100, dlg.UserDefaults.lineSpacing);
 				Assert.True(dlg.UserDefaults.autoDate && dlg.UserDefaults.autoDateOpen);
 			}
 		}
@@ -114,6 +117,7 @@ namespace GARLADOR.Tests
 		[InlineData(typeof(IntegerTextBox), "1", '\b', false)]
 		[InlineData(typeof(DecimalTextBox), "1", '.', false)]
 		[InlineData(typeof(DecimalTextBox), "1.5", '.', true)]
+		[InlineData(typeof(DecimalTextBox), ".", '.', true)]
 		[InlineData(typeof(DecimalTextBox), "1", 'e', true)]
 		public void NumberBoxesRefuseOtherKeys(Type box, string text, char key, bool refused)
 		{
