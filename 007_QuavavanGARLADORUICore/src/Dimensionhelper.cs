@@ -125,7 +125,7 @@ namespace Quavavan.GARLADOR.UICore
         public static decimal ConvertInchToMM(decimal input)
         {
 			// IF YOU CHANGE THIS - CHANGE ConvertMMToInch
-			return (input * (decimal)25.4);
+			return (input * 25.4m);
         }
 
         /// <summary>
@@ -136,7 +136,7 @@ namespace Quavavan.GARLADOR.UICore
 		public static decimal ConvertMMToInch(decimal nInput)
 		{
 			// IF YOU CHANGE THIS - CHANGE ConvertInchToMM
-			return (nInput / (decimal)25.4);
+			return (nInput / 25.4m);
 		}
         #endregion
 	}
