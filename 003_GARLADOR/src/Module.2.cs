@@ -14,7 +14,7 @@ internal static partial class Module
     /// +8, the capacity at +12 and the grow step at +16. Slots past the old count are always
     /// zeroed, so a caller can read new elements without writing them first.
     /// </summary>
-    public unsafe static void adj(bf* lpThis, int nNewSize, int nGrowBy)
+    public unsafe static void SetSize(CIntArrayByRef* lpThis, int nNewSize, int nGrowBy)
     {
         // A negative size is rejected before any field is touched, so the array is left unchanged
         // on bad input.
@@ -116,7 +116,7 @@ internal static partial class Module
     /// Bounds-checked element address; the index must lie in 0 to count-1, otherwise an
     /// invalid-argument exception is raised.
     /// </summary>
-    public unsafe static int* adk(bf* lpThis, int nIndex)
+    public unsafe static int* ElementAt(CIntArrayByRef* lpThis, int nIndex)
     {
         if (nIndex >= 0 && nIndex < *(int*)((byte*)lpThis + 8))
         {
@@ -223,12 +223,12 @@ internal static partial class Module
     /// <summary>
     /// Removes every element: index 0 with a count of -1.
     /// </summary>
-    public unsafe static void ady(CStringArray* lpThis)
+    public unsafe static void RemoveAll(CStringArray* lpThis)
     {
         ayw(lpThis, 0, -1);
     }
 
-    public unsafe static ATL.h* adz(CStringArray* lpThis, int nIndex)
+    public unsafe static ATL.h* GetAt(CStringArray* lpThis, int nIndex)
     {
         if (nIndex >= 0 && nIndex < *(int*)((byte*)lpThis + 8))
         {
@@ -238,7 +238,7 @@ internal static partial class Module
         return null;
     }
 
-    public unsafe static ATL.h* aea(CStringArray* lpThis, int nIndex)
+    public unsafe static ATL.h* ElementAt(CStringArray* lpThis, int nIndex)
     {
         if (nIndex >= 0 && nIndex < *(int*)((byte*)lpThis + 8))
         {
@@ -251,19 +251,19 @@ internal static partial class Module
     /// <summary>
     /// Appends at the current count and returns the index the new element takes.
     /// </summary>
-    public unsafe static int aeb(CStringArray* lpThis, ATL.h* newElement)
+    public unsafe static int Add(CStringArray* lpThis, ATL.h* newElement)
     {
         int count = *(int*)((byte*)lpThis + 8);
         ayx(lpThis, count, newElement);
         return count;
     }
 
-    public unsafe static ATL.h* aec(CStringArray* lpThis, int nIndex)
+    public unsafe static ATL.h* OperatorSubscript(CStringArray* lpThis, int nIndex)
     {
-        return aea(lpThis, nIndex);
+        return ElementAt(lpThis, nIndex);
     }
 
-    public unsafe static CObject** aed(CObList* lpThis)
+    public unsafe static CObject** GetTail(CObList* lpThis)
     {
         // Address of the stored object, 8 bytes into the node whose pointer sits at +8 of the
         // list.
@@ -506,9 +506,9 @@ internal static partial class Module
         return (void*)*(int*)((byte*)lpThis + 588);
     }
 
-    public unsafe static ca* agh(CBaseDoc* lpThis)
+    public unsafe static CFontTableArray* agh(CBaseDoc* lpThis)
     {
-        return (ca*)((byte*)lpThis + 548);
+        return (CFontTableArray*)((byte*)lpThis + 548);
     }
 
     public unsafe static ATL.h* agi(CBaseDoc* lpThis, ATL.h* result)
@@ -652,7 +652,7 @@ internal static partial class Module
         return (CommandMultiplierForm)((GCHandle)new IntPtr(*(int*)lpThis)).Target;
     }
 
-    public unsafe static int aeb(CStringArray* lpThis, char* newElement)
+    public unsafe static int Add(CStringArray* lpThis, char* newElement)
     {
         int count = *(int*)((byte*)lpThis + 8);
         ayx(lpThis, count, newElement);
@@ -679,7 +679,7 @@ internal static partial class Module
         return lpThis;
     }
 
-    public unsafe static int ahh(CStringArray* lpThis)
+    public unsafe static int GetSize(CStringArray* lpThis)
     {
         return *(int*)((byte*)lpThis + 8);
     }
@@ -994,7 +994,7 @@ internal static partial class Module
         return (FontDlg)((GCHandle)new IntPtr(*(int*)lpThis)).Target;
     }
 
-    public unsafe static int* ajo(bx* lpThis, int nIndex)
+    public unsafe static int* IntArrayGetAt(CIntArray* lpThis, int nIndex)
     {
         if (nIndex >= 0 && nIndex < *(int*)((byte*)lpThis + 8))
         {

@@ -47,7 +47,7 @@ internal partial class Module {
         if (0 < *(int*)((nint)self + 68)) {
             CImportWrapper* includedFields = (CImportWrapper*)((nint)self + 60);
             do {
-                ImportData.IncludedFields[fieldIndex] = new string(aqs((ATL.bi*)adz((CStringArray*)includedFields, fieldIndex)));
+                ImportData.IncludedFields[fieldIndex] = new string(aqs((ATL.bi*)GetAt((CStringArray*)includedFields, fieldIndex)));
                 fieldIndex = fieldIndex + 1;
             } while (fieldIndex < *(int*)((nint)self + 68));
         }
@@ -61,11 +61,11 @@ internal partial class Module {
             CImportWrapper* filterValues = (CImportWrapper*)((nint)self + 120);
             CImportWrapper* filterChains = (CImportWrapper*)((nint)self + 140);
             do {
-                ImportData.Filters[filterIndex].Field = new string(aqs((ATL.bi*)adz((CStringArray*)filterFields, filterIndex)));
-                ImportData.Filters[filterIndex].Operation = new string(aqs((ATL.bi*)adz((CStringArray*)filterOperations, filterIndex)));
-                ImportData.Filters[filterIndex].Value = new string(aqs((ATL.bi*)adz((CStringArray*)filterValues, filterIndex)));
+                ImportData.Filters[filterIndex].Field = new string(aqs((ATL.bi*)GetAt((CStringArray*)filterFields, filterIndex)));
+                ImportData.Filters[filterIndex].Operation = new string(aqs((ATL.bi*)GetAt((CStringArray*)filterOperations, filterIndex)));
+                ImportData.Filters[filterIndex].Value = new string(aqs((ATL.bi*)GetAt((CStringArray*)filterValues, filterIndex)));
                 // The chain flag is a native one-byte bool, read as nonzero meaning true.
-                bool* chain = BoolArrayElementAt((cc*)filterChains, filterIndex);
+                bool* chain = BoolArrayElementAt((CBoolArray*)filterChains, filterIndex);
                 ImportData.Filters[filterIndex].Chain = *(byte*)chain != 0;
                 filterIndex = filterIndex + 1;
             } while (filterIndex < *(int*)((nint)self + 88));
@@ -75,7 +75,7 @@ internal partial class Module {
         if (0 < *(int*)((nint)self + 252)) {
             CImportWrapper* sortFields = (CImportWrapper*)((nint)self + 244);
             do {
-                ImportData.SortFields[sortIndex] = new string(aqs((ATL.bi*)adz((CStringArray*)sortFields, sortIndex)));
+                ImportData.SortFields[sortIndex] = new string(aqs((ATL.bi*)GetAt((CStringArray*)sortFields, sortIndex)));
                 sortIndex = sortIndex + 1;
             } while (sortIndex < *(int*)((nint)self + 252));
         }
@@ -86,7 +86,7 @@ internal partial class Module {
         if (0 < *(int*)((nint)self + 272)) {
             CImportWrapper* sortAscOrder = (CImportWrapper*)((nint)self + 264);
             do {
-                bool* ascending = BoolArrayElementAt((cc*)sortAscOrder, orderIndex);
+                bool* ascending = BoolArrayElementAt((CBoolArray*)sortAscOrder, orderIndex);
                 ImportData.SortAscOrder[orderIndex] = *(byte*)ascending != 0;
                 orderIndex = orderIndex + 1;
             } while (orderIndex < *(int*)((nint)self + 272));
@@ -96,7 +96,7 @@ internal partial class Module {
         if (0 < *(int*)((nint)self + 168)) {
             CImportWrapper* availableTargets = (CImportWrapper*)((nint)self + 160);
             do {
-                ImportData.AvailableTargets[targetIndex] = new string(aqs((ATL.bi*)adz((CStringArray*)availableTargets, targetIndex)));
+                ImportData.AvailableTargets[targetIndex] = new string(aqs((ATL.bi*)GetAt((CStringArray*)availableTargets, targetIndex)));
                 targetIndex = targetIndex + 1;
             } while (targetIndex < *(int*)((nint)self + 168));
         }
@@ -105,7 +105,7 @@ internal partial class Module {
         if (0 < *(int*)((nint)self + 188)) {
             CImportWrapper* fieldToTarget = (CImportWrapper*)((nint)self + 180);
             do {
-                int* target = IntArrayElementAt((bx*)fieldToTarget, mapIndex);
+                int* target = IntArrayElementAt((CIntArray*)fieldToTarget, mapIndex);
                 ImportData.FieldToTargetMap[mapIndex] = *target;
                 mapIndex = mapIndex + 1;
             } while (mapIndex < *(int*)((nint)self + 188));
@@ -115,7 +115,7 @@ internal partial class Module {
         if (0 < *(int*)((nint)self + 208)) {
             CImportWrapper* autoFieldTypes = (CImportWrapper*)((nint)self + 200);
             do {
-                int* fieldType = IntArrayElementAt((bx*)autoFieldTypes, typeIndex);
+                int* fieldType = IntArrayElementAt((CIntArray*)autoFieldTypes, typeIndex);
                 ImportData.AutoFieldType[typeIndex] = *fieldType;
                 typeIndex = typeIndex + 1;
             } while (typeIndex < *(int*)((nint)self + 208));
@@ -125,7 +125,7 @@ internal partial class Module {
         if (0 < *(int*)((nint)self + 228)) {
             CImportWrapper* selectedRecords = (CImportWrapper*)((nint)self + 220);
             do {
-                int* record = IntArrayElementAt((bx*)selectedRecords, recordIndex);
+                int* record = IntArrayElementAt((CIntArray*)selectedRecords, recordIndex);
                 ImportData.SelectedRecords[recordIndex] = *record;
                 recordIndex = recordIndex + 1;
             } while (recordIndex < *(int*)((nint)self + 228));
@@ -320,7 +320,7 @@ internal partial class Module {
     /// Out-of-range indexes throw through MFC, so the trailing null return is never reached
     /// normally. The pointer becomes invalid after any resize that reallocates.
     /// </summary>
-    public unsafe static bool* BoolArrayElementAt(cc* self, int nIndex) {
+    public unsafe static bool* BoolArrayElementAt(CBoolArray* self, int nIndex) {
         if (nIndex >= 0 && nIndex < *(int*)((nint)self + 8)) {
             return (bool*)(*(int*)((nint)self + 4) + nIndex);
         }
@@ -333,9 +333,9 @@ internal partial class Module {
     /// Returns the index the new element lands at, which is the count before the add. The count is
     /// read before the add call because that call raises it.
     /// </summary>
-    public unsafe static int BoolArrayAdd(cc* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool newElement) {
+    public unsafe static int BoolArrayAdd(CBoolArray* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool newElement) {
         int count = *(int*)((nint)self + 8);
-        ald(self, count, newElement);
+        BoolArraySetAtGrow(self, count, newElement);
         return count;
     }
 
@@ -343,7 +343,7 @@ internal partial class Module {
     /// Integer elements are 4 bytes apart. For example, index 3 points 12 bytes past the data
     /// pointer. Indexes outside [0, count) throw.
     /// </summary>
-    public unsafe static int* IntArrayElementAt(bx* self, int nIndex) {
+    public unsafe static int* IntArrayElementAt(CIntArray* self, int nIndex) {
         if (nIndex >= 0 && nIndex < *(int*)((nint)self + 8)) {
             return (int*)(nIndex * 4 + *(int*)((nint)self + 4));
         }
@@ -356,9 +356,9 @@ internal partial class Module {
     /// Appends at the old count and returns that index. An array of 5 returns 4 for... the value
     /// lands at index 5 and 5 is returned.
     /// </summary>
-    public unsafe static int IntArrayAdd(bx* self, int newElement) {
+    public unsafe static int IntArrayAdd(CIntArray* self, int newElement) {
         int count = *(int*)((nint)self + 8);
-        alf(self, count, newElement);
+        IntArraySetAtGrow(self, count, newElement);
         return count;
     }
 
@@ -367,7 +367,7 @@ internal partial class Module {
     /// capacity at +12 and the grow-by at +16. Pointers are stored as 32-bit ints, so this layout
     /// assumes a 32-bit process.
     /// </summary>
-    public unsafe static void BoolArraySetSize(cc* self, int nNewSize, int nGrowBy) {
+    public unsafe static void BoolArraySetSize(CBoolArray* self, int nNewSize, int nGrowBy) {
         // Negative sizes throw. The method is otherwise the same as the integer version except
         // that sizes are in bytes rather than in 4-byte units.
         if (nNewSize < 0) {
@@ -472,7 +472,7 @@ internal partial class Module {
     /// example, a capacity of 20 allocates 80 bytes, and growing from a count of 5 to 8 zeroes 12
     /// bytes starting at byte offset 20.
     /// </summary>
-    public unsafe static void IntArraySetSize(bx* self, int nNewSize, int nGrowBy) {
+    public unsafe static void IntArraySetSize(CIntArray* self, int nNewSize, int nGrowBy) {
         if (nNewSize < 0) {
             AfxThrowInvalidArgException();
         }

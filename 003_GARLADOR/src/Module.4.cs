@@ -11,8 +11,8 @@ internal partial class Module {
     /// </summary>
     public unsafe static CObject* yh(CBaseDoc* self) {
         CObList* views = (CObList*)((nint)self + 44);
-        __POSITION* position = wn(views);
-        return *wo(views, &position);
+        __POSITION* position = GetHeadPosition(views);
+        return *GetNext(views, &position);
     }
 
     /// <summary>
@@ -33,9 +33,9 @@ internal partial class Module {
 
     /// <summary>
     /// Resizes the font table. Entries are 32 bytes apart; they are constructed when they come into
-    /// the array and destroyed when they leave it. Growth follows adj.
+    /// the array and destroyed when they leave it. Growth follows SetSize on the int array.
     /// </summary>
-    public unsafe static void adh(ca* self, int nNewSize, int nGrowBy) {
+    public unsafe static void SetSize(CFontTableArray* self, int nNewSize, int nGrowBy) {
         if (nNewSize < 0) {
             AfxThrowInvalidArgException();
         }
@@ -97,17 +97,17 @@ internal partial class Module {
     /// Sets an element, first growing the array to nIndex + 1 when the index is at or past the
     /// count. A negative index throws.
     /// </summary>
-    public unsafe static void adl(bf* self, int nIndex, int* newElement) {
+    public unsafe static void SetAtGrow(CIntArrayByRef* self, int nIndex, int* newElement) {
         if (nIndex < 0) {
             AfxThrowInvalidArgException();
         }
         if (nIndex >= *(int*)((nint)self + 8)) {
-            adj(self, nIndex + 1, -1);
+            SetSize(self, nIndex + 1, -1);
         }
         *(int*)(nIndex * 4 + *(int*)((nint)self + 4)) = *newElement;
     }
 
-    public unsafe static void ald(cc* self, int nIndex, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool newElement) {
+    public unsafe static void BoolArraySetAtGrow(CBoolArray* self, int nIndex, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool newElement) {
         if (nIndex < 0) {
             AfxThrowInvalidArgException();
         }
@@ -117,7 +117,7 @@ internal partial class Module {
         *(bool*)(*(int*)((nint)self + 4) + nIndex) = newElement;
     }
 
-    public unsafe static void alf(bx* self, int nIndex, int newElement) {
+    public unsafe static void IntArraySetAtGrow(CIntArray* self, int nIndex, int newElement) {
         if (nIndex < 0) {
             AfxThrowInvalidArgException();
         }

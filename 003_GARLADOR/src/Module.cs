@@ -63,19 +63,19 @@ internal partial class Module {
 		return self;
 	}
 
-	public static unsafe int wk(CObList* self) {
+	public static unsafe int GetCount(CObList* self) {
 		return *(int*)((nint)self + 12);
 	}
 
-	public static unsafe int wl(CObList* self) {
+	public static unsafe int IsEmpty(CObList* self) {
 		return *(int*)((nint)self + 12) == 0 ? 1 : 0;
 	}
 
-	public static unsafe CObject** wm(CObList* self) {
+	public static unsafe CObject** GetHead(CObList* self) {
 		return (CObject**)(*(int*)((nint)self + 4) + 8);
 	}
 
-	public static unsafe __POSITION* wn(CObList* self) {
+	public static unsafe __POSITION* GetHeadPosition(CObList* self) {
 		return (__POSITION*)(*(int*)((nint)self + 4));
 	}
 
@@ -83,7 +83,7 @@ internal partial class Module {
 	/// Returns the element slot of the current node and moves the position on to the next node. A
 	/// null position throws instead of being dereferenced.
 	/// </summary>
-	public static unsafe CObject** wo(CObList* self, __POSITION** rPosition) {
+	public static unsafe CObject** GetNext(CObList* self, __POSITION** rPosition) {
 		CObList.CNode* node = (CObList.CNode*)(*(int*)rPosition);
 		if (node == null) {
 			AfxThrowInvalidArgException();
@@ -92,14 +92,14 @@ internal partial class Module {
 		return (CObject**)((nint)node + 8);
 	}
 
-	public static unsafe CObject** wp(CObList* self, __POSITION* position) {
+	public static unsafe CObject** GetAt(CObList* self, __POSITION* position) {
 		if (position == null) {
 			AfxThrowInvalidArgException();
 		}
 		return (CObject**)((nint)position + 8);
 	}
 
-	public static unsafe void wq(CMapPtrToPtr* self, void* key, void* newValue) {
+	public static unsafe void SetAt(CMapPtrToPtr* self, void* key, void* newValue) {
 		*(int*)aqq(self, key) = (int)newValue;
 	}
 
@@ -107,7 +107,7 @@ internal partial class Module {
 	/// Returns -1, a non-null start marker, whenever the map has entries, and null when it is
 	/// empty, so loops can test the position alone.
 	/// </summary>
-	public static unsafe __POSITION* wr(CMapPtrToPtr* self) {
+	public static unsafe __POSITION* GetStartPosition(CMapPtrToPtr* self) {
 		int position = 0;
 		if (*(int*)((nint)self + 12) != 0) {
 			position = ~position;
@@ -812,7 +812,7 @@ internal partial class Module {
 	/// Entries are 32 bytes apart. An index outside 0 to count-1 throws, so null is never returned
 	/// for valid input.
 	/// </summary>
-	public static unsafe CFontTable* acm(ca* self, int nIndex) {
+	public static unsafe CFontTable* ElementAt(CFontTableArray* self, int nIndex) {
 		if (nIndex >= 0 && nIndex < *(int*)((nint)self + 8)) {
 			return (CFontTable*)(nIndex * 32 + *(int*)((nint)self + 4));
 		}
@@ -824,14 +824,14 @@ internal partial class Module {
 	/// When storing, the element count is written first. When loading, the count is read and the
 	/// array resized before the bulk read, so the buffer always matches the count.
 	/// </summary>
-	public static unsafe void aco(ca* self, CArchive* ar) {
+	public static unsafe void Serialize(CFontTableArray* self, CArchive* ar) {
 		if ((~*(int*)((nint)ar + 24) & 1) != 0) {
 			awn(ar, (uint)(*(int*)((nint)self + 8)));
 		} else {
 			uint count = awm(ar);
-			adh(self, (int)count, -1);
+			SetSize(self, (int)count, -1);
 		}
-		adi(ar, (CFontTable*)(*(int*)((nint)self + 4)), *(int*)((nint)self + 8));
+		SerializeElements(ar, (CFontTable*)(*(int*)((nint)self + 4)), *(int*)((nint)self + 8));
 	}
 
 	/// <summary>
@@ -847,20 +847,20 @@ internal partial class Module {
 	/// <summary>
 	/// Appends at the current size and returns the index the element got.
 	/// </summary>
-	public static unsafe int acs(bf* self, int* newElement) {
+	public static unsafe int Add(CIntArrayByRef* self, int* newElement) {
 		int index = *(int*)((nint)self + 8);
-		adl(self, index, newElement);
+		SetAtGrow(self, index, newElement);
 		return index;
 	}
 
-	public static unsafe void acu(bf* self, CArchive* ar) {
+	public static unsafe void Serialize(CIntArrayByRef* self, CArchive* ar) {
 		if ((~*(int*)((nint)ar + 24) & 1) != 0) {
 			awn(ar, (uint)(*(int*)((nint)self + 8)));
 		} else {
 			uint count = awm(ar);
-			adj(self, (int)count, -1);
+			SetSize(self, (int)count, -1);
 		}
-		adg(ar, (int*)(*(int*)((nint)self + 4)), *(int*)((nint)self + 8));
+		SerializeElements(ar, (int*)(*(int*)((nint)self + 4)), *(int*)((nint)self + 8));
 	}
 
 	public static unsafe void acx(ATL.cd* self) {
@@ -928,7 +928,7 @@ internal partial class Module {
 	/// Elements go through in chunks of at most 536870911, so each byte count (chunk × 4) stays
 	/// below 2^31. A count of zero moves no data.
 	/// </summary>
-	public static unsafe void adg(CArchive* ar, int* pElements, int nCount) {
+	public static unsafe void SerializeElements(CArchive* ar, int* pElements, int nCount) {
 		uint readLeft, writeLeft, writeChunk, readChunk;
 		int* readPtr;
 		if ((~*(int*)((nint)ar + 24) & 1) != 0) {
@@ -969,7 +969,7 @@ internal partial class Module {
 	/// Same chunking for 32-byte font-table entries: 67108863 × 32 = 2147483616 bytes at most per
 	/// call.
 	/// </summary>
-	public static unsafe void adi(CArchive* ar, CFontTable* pElements, int nCount) {
+	public static unsafe void SerializeElements(CArchive* ar, CFontTable* pElements, int nCount) {
 		uint readLeft, writeLeft, readChunk;
 		CFontTable* readPtr;
 		uint writeChunk;

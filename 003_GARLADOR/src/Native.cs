@@ -62,8 +62,8 @@ internal struct Sequence110BlockData { }
 internal struct SequenceGenerationData { }
 internal struct DateTimeData { }
 internal struct ImportData { }
-internal struct bf { }
-internal struct cc { }
+internal struct CIntArrayByRef { }
+internal struct CBoolArray { }
 
 [StructLayout(LayoutKind.Explicit)]
 internal struct CArchive { [FieldOffset(24)] public int m_nMode; }
@@ -72,11 +72,11 @@ internal struct CArchive { [FieldOffset(24)] public int m_nMode; }
 /// The native CArray headers keep the count at +8 (data at +4, capacity at +12, grow step at +16).
 /// </summary>
 [StructLayout(LayoutKind.Explicit, Size = 20)]
-internal struct ca { [FieldOffset(8)] public int fCount; }
+internal struct CFontTableArray { [FieldOffset(8)] public int fCount; }
 [StructLayout(LayoutKind.Explicit, Size = 20)]
-internal struct bx { [FieldOffset(8)] public int fCount; }
+internal struct CIntArray { [FieldOffset(8)] public int fCount; }
 
-internal struct CFontTable { public ca fonts; public ATL.CString fontName; public bx fontSize; }
+internal struct CFontTable { public CFontTableArray fonts; public ATL.CString fontName; public CIntArray fontSize; }
 
 internal unsafe struct tagSequenceParameters
 {
@@ -478,9 +478,9 @@ unsafe partial class Module
     /// <summary>
     /// The font table and its entries share a type: the entries are the table's fonts.
     /// </summary>
-    public static CFontTable* acm(CFontTable* self, int nIndex)
+    public static CFontTable* ElementAt(CFontTable* self, int nIndex)
     {
-        return acm(&self->fonts, nIndex);
+        return ElementAt(&self->fonts, nIndex);
     }
 
     // The names the rest of Module calls the wrappers' destructors by.

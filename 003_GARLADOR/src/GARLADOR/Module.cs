@@ -519,14 +519,14 @@ using Quavavan.GARLADOR.Sequencing;
             defaults.SetFontCount(p);
             for (d = 0; d < p; ++d)
             {
-                l = acm(pFontTable, d)->fontSize.fCount;
+                l = ElementAt(pFontTable, d)->fontSize.fCount;
                 // The size count is set before the sizes are filled, so the indices 0..l-1 written
                 // below exist.
                 s.SetFontSizeCount(l);
-                s.fontName = new string(GetStringBuffer(&acm(pFontTable, d)->fontName));
+                s.fontName = new string(GetStringBuffer(&ElementAt(pFontTable, d)->fontName));
                 for (i = 0; i < l; ++i)
                 {
-                    r = ajo(&acm(pFontTable, d)->fontSize, i);
+                    r = IntArrayGetAt(&ElementAt(pFontTable, d)->fontSize, i);
                     s.fontSizes[i] = *r;
                 }
 
