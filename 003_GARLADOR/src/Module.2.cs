@@ -228,21 +228,21 @@ internal static partial class Module
         ayw(lpThis, 0, -1);
     }
 
-    public unsafe static ATL.h* GetAt(CStringArray* lpThis, int nIndex)
+    public unsafe static ATL.CStringT* GetAt(CStringArray* lpThis, int nIndex)
     {
         if (nIndex >= 0 && nIndex < *(int*)((byte*)lpThis + 8))
         {
-            return (ATL.h*)(nIndex * 4 + *(int*)((byte*)lpThis + 4));
+            return (ATL.CStringT*)(nIndex * 4 + *(int*)((byte*)lpThis + 4));
         }
         AfxThrowInvalidArgException();
         return null;
     }
 
-    public unsafe static ATL.h* ElementAt(CStringArray* lpThis, int nIndex)
+    public unsafe static ATL.CStringT* ElementAt(CStringArray* lpThis, int nIndex)
     {
         if (nIndex >= 0 && nIndex < *(int*)((byte*)lpThis + 8))
         {
-            return (ATL.h*)(nIndex * 4 + *(int*)((byte*)lpThis + 4));
+            return (ATL.CStringT*)(nIndex * 4 + *(int*)((byte*)lpThis + 4));
         }
         AfxThrowInvalidArgException();
         return null;
@@ -251,14 +251,14 @@ internal static partial class Module
     /// <summary>
     /// Appends at the current count and returns the index the new element takes.
     /// </summary>
-    public unsafe static int Add(CStringArray* lpThis, ATL.h* newElement)
+    public unsafe static int Add(CStringArray* lpThis, ATL.CStringT* newElement)
     {
         int count = *(int*)((byte*)lpThis + 8);
         ayx(lpThis, count, newElement);
         return count;
     }
 
-    public unsafe static ATL.h* OperatorSubscript(CStringArray* lpThis, int nIndex)
+    public unsafe static ATL.CStringT* OperatorSubscript(CStringArray* lpThis, int nIndex)
     {
         return ElementAt(lpThis, nIndex);
     }
@@ -479,15 +479,15 @@ internal static partial class Module
         return *(int*)((byte*)lpThis + 440) != 0;
     }
 
-    public unsafe static ATL.h* agc(CLMWINApp* lpThis, ATL.h* result)
+    public unsafe static ATL.CStringT* agc(CLMWINApp* lpThis, ATL.CStringT* result)
     {
-        aqu(result, (ATL.h*)((byte*)lpThis + 432));
+        aqu(result, (ATL.CStringT*)((byte*)lpThis + 432));
         return result;
     }
 
-    public unsafe static ATL.h* agd(CLMWINApp* lpThis, ATL.h* result)
+    public unsafe static ATL.CStringT* agd(CLMWINApp* lpThis, ATL.CStringT* result)
     {
-        aqu(result, (ATL.h*)((byte*)lpThis + 436));
+        aqu(result, (ATL.CStringT*)((byte*)lpThis + 436));
         return result;
     }
 
@@ -511,9 +511,9 @@ internal static partial class Module
         return (CFontTableArray*)((byte*)lpThis + 548);
     }
 
-    public unsafe static ATL.h* agi(CBaseDoc* lpThis, ATL.h* result)
+    public unsafe static ATL.CStringT* agi(CBaseDoc* lpThis, ATL.CStringT* result)
     {
-        aqu(result, (ATL.h*)((byte*)lpThis + 1076));
+        aqu(result, (ATL.CStringT*)((byte*)lpThis + 1076));
         return result;
     }
 
@@ -846,9 +846,9 @@ internal static partial class Module
     {
         aiw((ev*)lpThis);
     }
-    public unsafe static ATL.h* aip(CFileNewDlgWrapper* lpThis, ATL.h* result)
+    public unsafe static ATL.CStringT* aip(CFileNewDlgWrapper* lpThis, ATL.CStringT* result)
     {
-        aid(result, aiy((ev*)lpThis).PartName);
+        ConstructStringFromManaged(result, aiy((ev*)lpThis).PartName);
         return result;
     }
 
@@ -857,14 +857,14 @@ internal static partial class Module
         return aiy((ev*)lpThis).UserSelection;
     }
 
-    public unsafe static ATL.h* air(CFileNewDlgWrapper* lpThis, ATL.h* result)
+    public unsafe static ATL.CStringT* air(CFileNewDlgWrapper* lpThis, ATL.CStringT* result)
     {
-        aid(result, aiy((ev*)lpThis).TemplateFile);
+        ConstructStringFromManaged(result, aiy((ev*)lpThis).TemplateFile);
         return result;
     }
-    public unsafe static ATL.h* ais(CFileNewDlgWrapper* lpThis, ATL.h* result)
+    public unsafe static ATL.CStringT* ais(CFileNewDlgWrapper* lpThis, ATL.CStringT* result)
     {
-        aid(result, aiy((ev*)lpThis).DefaultPrinter);
+        ConstructStringFromManaged(result, aiy((ev*)lpThis).DefaultPrinter);
         return result;
     }
 
@@ -937,9 +937,9 @@ internal static partial class Module
         return ((System.Windows.Forms.Form)ajn((ey*)lpThis)).ShowDialog() != DialogResult.OK ? 0 : 1;
     }
 
-    public unsafe static ATL.h* ajf(CFontDlgWrapper* lpThis, ATL.h* result)
+    public unsafe static ATL.CStringT* ajf(CFontDlgWrapper* lpThis, ATL.CStringT* result)
     {
-        aid(result, ajn((ey*)lpThis).SelectedFontName);
+        ConstructStringFromManaged(result, ajn((ey*)lpThis).SelectedFontName);
         return result;
     }
 

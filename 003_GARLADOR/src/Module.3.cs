@@ -24,13 +24,13 @@ internal partial class Module {
         ImportData.DuplicateSide = *(byte*)((nint)self + 34) != 0;
         ImportData.SourceType = *(int*)((nint)self + 36);
         ImportData.DelimiterType = *(int*)((nint)self + 40);
-        ImportData.Delimiter = new string(aqs((ATL.bi*)((nint)self + 44)));
-        ImportData.ConnectionString = new string(aqs((ATL.bi*)((nint)self + 48)));
-        ImportData.TableName = new string(aqs((ATL.bi*)((nint)self + 52)));
+        ImportData.Delimiter = new string(aqs((ATL.CSimpleStringT*)((nint)self + 44)));
+        ImportData.ConnectionString = new string(aqs((ATL.CSimpleStringT*)((nint)self + 48)));
+        ImportData.TableName = new string(aqs((ATL.CSimpleStringT*)((nint)self + 52)));
         ImportData.FieldCreationType = *(int*)((nint)self + 56);
         ImportData.Unique = *(byte*)((nint)self + 240) != 0;
         ImportData.EditedQuery = *(byte*)((nint)self + 284) != 0;
-        ImportData.QueryText = new string(aqs((ATL.bi*)((nint)self + 292)));
+        ImportData.QueryText = new string(aqs((ATL.CSimpleStringT*)((nint)self + 292)));
         ImportData.FieldsInResultSet = *(int*)((nint)self + 288);
         ImportData.IncludedFieldsCount = *(int*)((nint)self + 68);
         ImportData.FiltersCount = *(int*)((nint)self + 88);
@@ -47,7 +47,7 @@ internal partial class Module {
         if (0 < *(int*)((nint)self + 68)) {
             CImportWrapper* includedFields = (CImportWrapper*)((nint)self + 60);
             do {
-                ImportData.IncludedFields[fieldIndex] = new string(aqs((ATL.bi*)GetAt((CStringArray*)includedFields, fieldIndex)));
+                ImportData.IncludedFields[fieldIndex] = new string(aqs((ATL.CSimpleStringT*)GetAt((CStringArray*)includedFields, fieldIndex)));
                 fieldIndex = fieldIndex + 1;
             } while (fieldIndex < *(int*)((nint)self + 68));
         }
@@ -61,9 +61,9 @@ internal partial class Module {
             CImportWrapper* filterValues = (CImportWrapper*)((nint)self + 120);
             CImportWrapper* filterChains = (CImportWrapper*)((nint)self + 140);
             do {
-                ImportData.Filters[filterIndex].Field = new string(aqs((ATL.bi*)GetAt((CStringArray*)filterFields, filterIndex)));
-                ImportData.Filters[filterIndex].Operation = new string(aqs((ATL.bi*)GetAt((CStringArray*)filterOperations, filterIndex)));
-                ImportData.Filters[filterIndex].Value = new string(aqs((ATL.bi*)GetAt((CStringArray*)filterValues, filterIndex)));
+                ImportData.Filters[filterIndex].Field = new string(aqs((ATL.CSimpleStringT*)GetAt((CStringArray*)filterFields, filterIndex)));
+                ImportData.Filters[filterIndex].Operation = new string(aqs((ATL.CSimpleStringT*)GetAt((CStringArray*)filterOperations, filterIndex)));
+                ImportData.Filters[filterIndex].Value = new string(aqs((ATL.CSimpleStringT*)GetAt((CStringArray*)filterValues, filterIndex)));
                 // The chain flag is a native one-byte bool, read as nonzero meaning true.
                 bool* chain = BoolArrayElementAt((CBoolArray*)filterChains, filterIndex);
                 ImportData.Filters[filterIndex].Chain = *(byte*)chain != 0;
@@ -75,7 +75,7 @@ internal partial class Module {
         if (0 < *(int*)((nint)self + 252)) {
             CImportWrapper* sortFields = (CImportWrapper*)((nint)self + 244);
             do {
-                ImportData.SortFields[sortIndex] = new string(aqs((ATL.bi*)GetAt((CStringArray*)sortFields, sortIndex)));
+                ImportData.SortFields[sortIndex] = new string(aqs((ATL.CSimpleStringT*)GetAt((CStringArray*)sortFields, sortIndex)));
                 sortIndex = sortIndex + 1;
             } while (sortIndex < *(int*)((nint)self + 252));
         }
@@ -96,7 +96,7 @@ internal partial class Module {
         if (0 < *(int*)((nint)self + 168)) {
             CImportWrapper* availableTargets = (CImportWrapper*)((nint)self + 160);
             do {
-                ImportData.AvailableTargets[targetIndex] = new string(aqs((ATL.bi*)GetAt((CStringArray*)availableTargets, targetIndex)));
+                ImportData.AvailableTargets[targetIndex] = new string(aqs((ATL.CSimpleStringT*)GetAt((CStringArray*)availableTargets, targetIndex)));
                 targetIndex = targetIndex + 1;
             } while (targetIndex < *(int*)((nint)self + 168));
         }

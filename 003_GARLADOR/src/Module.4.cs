@@ -139,9 +139,9 @@ internal partial class Module {
     /// the starting value at +16.
     /// </summary>
     public unsafe static void aoa(SequenceGenerationData* self) {
-        DestroyString((ATL.h*)((nint)self + 16));
-        DestroyString((ATL.h*)((nint)self + 8));
-        DestroyString((ATL.h*)((nint)self + 4));
+        DestroyString((ATL.CStringT*)((nint)self + 16));
+        DestroyString((ATL.CStringT*)((nint)self + 8));
+        DestroyString((ATL.CStringT*)((nint)self + 4));
     }
 
     /// <summary>
@@ -149,8 +149,8 @@ internal partial class Module {
     /// the editor.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    public unsafe static ATL.h* aid(ATL.h* result, string value) {
-        ConstructSimpleString((ATL.bi*)result, AfxGetStringManager());
+    public unsafe static ATL.CStringT* ConstructStringFromManaged(ATL.CStringT* result, string value) {
+        ConstructSimpleString((ATL.CSimpleStringT*)result, AfxGetStringManager());
         fixed (char* chars = value) {
             AssignString(result, chars);
         }

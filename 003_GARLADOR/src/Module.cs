@@ -15,7 +15,7 @@ internal partial class Module {
 	/// The one code checked here goes to AfxThrowMemoryException; every other code goes to
 	/// AfxThrowOleException. Both throw, so this never returns.
 	/// </summary>
-	public static void wf(int hr) {
+	public static void AtlThrow(int hr) {
 		if (hr == -2147024882) {
 			AfxThrowMemoryException();
 		}
@@ -23,9 +23,9 @@ internal partial class Module {
 	}
 
 	/// <summary>
-	/// The storage is zeroed before wh initializes it.
+	/// The storage is zeroed before InitComCriticalSection initializes it.
 	/// </summary>
-	public static unsafe ATL.CComCriticalSection* wg(ATL.CComCriticalSection* self) {
+	public static unsafe ATL.CComCriticalSection* ConstructComCriticalSection(ATL.CComCriticalSection* self) {
 		memset((void*)self, 0, 24u);
 		return self;
 	}
@@ -35,7 +35,7 @@ internal partial class Module {
 	/// escaping. 0 means success, one status maps to the memory code, and anything else maps to the
 	/// generic failure code.
 	/// </summary>
-	public static unsafe int wh(ATL.CComCriticalSection* self) {
+	public static unsafe int InitComCriticalSection(ATL.CComCriticalSection* self) {
 		int result = 0;
 		try {
 			InitializeCriticalSection((_RTL_CRITICAL_SECTION*)self);
@@ -780,17 +780,17 @@ internal partial class Module {
 		return oldRotation;
 	}
 
-	public static unsafe bool acj(ATL.h* str1, ATL.h* str2) {
-		return aum(str1, aqs((ATL.bi*)str2)) == 0;
+	public static unsafe bool StringEquals(ATL.CStringT* str1, ATL.CStringT* str2) {
+		return aum(str1, aqs((ATL.CSimpleStringT*)str2)) == 0;
 	}
 
-	public static unsafe bool acj(ATL.h* str1, char* psz2) {
+	public static unsafe bool StringEquals(ATL.CStringT* str1, char* psz2) {
 		return aum(str1, psz2) == 0;
 	}
 
-	public static unsafe bool ack(ATL.h* str1, ATL.h* str2) {
+	public static unsafe bool StringNotEquals(ATL.CStringT* str1, ATL.CStringT* str2) {
 		int result;
-		if (aum(str1, aqs((ATL.bi*)str2)) == 0) {
+		if (aum(str1, aqs((ATL.CSimpleStringT*)str2)) == 0) {
 			result = 0;
 		} else {
 			result = 1;
@@ -798,7 +798,7 @@ internal partial class Module {
 		return result != 0;
 	}
 
-	public static unsafe bool ack(ATL.h* str1, char* psz2) {
+	public static unsafe bool StringNotEquals(ATL.CStringT* str1, char* psz2) {
 		int result;
 		if (aum(str1, psz2) == 0) {
 			result = 0;
@@ -838,9 +838,9 @@ internal partial class Module {
 	/// Writes the length as a count of characters, then the raw UTF-16 data, which is twice that
 	/// many bytes; e.g. 5 characters are followed by 10 bytes.
 	/// </summary>
-	public static unsafe CArchive* acp(CArchive* ar, ATL.h* str) {
-		AfxWriteStringLength(ar, (uint)aup((ATL.bi*)str), 1);
-		auo(ar, (void*)aqs((ATL.bi*)str), (uint)(aup((ATL.bi*)str) << 1));
+	public static unsafe CArchive* WriteStringToArchive(CArchive* ar, ATL.CStringT* str) {
+		AfxWriteStringLength(ar, (uint)aup((ATL.CSimpleStringT*)str), 1);
+		auo(ar, (void*)aqs((ATL.CSimpleStringT*)str), (uint)(aup((ATL.CSimpleStringT*)str) << 1));
 		return ar;
 	}
 
@@ -863,42 +863,42 @@ internal partial class Module {
 		SerializeElements(ar, (int*)(*(int*)((nint)self + 4)), *(int*)((nint)self + 8));
 	}
 
-	public static unsafe void acx(ATL.cd* self) {
+	public static unsafe void DestroyTempBuffer(ATL.CTempBufferChar* self) {
 		if (!(*(int*)self == (nint)self + 4)) {
-			acz(self);
+			FreeHeap(self);
 		}
 	}
 
-	public static unsafe void acy(ATL.ce* self) {
+	public static unsafe void DestroyTempBuffer(ATL.CTempBufferWChar* self) {
 		if (!(*(int*)self == (nint)self + 4)) {
-			ada(self);
+			FreeHeap(self);
 		}
 	}
 
-	public static unsafe void acz(ATL.cd* self) {
+	public static unsafe void FreeHeap(ATL.CTempBufferChar* self) {
 		free(*(int*)self);
 	}
 
-	public static unsafe void ada(ATL.ce* self) {
+	public static unsafe void FreeHeap(ATL.CTempBufferWChar* self) {
 		free(*(int*)self);
 	}
 
 	/// <summary>
-	/// Requests up to 128 bytes use the inline buffer at offset 4; larger ones use malloc. acx and
-	/// acy free only when the pointer is not the inline buffer.
+	/// Requests up to 128 bytes use the inline buffer at offset 4; larger ones use malloc. The two
+	/// DestroyTempBuffer overloads free only when the pointer is not the inline buffer.
 	/// </summary>
-	public static unsafe sbyte* adb(ATL.cd* self, uint nBytes) {
+	public static unsafe sbyte* AllocateBytes(ATL.CTempBufferChar* self, uint nBytes) {
 		if (nBytes > 128u) {
-			ade(self, nBytes);
+			AllocateHeap(self, nBytes);
 		} else {
 			*(int*)self = (int)((nint)self + 4);
 		}
 		return (sbyte*)(*(int*)self);
 	}
 
-	public static unsafe char* adc(ATL.ce* self, uint nBytes) {
+	public static unsafe char* AllocateBytes(ATL.CTempBufferWChar* self, uint nBytes) {
 		if (nBytes > 128u) {
-			adf(self, nBytes);
+			AllocateHeap(self, nBytes);
 		} else {
 			*(int*)self = (int)((nint)self + 4);
 		}
@@ -906,20 +906,20 @@ internal partial class Module {
 	}
 
 	/// <summary>
-	/// A failed malloc is raised through wf, so callers never get a null buffer back.
+	/// A failed malloc is raised through AtlThrow, so callers never get a null buffer back.
 	/// </summary>
-	public static unsafe void ade(ATL.cd* self, uint nBytes) {
+	public static unsafe void AllocateHeap(ATL.CTempBufferChar* self, uint nBytes) {
 		sbyte* buffer = (sbyte*)malloc(nBytes);
 		if (buffer == null) {
-			wf(-2147024882);
+			AtlThrow(-2147024882);
 		}
 		*(int*)self = (int)buffer;
 	}
 
-	public static unsafe void adf(ATL.ce* self, uint nBytes) {
+	public static unsafe void AllocateHeap(ATL.CTempBufferWChar* self, uint nBytes) {
 		char* buffer = (char*)malloc(nBytes);
 		if (buffer == null) {
-			wf(-2147024882);
+			AtlThrow(-2147024882);
 		}
 		*(int*)self = (int)buffer;
 	}

@@ -169,10 +169,10 @@ internal struct CImportWrapper
 
 namespace ATL
 {
-    internal struct h { }
-    internal struct bi { }
-    internal struct cd { }
-    internal struct ce { }
+    internal struct CStringT { }
+    internal struct CSimpleStringT { }
+    internal struct CTempBufferChar { }
+    internal struct CTempBufferWChar { }
     internal struct CComCriticalSection { }
     internal struct CString { }
     internal struct IAtlStringMgr { }
@@ -281,9 +281,9 @@ unsafe partial class Module
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     public static extern void** aqq(CMapPtrToPtr* p0, void* p1);
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    public static extern char* aqs(ATL.bi* p0);
+    public static extern char* aqs(ATL.CSimpleStringT* p0);
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    public static extern ATL.h* aqu(ATL.h* p0, ATL.h* p1);
+    public static extern ATL.CStringT* aqu(ATL.CStringT* p0, ATL.CStringT* p1);
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     public static extern int aqv(CDC* p0, HDC__* p1);
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
@@ -375,11 +375,11 @@ unsafe partial class Module
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     public static extern int aul(CLabelList* p0);
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    public static extern int aum(ATL.h* p0, char* p1);
+    public static extern int aum(ATL.CStringT* p0, char* p1);
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     public static extern void auo(CArchive* p0, void* p1, uint p2);
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    public static extern int aup(ATL.bi* p0);
+    public static extern int aup(ATL.CSimpleStringT* p0);
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     public static extern int aur(uint p0);
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
@@ -407,7 +407,7 @@ unsafe partial class Module
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     public static extern void ayw(CStringArray* p0, int p1, int p2);
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    public static extern void ayx(CStringArray* p0, int p1, ATL.h* p2);
+    public static extern void ayx(CStringArray* p0, int p1, ATL.CStringT* p2);
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     public static extern void ayx(CStringArray* p0, int p1, char* p2);
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
@@ -461,11 +461,11 @@ unsafe partial class Module
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     public static extern ATL.IAtlStringMgr* AfxGetStringManager();
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    public static extern ATL.bi* ConstructSimpleString(ATL.bi* p0, ATL.IAtlStringMgr* p1);
+    public static extern ATL.CSimpleStringT* ConstructSimpleString(ATL.CSimpleStringT* p0, ATL.IAtlStringMgr* p1);
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    public static extern ATL.h* AssignString(ATL.h* p0, char* p1);
+    public static extern ATL.CStringT* AssignString(ATL.CStringT* p0, char* p1);
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    public static extern void DestroyString(ATL.h* p0);
+    public static extern void DestroyString(ATL.CStringT* p0);
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     public static extern CFontTable* ConstructFontTable(CFontTable* p0);
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
