@@ -128,25 +128,25 @@ internal static partial class Module
     }
 
     [SpecialName]
-    public unsafe static CSize* wi(CSize* lpThis)
+    public unsafe static CSize* ConstructCSize(CSize* lpThis)
     {
         return lpThis;
     }
 
     [SpecialName]
-    public unsafe static CPoint* wj(CPoint* lpThis)
+    public unsafe static CPoint* ConstructCPoint(CPoint* lpThis)
     {
         return lpThis;
     }
 
     [SpecialName]
-    public unsafe static CRect* adq(CRect* lpThis)
+    public unsafe static CRect* ConstructCRect(CRect* lpThis)
     {
         return lpThis;
     }
 
     [SpecialName]
-    public unsafe static CRect* adq(CRect* lpThis, int l, int t, int r, int b)
+    public unsafe static CRect* ConstructCRect(CRect* lpThis, int l, int t, int r, int b)
     {
         *(int*)lpThis = l;
         *(int*)((byte*)lpThis + 4) = t;
@@ -158,7 +158,7 @@ internal static partial class Module
     /// <summary>
     /// Width is right minus left, and is negative for a rectangle that is not normalized.
     /// </summary>
-    public unsafe static int adr(CRect* lpThis)
+    public unsafe static int CRectWidth(CRect* lpThis)
     {
         return *(int*)((byte*)lpThis + 8) - *(int*)lpThis;
     }
@@ -166,27 +166,27 @@ internal static partial class Module
     /// <summary>
     /// Height is bottom minus top, with the same sign rule as the width.
     /// </summary>
-    public unsafe static int ads(CRect* lpThis)
+    public unsafe static int CRectHeight(CRect* lpThis)
     {
         return *(int*)((byte*)lpThis + 12) - *(int*)((byte*)lpThis + 4);
     }
 
-    public unsafe static CPoint* adt(CRect* lpThis)
+    public unsafe static CPoint* CRectTopLeft(CRect* lpThis)
     {
         return (CPoint*)lpThis;
     }
 
-    public unsafe static tagRECT* adu(CRect* lpThis)
+    public unsafe static tagRECT* CRectToLPRECT(CRect* lpThis)
     {
         return (tagRECT*)lpThis;
     }
 
-    public unsafe static int adv(CRect* lpThis)
+    public unsafe static int IsCRectEmpty(CRect* lpThis)
     {
         return IsRectEmpty((tagRECT*)lpThis);
     }
 
-    public unsafe static void adw(CRect* lpThis, int x1, int y1, int x2, int y2)
+    public unsafe static void SetCRect(CRect* lpThis, int x1, int y1, int x2, int y2)
     {
         SetRect((tagRECT*)lpThis, x1, y1, x2, y2);
     }
@@ -195,7 +195,7 @@ internal static partial class Module
     /// Swaps left with right and top with bottom where needed, so width and height become
     /// non-negative.
     /// </summary>
-    public unsafe static void adx(CRect* lpThis)
+    public unsafe static void NormalizeCRect(CRect* lpThis)
     {
         int bottom;
         int top;
@@ -273,7 +273,7 @@ internal static partial class Module
     /// <summary>
     /// A null object gives a null handle, so callers may pass an absent GDI object.
     /// </summary>
-    public unsafe static void* aee(CGdiObject* pObject)
+    public unsafe static void* CGdiObjectGetSafeHandle(CGdiObject* pObject)
     {
         int result;
         if (pObject == null)
@@ -287,24 +287,24 @@ internal static partial class Module
         return (void*)result;
     }
 
-    public unsafe static int aem(CBitmap* lpThis, CDC* pDC, int nWidth, int nHeight)
+    public unsafe static int CBitmapCreateCompatibleBitmap(CBitmap* lpThis, CDC* pDC, int nWidth, int nHeight)
     {
         return ayz((CGdiObject*)lpThis, (void*)CreateCompatibleBitmap(*(int*)((byte*)pDC + 4), nWidth, nHeight));
     }
 
-    public unsafe static int aen(CDC* lpThis)
+    public unsafe static int CDCIsPrinting(CDC* lpThis)
     {
         return *(int*)((byte*)lpThis + 12);
     }
 
-    public unsafe static int aeo(CDC* lpThis, int nIndex)
+    public unsafe static int CDCGetDeviceCaps(CDC* lpThis, int nIndex)
     {
         return GetDeviceCaps(*(int*)((byte*)lpThis + 8), nIndex);
     }
 
-    public unsafe static CBitmap* aep(CDC* lpThis, CBitmap* pBitmap)
+    public unsafe static CBitmap* CDCSelectObject(CDC* lpThis, CBitmap* pBitmap)
     {
-        return (CBitmap*)aza(*(int*)((byte*)lpThis + 4), aee((CGdiObject*)pBitmap));
+        return (CBitmap*)aza(*(int*)((byte*)lpThis + 4), CGdiObjectGetSafeHandle((CGdiObject*)pBitmap));
     }
 
     public unsafe static void ahf(DateTimeData* lpThis)
@@ -312,27 +312,27 @@ internal static partial class Module
         bir((CStringArray*)((byte*)lpThis + 32));
     }
 
-    public unsafe static int aes(CDC* lpThis, int x, int y, int nWidth, int nHeight, uint dwRop)
+    public unsafe static int CDCPatBlt(CDC* lpThis, int x, int y, int nWidth, int nHeight, uint dwRop)
     {
         return PatBlt(*(int*)((byte*)lpThis + 4), x, y, nWidth, nHeight, dwRop);
     }
 
-    public unsafe static int aet(CDC* lpThis, int x, int y, int nWidth, int nHeight, CDC* pSrcDC, int xSrc, int ySrc, uint dwRop)
+    public unsafe static int CDCBitBlt(CDC* lpThis, int x, int y, int nWidth, int nHeight, CDC* pSrcDC, int xSrc, int ySrc, uint dwRop)
     {
-        return BitBlt(*(int*)((byte*)lpThis + 4), x, y, nWidth, nHeight, xc(pSrcDC), xSrc, ySrc, dwRop);
+        return BitBlt(*(int*)((byte*)lpThis + 4), x, y, nWidth, nHeight, CDCGetSafeHdc(pSrcDC), xSrc, ySrc, dwRop);
     }
 
-    public unsafe static int aex(CMenu* lpThis, uint nPosition, uint nFlags)
+    public unsafe static int CMenuDeleteMenu(CMenu* lpThis, uint nPosition, uint nFlags)
     {
         return DeleteMenu(*(int*)((byte*)lpThis + 4), nPosition, nFlags);
     }
 
-    public unsafe static CMenu* aey(CMenu* lpThis, int nPos)
+    public unsafe static CMenu* CMenuGetSubMenu(CMenu* lpThis, int nPos)
     {
         return azc(GetSubMenu(*(int*)((byte*)lpThis + 4), nPos));
     }
 
-    public unsafe static int aez(CMenu* lpThis, uint nPosition, uint nFlags, uint nIDNewItem, char* lpszNewItem)
+    public unsafe static int CMenuModifyMenu(CMenu* lpThis, uint nPosition, uint nFlags, uint nIDNewItem, char* lpszNewItem)
     {
         return ModifyMenuW(*(int*)((byte*)lpThis + 4), nPosition, nFlags, nIDNewItem, lpszNewItem);
     }
@@ -340,63 +340,63 @@ internal static partial class Module
     /// <summary>
     /// The resource id is cut to 16 bits before lookup, as integer resource ids carry only a WORD.
     /// </summary>
-    public unsafe static int afa(CMenu* lpThis, uint nIDResource)
+    public unsafe static int CMenuLoadMenu(CMenu* lpThis, uint nIDResource)
     {
         ushort resourceId = (ushort)nIDResource;
         return azd(lpThis, LoadMenuW(AfxFindResourceHandle(resourceId, 4), resourceId));
     }
 
-    public unsafe static void afb(CWnd* lpThis, tagRECT* lpRect)
+    public unsafe static void GetWndClientRect(CWnd* lpThis, tagRECT* lpRect)
     {
         GetClientRect(*(int*)((byte*)lpThis + 32), lpRect);
     }
 
-    public unsafe static void afc(CWnd* lpThis, tagPOINT* lpPoint)
+    public unsafe static void WndScreenToClient(CWnd* lpThis, tagPOINT* lpPoint)
     {
         ScreenToClient(*(int*)((byte*)lpThis + 32), lpPoint);
     }
 
-    public unsafe static CDC* afd(CWnd* lpThis)
+    public unsafe static CDC* GetWndDC(CWnd* lpThis)
     {
         return aze(GetDC(*(int*)((byte*)lpThis + 32)));
     }
 
-    public unsafe static void afe(CWnd* lpThis)
+    public unsafe static void UpdateWnd(CWnd* lpThis)
     {
         UpdateWindow(*(int*)((byte*)lpThis + 32));
     }
 
-    public unsafe static int aff(CWnd* lpThis, tagRECT* lpRect, int bErase)
+    public unsafe static int GetWndUpdateRect(CWnd* lpThis, tagRECT* lpRect, int bErase)
     {
         return GetUpdateRect(*(int*)((byte*)lpThis + 32), lpRect, bErase);
     }
 
-    public unsafe static void afg(CWnd* lpThis, int bErase)
+    public unsafe static void InvalidateWnd(CWnd* lpThis, int bErase)
     {
         InvalidateRect(*(int*)((byte*)lpThis + 32), 0, bErase);
     }
 
-    public unsafe static int afi(CWnd* lpThis, uint nIDEvent)
+    public unsafe static int KillWndTimer(CWnd* lpThis, uint nIDEvent)
     {
         return KillTimer(*(int*)((byte*)lpThis + 32), nIDEvent);
     }
 
-    public unsafe static CWnd* afj()
+    public unsafe static CWnd* GetWndCapture()
     {
         return azf(GetCapture());
     }
 
-    public unsafe static CWnd* afk(CWnd* lpThis)
+    public unsafe static CWnd* SetWndCapture(CWnd* lpThis)
     {
         return azf(SetCapture(*(int*)((byte*)lpThis + 32)));
     }
 
-    public unsafe static void afl(CWnd* lpThis, uint nBar, int bShow)
+    public unsafe static void ShowWndScrollBar(CWnd* lpThis, uint nBar, int bShow)
     {
         ShowScrollBar(*(int*)((byte*)lpThis + 32), (int)nBar, bShow);
     }
 
-    public unsafe static int afm(CWnd* lpThis)
+    public unsafe static int OpenWndClipboard(CWnd* lpThis)
     {
         return OpenClipboard(*(int*)((byte*)lpThis + 32));
     }
@@ -405,7 +405,7 @@ internal static partial class Module
         azg(lpThis);
     }
 
-    public unsafe static void afo(CWnd* lpThis, uint nType, int cx, int cy)
+    public unsafe static void OnSize(CWnd* lpThis, uint nType, int cx, int cy)
     {
         azg(lpThis);
     }
@@ -440,27 +440,27 @@ internal static partial class Module
         azg(lpThis);
     }
 
-    public unsafe static int afv(CWnd* lpThis, uint nFlags, short zDelta, CPoint pt)
+    public unsafe static int OnMouseWheel(CWnd* lpThis, uint nFlags, short zDelta, CPoint pt)
     {
         return azg(lpThis);
     }
 
-    public unsafe static void afw(CWnd* lpThis, uint nIDEvent)
+    public unsafe static void OnTimer(CWnd* lpThis, uint nIDEvent)
     {
         azg(lpThis);
     }
 
-    public unsafe static void afx(CWnd* lpThis, CDataExchange* pDX)
+    public unsafe static void DoDataExchange(CWnd* lpThis, CDataExchange* pDX)
     {
         return;
     }
 
-    public unsafe static void afy(CWnd* lpThis)
+    public unsafe static void DisableWnd(CWnd* lpThis)
     {
         EnableWindow(*(int*)((byte*)lpThis + 32), 0);
     }
 
-    public unsafe static void afz(CWnd* lpThis)
+    public unsafe static void EnableWnd(CWnd* lpThis)
     {
         EnableWindow(*(int*)((byte*)lpThis + 32), 1);
     }
@@ -468,7 +468,7 @@ internal static partial class Module
     /// <summary>
     /// Same 16-bit truncation as the menu loader above.
     /// </summary>
-    public unsafe static HICON__* aga(CWinApp* lpThis, uint nIDResource)
+    public unsafe static HICON__* CWinAppLoadCursor(CWinApp* lpThis, uint nIDResource)
     {
         ushort resourceId = (ushort)nIDResource;
         return LoadCursorW(AfxFindResourceHandle(resourceId, 12), resourceId);
@@ -517,12 +517,12 @@ internal static partial class Module
         return result;
     }
 
-    public unsafe static CStandardToolBar* agj(CMainFrame* lpThis)
+    public unsafe static CStandardToolBar* GetStandardToolBar(CMainFrame* lpThis)
     {
         return (CStandardToolBar*)((byte*)lpThis + 368);
     }
 
-    public unsafe static CObjectToolBar* agk(CMainFrame* lpThis)
+    public unsafe static CObjectToolBar* GetObjectToolBar(CMainFrame* lpThis)
     {
         return (CObjectToolBar*)((byte*)lpThis + 1276);
     }
@@ -542,7 +542,7 @@ internal static partial class Module
         return true;
     }
 
-    public unsafe static CBaseDoc* ago(CBaseVIEW* lpThis)
+    public unsafe static CBaseDoc* GetDocument(CBaseVIEW* lpThis)
     {
         return (CBaseDoc*)*(int*)((byte*)lpThis + 84);
     }
@@ -564,7 +564,7 @@ internal static partial class Module
 
     public unsafe static void* ags(CmdMultWrapper* lpThis, uint flags)
     {
-        agy(lpThis);
+        DestroyCmdMultWrapper(lpThis);
         if ((flags & 1u) != 0u)
         {
             delete(lpThis);
@@ -593,18 +593,18 @@ internal static partial class Module
     }
 
     [SpecialName]
-    public unsafe static stRULER_INFO* agv(stRULER_INFO* lpThis)
+    public unsafe static stRULER_INFO* ConstructRulerInfo(stRULER_INFO* lpThis)
     {
         return lpThis;
     }
 
     [SpecialName]
-    public unsafe static CmdMultWrapper* agx(CmdMultWrapper* lpThis)
+    public unsafe static CmdMultWrapper* ConstructCmdMultWrapper(CmdMultWrapper* lpThis)
     {
         return lpThis;
     }
 
-    public unsafe static void agy(CmdMultWrapper* lpThis)
+    public unsafe static void DestroyCmdMultWrapper(CmdMultWrapper* lpThis)
     {
         return;
     }

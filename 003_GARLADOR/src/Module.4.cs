@@ -3,7 +3,7 @@ internal partial class Module {
     /// Marks the document modified or clean; every edit command passes 1.
     /// </summary>
     public unsafe static void yn(CBaseDoc* self, int bModified) {
-        xg((CDocument*)self, bModified);
+        SetModifiedFlag((CDocument*)self, bModified);
     }
 
     /// <summary>

@@ -6,7 +6,7 @@ internal partial class Module {
 	public static unsafe void delete(void* ptr, void* place) {
 	}
 
-	public static unsafe AFX_CLASSINIT* we(AFX_CLASSINIT* self, CRuntimeClass* pNewClass) {
+	public static unsafe AFX_CLASSINIT* ConstructAfxClassInit(AFX_CLASSINIT* self, CRuntimeClass* pNewClass) {
 		AfxClassInit(pNewClass);
 		return self;
 	}
@@ -51,13 +51,13 @@ internal partial class Module {
 		return result;
 	}
 
-	public static unsafe CSize* wi(CSize* self, int initCX, int initCY) {
+	public static unsafe CSize* ConstructCSize(CSize* self, int initCX, int initCY) {
 		*(int*)self = initCX;
 		*(int*)((nint)self + 4) = initCY;
 		return self;
 	}
 
-	public static unsafe CPoint* wj(CPoint* self, int initX, int initY) {
+	public static unsafe CPoint* ConstructCPoint(CPoint* self, int initX, int initY) {
 		*(int*)self = initX;
 		*(int*)((nint)self + 4) = initY;
 		return self;
@@ -115,34 +115,34 @@ internal partial class Module {
 		return (__POSITION*)position;
 	}
 
-	public static unsafe CObject* ws(CObject* self) {
+	public static unsafe CObject* ConstructCObject(CObject* self) {
 		return self;
 	}
 
 	public static unsafe void wt(CObject* self) {
 	}
 
-	public static unsafe void wu(CObject* self, CArchive* ar) {
+	public static unsafe void Serialize(CObject* self, CArchive* ar) {
 	}
 
-	public static unsafe void wv(void* p) {
+	public static unsafe void OperatorDelete(void* p) {
 		delete(p);
 	}
 
-	public static unsafe void* ww(uint nSize) {
+	public static unsafe void* OperatorNew(uint nSize) {
 		return @new(nSize);
 	}
 
 	public static unsafe void wx(CObject* self) {
 	}
 
-	public static unsafe void wy(CObject* self, CDumpContext* dc) {
+	public static unsafe void Dump(CObject* self, CDumpContext* dc) {
 	}
 
 	/// <summary>
 	/// Nonzero when the load flag bit is clear, which means the archive is storing.
 	/// </summary>
-	public static unsafe int wz(CArchive* self) {
+	public static unsafe int IsStoring(CArchive* self) {
 		return ~*(int*)((nint)self + 24) & 1;
 	}
 
@@ -175,7 +175,7 @@ internal partial class Module {
 	/// <summary>
 	/// A null CDC yields a null handle instead of a dereference.
 	/// </summary>
-	public static unsafe HDC__* xc(CDC* self) {
+	public static unsafe HDC__* CDCGetSafeHdc(CDC* self) {
 		int handle;
 		if (self == null) {
 			handle = 0;
@@ -185,28 +185,28 @@ internal partial class Module {
 		return (HDC__*)handle;
 	}
 
-	public static unsafe int xd(CDC* self, char* lpszDriverName, char* lpszDeviceName, char* lpszOutput, void* lpInitData) {
+	public static unsafe int CDCCreateDC(CDC* self, char* lpszDriverName, char* lpszDeviceName, char* lpszOutput, void* lpInitData) {
 		return aqv(self, CreateDCW(lpszDriverName, lpszDeviceName, lpszOutput, (_devicemodeW*)lpInitData));
 	}
 
-	public static unsafe int xe(CDC* self, CDC* pDC) {
-		return aqv(self, CreateCompatibleDC(xc(pDC)));
+	public static unsafe int CDCCreateCompatibleDC(CDC* self, CDC* pDC) {
+		return aqv(self, CreateCompatibleDC(CDCGetSafeHdc(pDC)));
 	}
 
-	public static unsafe int xf(CDocument* self) {
+	public static unsafe int IsModified(CDocument* self) {
 		return *(int*)((nint)self + 72);
 	}
 
-	public static unsafe void xg(CDocument* self, int bModified) {
+	public static unsafe void SetModifiedFlag(CDocument* self, int bModified) {
 		*(int*)((nint)self + 72) = bModified;
 	}
 
-	public static unsafe CWaitCursor* xh(CWaitCursor* self) {
+	public static unsafe CWaitCursor* ConstructWaitCursor(CWaitCursor* self) {
 		aqw(*(int*)((nint)AfxGetModuleState() + 4));
 		return self;
 	}
 
-	public static unsafe void xi(CWaitCursor* self) {
+	public static unsafe void DestroyWaitCursor(CWaitCursor* self) {
 		aqx(*(int*)((nint)AfxGetModuleState() + 4));
 	}
 
@@ -229,7 +229,7 @@ internal partial class Module {
 		return arb((CLabelList*)((nint)self + 160));
 	}
 
-	public static unsafe CFormatToolBar* xs(CMainFrame* self) {
+	public static unsafe CFormatToolBar* GetFormatToolBar(CMainFrame* self) {
 		return (CFormatToolBar*)((nint)self + 820);
 	}
 
