@@ -14,15 +14,15 @@ internal partial class MainForm
 			unsafe
 			{
 				// The definition and the form stay in 003's handles while the dialog is open.
-				er definition;
-				es form;
-				Module.ahq(&definition, data);
-				Module.ahx(Module.ahv(&form), new DateTimeForm(Module.aht(&definition)));
-				DateTimeForm dateTimeForm = Module.ahy(&form);
+				DateTimeDataDefinitionW definition;
+				DateTimeFormW form;
+				Module.InitDateTimeDataDefinitionHandle(&definition, data);
+				Module.SetDateTimeForm(Module.InitDateTimeFormHandle(&form), new DateTimeForm(Module.GetDateTimeDataDefinition(&definition)));
+				DateTimeForm dateTimeForm = Module.GetDateTimeForm(&form);
 				if (dateTimeForm.ShowDialog(this) == DialogResult.OK)
 					ReportDateTime(dateTimeForm.DateTimeFormData);
-				Module.ahw(&form);
-				Module.ahr(&definition);
+				Module.FreeDateTimeFormHandle(&form);
+				Module.FreeDateTimeDataDefinitionHandle(&definition);
 			}
 		});
 	}

@@ -48,18 +48,18 @@ partial class MainForm
 		using (FontDlg dlg = new FontDlg(fontData))
 		{
 			CFontDlgWrapper font;
-			Module.ajm(Module.ajk(&font._thisWrapper), dlg);
-			if (Module.aje(&font) == 1)
+			Module.SetFontDlg(Module.InitFontDlgHandle(&font._thisWrapper), dlg);
+			if (Module.ShowFontDlg(&font) == 1)
 			{
 				// The name's getter builds a native string, so the name is read from the dialog.
 				fontData.selectedFontName = dlg.SelectedFontName;
-				fontData.selectedFontSize = Module.ajg(&font);
-				fontData.bold = Module.ajh(&font) ? 1 : 0;
-				fontData.italic = Module.aji(&font) ? 1 : 0;
-				fontData.underline = Module.ajj(&font) ? 1 : 0;
+				fontData.selectedFontSize = Module.GetSelectedFontSize(&font);
+				fontData.bold = Module.IsBold(&font) ? 1 : 0;
+				fontData.italic = Module.IsItalic(&font) ? 1 : 0;
+				fontData.underline = Module.IsUnderline(&font) ? 1 : 0;
 				Report("Font", Fields(fontData));
 			}
-			Module.ajl(&font._thisWrapper);
+			Module.FreeFontDlgHandle(&font._thisWrapper);
 		}
 	}
 
@@ -68,11 +68,11 @@ partial class MainForm
 		using (FavoritePartsListDlg dlg = new FavoritePartsListDlg())
 		{
 			CFavoritePartsListDlgWrapper list;
-			Module.aik(Module.aii(&list._thisWrapper), dlg);
-			// aig reads the dimension from the native editor's user defaults; the stand-in hands in its own.
-			Module.ail(&list._thisWrapper).InitDialog(new ManagedDimension { dimValue = userDefaults.dimension });
-			int shown = Module.aih(&list);
-			Module.aif(&list);
+			Module.SetFavoritePartsListDlg(Module.InitFavoritePartsListDlgHandle(&list._thisWrapper), dlg);
+			// InitFavoritePartsListDlg reads the dimension from the native editor's user defaults; the stand-in hands in its own.
+			Module.GetFavoritePartsListDlg(&list._thisWrapper).InitDialog(new ManagedDimension { dimValue = userDefaults.dimension });
+			int shown = Module.ShowFavoritePartsListDlg(&list);
+			Module.DestroyFavoritePartsListDlgWrapper(&list);
 			if (shown != 1)
 				return;
 		}

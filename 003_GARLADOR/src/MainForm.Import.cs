@@ -46,7 +46,7 @@ partial class MainForm
 		Module.InitImportSimpleFormHandle(&import._importSimpleForm);
 		Module.InitImportWizardHandle(&import._importWizard);
 		bool imported = Module.ShowImportDialog(&import, useWizard, doSimple, false);
-		Module.aju(&import);
+		Module.DestroyImportWrapper(&import);
 		if (imported)
 			Report(title, ImportedRecords(def));
 	}

@@ -28,7 +28,7 @@ internal partial class MainForm
 	{
 		AdvancedSequenceData data = NewSequenceData();
 		DialogResult result;
-		ft handle;
+		SimpleSequencingFormW handle;
 		Module.SetSimpleSequencingForm(Module.InitSimpleSequencingFormHandle(&handle), new SimpleSequencingForm(data));
 		using (SimpleSequencingForm form = Module.GetSimpleSequencingForm(&handle))
 			result = form.ShowDialog(this);

@@ -42,7 +42,7 @@ internal partial class MainForm
 	{
 		FileNewDlg dlg = new FileNewDlg();
 		CFileNewDlgWrapper fileNew;
-		Module.aix(Module.aiv(&fileNew._thisWrapper), dlg);
+		Module.SetFileNewDlg(Module.InitFileNewDlgHandle(&fileNew._thisWrapper), dlg);
 		dlg.UserSelection = fileNewData.userSelection;
 		dlg.TemplateFileDir = userDefaults.templateFileDir;
 		dlg.DefaultPrinter = userDefaults.printer;
@@ -55,20 +55,20 @@ internal partial class MainForm
 		dlg.Repeat = fileNewData.defaultRepeat;
 		if (dlg.ShowDialog(this) != DialogResult.OK)
 		{
-			Module.ain(&fileNew);
+			Module.DestroyFileNewDlgWrapper(&fileNew);
 			return;
 		}
 		// The text getters build native strings, so the text is read from the dialog itself.
-		fileNewData.userSelection = Module.aiq(&fileNew);
+		fileNewData.userSelection = Module.GetUserSelection(&fileNew);
 		// From a template the part comes with the template; otherwise the part chosen is the next default.
 		if (fileNewData.userSelection != (int)MSelection.CreateFileFromTemplate)
 		{
 			fileNewData.defaultPartName = dlg.PartName;
-			fileNewData.defaultRepeat = Module.aiu(&fileNew);
+			fileNewData.defaultRepeat = Module.GetRepeatValue(&fileNew);
 		}
-		if (Module.ait(&fileNew))
+		if (Module.GetSetPrinterAsDefault(&fileNew))
 			userDefaults.printer = dlg.DefaultPrinter;
-		Module.ain(&fileNew);
+		Module.DestroyFileNewDlgWrapper(&fileNew);
 		Report("New", "UserSelection = " + (MSelection)dlg.UserSelection + "\r\nPartName = " + fileNewData.defaultPartName
 			+ "\r\nTemplateFile = " + dlg.TemplateFile + "\r\nDefaultPrinter = " + dlg.DefaultPrinter
 			+ "\r\nSetPrinterAsDefault = " + dlg.SetPrinterAsDefault + "\r\nRepeat = " + fileNewData.defaultRepeat);
@@ -76,13 +76,13 @@ internal partial class MainForm
 
 	private unsafe void ShowCommandMultiplier()
 	{
-		eo handle;
+		CommandMultiplierFormW handle;
 		// The incoming command is the editor's selection, its one selected object; the rest is kept.
 		cmdMultData.commandType = (int)CommandMultiplierForm.CMType.CopyObject;
-		Module.ahc(Module.aha(&handle), new CommandMultiplierForm(cmdMultData, false, lastDataLabel, maxLabels));
-		CommandMultiplierForm dlg = Module.ahd(&handle);
+		Module.SetCommandMultiplierForm(Module.InitCommandMultiplierFormHandle(&handle), new CommandMultiplierForm(cmdMultData, false, lastDataLabel, maxLabels));
+		CommandMultiplierForm dlg = Module.GetCommandMultiplierForm(&handle);
 		DialogResult result = dlg.ShowDialog(this);
-		Module.ahb(&handle);
+		Module.FreeCommandMultiplierFormHandle(&handle);
 		if (result != DialogResult.OK)
 			return;
 		cmdMultData = dlg.dialogData;

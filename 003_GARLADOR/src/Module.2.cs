@@ -307,7 +307,7 @@ internal static partial class Module
         return (CBitmap*)aza(*(int*)((byte*)lpThis + 4), CGdiObjectGetSafeHandle((CGdiObject*)pBitmap));
     }
 
-    public unsafe static void ahf(DateTimeData* lpThis)
+    public unsafe static void DestroyDateTimeData(DateTimeData* lpThis)
     {
         bir((CStringArray*)((byte*)lpThis + 32));
     }
@@ -552,7 +552,7 @@ internal static partial class Module
     /// routine serves both an in-place destroy and a destroy followed by delete. The returned
     /// pointer must not be used once the memory is freed.
     /// </summary>
-    public unsafe static void* agr(CObjectPropertiesWrapper* lpThis, uint flags)
+    public unsafe static void* DeleteObjectPropertiesWrapper(CObjectPropertiesWrapper* lpThis, uint flags)
     {
         amt(lpThis);
         if ((flags & 1u) != 0u)
@@ -562,7 +562,7 @@ internal static partial class Module
         return lpThis;
     }
 
-    public unsafe static void* ags(CmdMultWrapper* lpThis, uint flags)
+    public unsafe static void* DeleteCmdMultWrapper(CmdMultWrapper* lpThis, uint flags)
     {
         DestroyCmdMultWrapper(lpThis);
         if ((flags & 1u) != 0u)
@@ -572,7 +572,7 @@ internal static partial class Module
         return lpThis;
     }
 
-    public unsafe static void* agt(CZoomDlgWrapper* lpThis, uint flags)
+    public unsafe static void* DeleteZoomDlgWrapper(CZoomDlgWrapper* lpThis, uint flags)
     {
         aqf(lpThis);
         if ((flags & 1u) != 0u)
@@ -582,7 +582,7 @@ internal static partial class Module
         return lpThis;
     }
 
-    public unsafe static void* agu(CPrintInterface* lpThis, uint flags)
+    public unsafe static void* DeletePrintInterface(CPrintInterface* lpThis, uint flags)
     {
         bcf(lpThis);
         if ((flags & 1u) != 0u)
@@ -615,7 +615,7 @@ internal static partial class Module
     /// is reused until then.
     /// </summary>
     [SpecialName]
-    public unsafe static eo* aha(eo* lpThis)
+    public unsafe static CommandMultiplierFormW* InitCommandMultiplierFormHandle(CommandMultiplierFormW* lpThis)
     {
         GCHandle handle = GCHandle.Alloc(null);
         *(int*)lpThis = ((IntPtr)handle).ToInt32();
@@ -626,7 +626,7 @@ internal static partial class Module
     /// Frees the handle and zeroes the slot. A second call would read an invalid handle, so the
     /// slot must not be freed twice.
     /// </summary>
-    public unsafe static void ahb(eo* lpThis)
+    public unsafe static void FreeCommandMultiplierFormHandle(CommandMultiplierFormW* lpThis)
     {
         GCHandle handle = (GCHandle)new IntPtr(*(int*)lpThis);
         handle.Free();
@@ -637,7 +637,7 @@ internal static partial class Module
     /// Swaps the target in place; the stored handle value stays the same.
     /// </summary>
     [SpecialName]
-    public unsafe static eo* ahc(eo* lpThis, CommandMultiplierForm t)
+    public unsafe static CommandMultiplierFormW* SetCommandMultiplierForm(CommandMultiplierFormW* lpThis, CommandMultiplierForm t)
     {
         GCHandle handle = (GCHandle)new IntPtr(*(int*)lpThis);
         handle.Target = t;
@@ -647,7 +647,7 @@ internal static partial class Module
     /// <summary>
     /// Casts the target; an empty slot gives null, while a target of another type throws.
     /// </summary>
-    public unsafe static CommandMultiplierForm ahd(eo* lpThis)
+    public unsafe static CommandMultiplierForm GetCommandMultiplierForm(CommandMultiplierFormW* lpThis)
     {
         return (CommandMultiplierForm)((GCHandle)new IntPtr(*(int*)lpThis)).Target;
     }
@@ -669,9 +669,9 @@ internal static partial class Module
         return bxl(ar, (int*)u);
     }
 
-    public unsafe static void* ahg(CDateTimeWrapper* lpThis, uint flags)
+    public unsafe static void* DeleteDateTimeWrapper(CDateTimeWrapper* lpThis, uint flags)
     {
-        ahj(lpThis);
+        DestroyDateTimeWrapper(lpThis);
         if ((flags & 1u) != 0u)
         {
             delete(lpThis);
@@ -684,13 +684,13 @@ internal static partial class Module
         return *(int*)((byte*)lpThis + 8);
     }
 
-    public unsafe static SequenceFormattingData* aho(CDateTimeWrapper* lpThis, SequenceFormattingData* result)
+    public unsafe static SequenceFormattingData* GetDateTimeFormattingData(CDateTimeWrapper* lpThis, SequenceFormattingData* result)
     {
         bjd(result, (SequenceFormattingData*)lpThis);
         return result;
     }
 
-    public unsafe static DateTimeData* ahp(CDateTimeWrapper* lpThis, DateTimeData* result)
+    public unsafe static DateTimeData* GetDateTimeData(CDateTimeWrapper* lpThis, DateTimeData* result)
     {
         bin(result, (DateTimeData*)((byte*)lpThis + 32));
         return result;
@@ -701,14 +701,14 @@ internal static partial class Module
     /// than null.
     /// </summary>
     [SpecialName]
-    public unsafe static er* ahq(er* lpThis, DateTimeDataDefinition t)
+    public unsafe static DateTimeDataDefinitionW* InitDateTimeDataDefinitionHandle(DateTimeDataDefinitionW* lpThis, DateTimeDataDefinition t)
     {
         GCHandle handle = GCHandle.Alloc(t);
         *(int*)lpThis = ((IntPtr)handle).ToInt32();
         return lpThis;
     }
 
-    public unsafe static void ahr(er* lpThis)
+    public unsafe static void FreeDateTimeDataDefinitionHandle(DateTimeDataDefinitionW* lpThis)
     {
         GCHandle handle = (GCHandle)new IntPtr(*(int*)lpThis);
         handle.Free();
@@ -716,32 +716,32 @@ internal static partial class Module
     }
 
     [SpecialName]
-    public unsafe static er* ahs(er* lpThis, DateTimeDataDefinition t)
+    public unsafe static DateTimeDataDefinitionW* SetDateTimeDataDefinition(DateTimeDataDefinitionW* lpThis, DateTimeDataDefinition t)
     {
         GCHandle handle = (GCHandle)new IntPtr(*(int*)lpThis);
         handle.Target = t;
         return lpThis;
     }
 
-    public unsafe static DateTimeDataDefinition aht(er* lpThis)
+    public unsafe static DateTimeDataDefinition GetDateTimeDataDefinition(DateTimeDataDefinitionW* lpThis)
     {
         return (DateTimeDataDefinition)((GCHandle)new IntPtr(*(int*)lpThis)).Target;
     }
 
-    public unsafe static DateTimeDataDefinition ahu(er* lpThis)
+    public unsafe static DateTimeDataDefinition ToDateTimeDataDefinition(DateTimeDataDefinitionW* lpThis)
     {
         return (DateTimeDataDefinition)((GCHandle)new IntPtr(*(int*)lpThis)).Target;
     }
 
     [SpecialName]
-    public unsafe static es* ahv(es* lpThis)
+    public unsafe static DateTimeFormW* InitDateTimeFormHandle(DateTimeFormW* lpThis)
     {
         GCHandle handle = GCHandle.Alloc(null);
         *(int*)lpThis = ((IntPtr)handle).ToInt32();
         return lpThis;
     }
 
-    public unsafe static void ahw(es* lpThis)
+    public unsafe static void FreeDateTimeFormHandle(DateTimeFormW* lpThis)
     {
         GCHandle handle = (GCHandle)new IntPtr(*(int*)lpThis);
         handle.Free();
@@ -749,27 +749,27 @@ internal static partial class Module
     }
 
     [SpecialName]
-    public unsafe static es* ahx(es* lpThis, DateTimeForm t)
+    public unsafe static DateTimeFormW* SetDateTimeForm(DateTimeFormW* lpThis, DateTimeForm t)
     {
         GCHandle handle = (GCHandle)new IntPtr(*(int*)lpThis);
         handle.Target = t;
         return lpThis;
     }
 
-    public unsafe static DateTimeForm ahy(es* lpThis)
+    public unsafe static DateTimeForm GetDateTimeForm(DateTimeFormW* lpThis)
     {
         return (DateTimeForm)((GCHandle)new IntPtr(*(int*)lpThis)).Target;
     }
 
     [SpecialName]
-    public unsafe static et* ahz(et* lpThis)
+    public unsafe static FormattedStringW* InitFormattedStringHandle(FormattedStringW* lpThis)
     {
         GCHandle handle = GCHandle.Alloc(null);
         *(int*)lpThis = ((IntPtr)handle).ToInt32();
         return lpThis;
     }
 
-    public unsafe static void aia(et* lpThis)
+    public unsafe static void FreeFormattedStringHandle(FormattedStringW* lpThis)
     {
         GCHandle handle = (GCHandle)new IntPtr(*(int*)lpThis);
         handle.Free();
@@ -777,52 +777,52 @@ internal static partial class Module
     }
 
     [SpecialName]
-    public unsafe static et* aib(et* lpThis, string t)
+    public unsafe static FormattedStringW* SetFormattedString(FormattedStringW* lpThis, string t)
     {
         GCHandle handle = (GCHandle)new IntPtr(*(int*)lpThis);
         handle.Target = t;
         return lpThis;
     }
 
-    public unsafe static string aic(et* lpThis)
+    public unsafe static string GetFormattedString(FormattedStringW* lpThis)
     {
         return (string)((GCHandle)new IntPtr(*(int*)lpThis)).Target;
     }
-    public unsafe static void aif(CFavoritePartsListDlgWrapper* lpThis)
+    public unsafe static void DestroyFavoritePartsListDlgWrapper(CFavoritePartsListDlgWrapper* lpThis)
     {
-        aij((eu*)lpThis);
+        FreeFavoritePartsListDlgHandle((FavoritePartsListDlgW*)lpThis);
     }
 
     /// <summary>
     /// Passes the user's measurement default into the dialog before it is shown, so the dialog must
     /// already be attached to its handle.
     /// </summary>
-    public unsafe static void aig(CFavoritePartsListDlgWrapper* lpThis)
+    public unsafe static void InitFavoritePartsListDlg(CFavoritePartsListDlgWrapper* lpThis)
     {
         ManagedDimension managedDimension = new ManagedDimension
         {
             dimValue = bjm((CUserDefault*)((byte*)GetAppPtr() + 164))
         };
-        ail((eu*)lpThis).InitDialog(managedDimension);
+        GetFavoritePartsListDlg((FavoritePartsListDlgW*)lpThis).InitDialog(managedDimension);
     }
 
     /// <summary>
     /// Only OK maps to 1; every other result, including cancel, maps to 0.
     /// </summary>
-    public unsafe static int aih(CFavoritePartsListDlgWrapper* lpThis)
+    public unsafe static int ShowFavoritePartsListDlg(CFavoritePartsListDlgWrapper* lpThis)
     {
-        return ((System.Windows.Forms.Form)ail((eu*)lpThis)).ShowDialog() != DialogResult.OK ? 0 : 1;
+        return ((System.Windows.Forms.Form)GetFavoritePartsListDlg((FavoritePartsListDlgW*)lpThis)).ShowDialog() != DialogResult.OK ? 0 : 1;
     }
 
     [SpecialName]
-    public unsafe static eu* aii(eu* lpThis)
+    public unsafe static FavoritePartsListDlgW* InitFavoritePartsListDlgHandle(FavoritePartsListDlgW* lpThis)
     {
         GCHandle handle = GCHandle.Alloc(null);
         *(int*)lpThis = ((IntPtr)handle).ToInt32();
         return lpThis;
     }
 
-    public unsafe static void aij(eu* lpThis)
+    public unsafe static void FreeFavoritePartsListDlgHandle(FavoritePartsListDlgW* lpThis)
     {
         GCHandle handle = (GCHandle)new IntPtr(*(int*)lpThis);
         handle.Free();
@@ -830,64 +830,64 @@ internal static partial class Module
     }
 
     [SpecialName]
-    public unsafe static eu* aik(eu* lpThis, FavoritePartsListDlg t)
+    public unsafe static FavoritePartsListDlgW* SetFavoritePartsListDlg(FavoritePartsListDlgW* lpThis, FavoritePartsListDlg t)
     {
         GCHandle handle = (GCHandle)new IntPtr(*(int*)lpThis);
         handle.Target = t;
         return lpThis;
     }
 
-    public unsafe static FavoritePartsListDlg ail(eu* lpThis)
+    public unsafe static FavoritePartsListDlg GetFavoritePartsListDlg(FavoritePartsListDlgW* lpThis)
     {
         return (FavoritePartsListDlg)((GCHandle)new IntPtr(*(int*)lpThis)).Target;
     }
 
-    public unsafe static void ain(CFileNewDlgWrapper* lpThis)
+    public unsafe static void DestroyFileNewDlgWrapper(CFileNewDlgWrapper* lpThis)
     {
-        aiw((ev*)lpThis);
+        FreeFileNewDlgHandle((FileNewDlgW*)lpThis);
     }
-    public unsafe static ATL.CStringT* aip(CFileNewDlgWrapper* lpThis, ATL.CStringT* result)
+    public unsafe static ATL.CStringT* GetPartName(CFileNewDlgWrapper* lpThis, ATL.CStringT* result)
     {
-        ConstructStringFromManaged(result, aiy((ev*)lpThis).PartName);
+        ConstructStringFromManaged(result, GetFileNewDlg((FileNewDlgW*)lpThis).PartName);
         return result;
     }
 
-    public unsafe static int aiq(CFileNewDlgWrapper* lpThis)
+    public unsafe static int GetUserSelection(CFileNewDlgWrapper* lpThis)
     {
-        return aiy((ev*)lpThis).UserSelection;
+        return GetFileNewDlg((FileNewDlgW*)lpThis).UserSelection;
     }
 
-    public unsafe static ATL.CStringT* air(CFileNewDlgWrapper* lpThis, ATL.CStringT* result)
+    public unsafe static ATL.CStringT* GetTemplateFile(CFileNewDlgWrapper* lpThis, ATL.CStringT* result)
     {
-        ConstructStringFromManaged(result, aiy((ev*)lpThis).TemplateFile);
+        ConstructStringFromManaged(result, GetFileNewDlg((FileNewDlgW*)lpThis).TemplateFile);
         return result;
     }
-    public unsafe static ATL.CStringT* ais(CFileNewDlgWrapper* lpThis, ATL.CStringT* result)
+    public unsafe static ATL.CStringT* GetDefaultPrinter(CFileNewDlgWrapper* lpThis, ATL.CStringT* result)
     {
-        ConstructStringFromManaged(result, aiy((ev*)lpThis).DefaultPrinter);
+        ConstructStringFromManaged(result, GetFileNewDlg((FileNewDlgW*)lpThis).DefaultPrinter);
         return result;
     }
 
-    public unsafe static bool ait(CFileNewDlgWrapper* lpThis)
+    public unsafe static bool GetSetPrinterAsDefault(CFileNewDlgWrapper* lpThis)
     {
-        return aiy((ev*)lpThis).SetPrinterAsDefault;
+        return GetFileNewDlg((FileNewDlgW*)lpThis).SetPrinterAsDefault;
     }
 
-    public unsafe static int aiu(CFileNewDlgWrapper* lpThis)
+    public unsafe static int GetRepeatValue(CFileNewDlgWrapper* lpThis)
     {
         // Repeat value is narrowed to int for the native caller.
-        return (int)aiy((ev*)lpThis).GetRepeatValue();
+        return (int)GetFileNewDlg((FileNewDlgW*)lpThis).GetRepeatValue();
     }
 
     [SpecialName]
-    public unsafe static ev* aiv(ev* lpThis)
+    public unsafe static FileNewDlgW* InitFileNewDlgHandle(FileNewDlgW* lpThis)
     {
         GCHandle handle = GCHandle.Alloc(null);
         *(int*)lpThis = ((IntPtr)handle).ToInt32();
         return lpThis;
     }
 
-    public unsafe static void aiw(ev* lpThis)
+    public unsafe static void FreeFileNewDlgHandle(FileNewDlgW* lpThis)
     {
         GCHandle handle = (GCHandle)new IntPtr(*(int*)lpThis);
         handle.Free();
@@ -895,14 +895,14 @@ internal static partial class Module
     }
 
     [SpecialName]
-    public unsafe static ev* aix(ev* lpThis, FileNewDlg t)
+    public unsafe static FileNewDlgW* SetFileNewDlg(FileNewDlgW* lpThis, FileNewDlg t)
     {
         GCHandle handle = (GCHandle)new IntPtr(*(int*)lpThis);
         handle.Target = t;
         return lpThis;
     }
 
-    public unsafe static FileNewDlg aiy(ev* lpThis)
+    public unsafe static FileNewDlg GetFileNewDlg(FileNewDlgW* lpThis)
     {
         return (FileNewDlg)((GCHandle)new IntPtr(*(int*)lpThis)).Target;
     }
@@ -912,9 +912,9 @@ internal static partial class Module
         *((byte*)lpThis + 592) = (bValue ? ((byte)1) : ((byte)0));
     }
 
-    public unsafe static void* aja(CSequencingWrapper* lpThis, uint flags)
+    public unsafe static void* DeleteSequencingWrapper(CSequencingWrapper* lpThis, uint flags)
     {
-        ant(lpThis);
+        DestroySequencingWrapper(lpThis);
         if ((flags & 1u) != 0u)
         {
             delete(lpThis);
@@ -922,9 +922,9 @@ internal static partial class Module
         return lpThis;
     }
 
-    public unsafe static void* ajb(CImportWrapper* lpThis, uint flags)
+    public unsafe static void* DeleteImportWrapper(CImportWrapper* lpThis, uint flags)
     {
-        aju(lpThis);
+        DestroyImportWrapper(lpThis);
         if ((flags & 1u) != 0u)
         {
             delete(lpThis);
@@ -932,49 +932,49 @@ internal static partial class Module
         return lpThis;
     }
 
-    public unsafe static int aje(CFontDlgWrapper* lpThis)
+    public unsafe static int ShowFontDlg(CFontDlgWrapper* lpThis)
     {
-        return ((System.Windows.Forms.Form)ajn((ey*)lpThis)).ShowDialog() != DialogResult.OK ? 0 : 1;
+        return ((System.Windows.Forms.Form)GetFontDlg((FontDlgW*)lpThis)).ShowDialog() != DialogResult.OK ? 0 : 1;
     }
 
-    public unsafe static ATL.CStringT* ajf(CFontDlgWrapper* lpThis, ATL.CStringT* result)
+    public unsafe static ATL.CStringT* GetSelectedFontName(CFontDlgWrapper* lpThis, ATL.CStringT* result)
     {
-        ConstructStringFromManaged(result, ajn((ey*)lpThis).SelectedFontName);
+        ConstructStringFromManaged(result, GetFontDlg((FontDlgW*)lpThis).SelectedFontName);
         return result;
     }
 
-    public unsafe static int ajg(CFontDlgWrapper* lpThis)
+    public unsafe static int GetSelectedFontSize(CFontDlgWrapper* lpThis)
     {
-        return ajn((ey*)lpThis).SelectedFontSize;
+        return GetFontDlg((FontDlgW*)lpThis).SelectedFontSize;
     }
 
     /// <summary>
     /// Style flags count as set only when they equal exactly 1.
     /// </summary>
-    public unsafe static bool ajh(CFontDlgWrapper* lpThis)
+    public unsafe static bool IsBold(CFontDlgWrapper* lpThis)
     {
-        return ajn((ey*)lpThis).Bold == 1;
+        return GetFontDlg((FontDlgW*)lpThis).Bold == 1;
     }
 
-    public unsafe static bool aji(CFontDlgWrapper* lpThis)
+    public unsafe static bool IsItalic(CFontDlgWrapper* lpThis)
     {
-        return ajn((ey*)lpThis).Italic == 1;
+        return GetFontDlg((FontDlgW*)lpThis).Italic == 1;
     }
 
-    public unsafe static bool ajj(CFontDlgWrapper* lpThis)
+    public unsafe static bool IsUnderline(CFontDlgWrapper* lpThis)
     {
-        return ajn((ey*)lpThis).Underline == 1;
+        return GetFontDlg((FontDlgW*)lpThis).Underline == 1;
     }
 
     [SpecialName]
-    public unsafe static ey* ajk(ey* lpThis)
+    public unsafe static FontDlgW* InitFontDlgHandle(FontDlgW* lpThis)
     {
         GCHandle handle = GCHandle.Alloc(null);
         *(int*)lpThis = ((IntPtr)handle).ToInt32();
         return lpThis;
     }
 
-    public unsafe static void ajl(ey* lpThis)
+    public unsafe static void FreeFontDlgHandle(FontDlgW* lpThis)
     {
         GCHandle handle = (GCHandle)new IntPtr(*(int*)lpThis);
         handle.Free();
@@ -982,14 +982,14 @@ internal static partial class Module
     }
 
     [SpecialName]
-    public unsafe static ey* ajm(ey* lpThis, FontDlg t)
+    public unsafe static FontDlgW* SetFontDlg(FontDlgW* lpThis, FontDlg t)
     {
         GCHandle handle = (GCHandle)new IntPtr(*(int*)lpThis);
         handle.Target = t;
         return lpThis;
     }
 
-    public unsafe static FontDlg ajn(ey* lpThis)
+    public unsafe static FontDlg GetFontDlg(FontDlgW* lpThis)
     {
         return (FontDlg)((GCHandle)new IntPtr(*(int*)lpThis)).Target;
     }

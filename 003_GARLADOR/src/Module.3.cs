@@ -6,12 +6,12 @@ internal partial class Module {
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public unsafe static bool ShowImportDialog(CImportWrapper* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool UseWizard, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bDoSimple, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsTemplate) {
         if (bDoSimple) {
-            return ajy(self, UseWizard, bIsTemplate);
+            return ShowImportSimpleForm(self, UseWizard, bIsTemplate);
         }
         if (UseWizard) {
-            return ajz(self, bIsTemplate);
+            return ShowImportWizard(self, bIsTemplate);
         }
-        return ajx(self, bIsTemplate);
+        return ShowImportDataForm(self, bIsTemplate);
     }
 
     /// <summary>
@@ -160,7 +160,7 @@ internal partial class Module {
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public unsafe static fb* InitImportDataFormHandle(fb* self) {
+    public unsafe static ImportDataFormW* InitImportDataFormHandle(ImportDataFormW* self) {
         System.Runtime.InteropServices.GCHandle gCHandle;
         // The handle is allocated empty, and the form is attached later through the setter. The
         // handle value is truncated to 32 bits and stored in the first slot of the native object.
@@ -175,7 +175,7 @@ internal partial class Module {
     /// Frees the handle stored in the slot and zeroes the slot. Calling this a second time, or
     /// calling any getter or setter afterwards, would rebuild a handle from zero.
     /// </summary>
-    public unsafe static void FreeImportDataFormHandle(fb* self) {
+    public unsafe static void FreeImportDataFormHandle(ImportDataFormW* self) {
         System.Runtime.InteropServices.GCHandle gCHandle;
         nint address;
         address = new System.IntPtr(*(int*)self);
@@ -186,7 +186,7 @@ internal partial class Module {
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public unsafe static fb* SetImportDataForm(fb* self, Quavavan.GARLADOR.Import.ImportDataForm obj) {
+    public unsafe static ImportDataFormW* SetImportDataForm(ImportDataFormW* self, Quavavan.GARLADOR.Import.ImportDataForm obj) {
         nint address;
         address = new System.IntPtr(*(int*)self);
         System.Runtime.InteropServices.GCHandle gCHandle = (System.Runtime.InteropServices.GCHandle)address;
@@ -196,7 +196,7 @@ internal partial class Module {
         return self;
     }
 
-    public unsafe static Quavavan.GARLADOR.Import.ImportDataForm GetImportDataForm(fb* self) {
+    public unsafe static Quavavan.GARLADOR.Import.ImportDataForm GetImportDataForm(ImportDataFormW* self) {
         nint address;
         address = new System.IntPtr(*(int*)self);
         System.Runtime.InteropServices.GCHandle gCHandle = (System.Runtime.InteropServices.GCHandle)address;
@@ -204,7 +204,7 @@ internal partial class Module {
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public unsafe static fa* InitImportDataDefinitionHandle(fa* self, Quavavan.GARLADOR.Import.ImportDataDefinition obj) {
+    public unsafe static ImportDataDefinitionW* InitImportDataDefinitionHandle(ImportDataDefinitionW* self, Quavavan.GARLADOR.Import.ImportDataDefinition obj) {
         System.Runtime.InteropServices.GCHandle gCHandle;
         // Unlike the form handles, this one is created already holding the definition object. It
         // keeps that object reachable from the garbage collector's view until it is freed.
@@ -215,7 +215,7 @@ internal partial class Module {
         return self;
     }
 
-    public unsafe static void FreeImportDataDefinitionHandle(fa* self) {
+    public unsafe static void FreeImportDataDefinitionHandle(ImportDataDefinitionW* self) {
         System.Runtime.InteropServices.GCHandle gCHandle;
         nint address;
         address = new System.IntPtr(*(int*)self);
@@ -225,7 +225,7 @@ internal partial class Module {
         *(int*)self = 0;
     }
 
-    public unsafe static Quavavan.GARLADOR.Import.ImportDataDefinition GetImportDataDefinition(fa* self) {
+    public unsafe static Quavavan.GARLADOR.Import.ImportDataDefinition GetImportDataDefinition(ImportDataDefinitionW* self) {
         nint address;
         address = new System.IntPtr(*(int*)self);
         System.Runtime.InteropServices.GCHandle gCHandle = (System.Runtime.InteropServices.GCHandle)address;
@@ -236,7 +236,7 @@ internal partial class Module {
     /// Returns the same object as the getter. It is a second entry point for conversion-style
     /// callers.
     /// </summary>
-    public unsafe static Quavavan.GARLADOR.Import.ImportDataDefinition ToImportDataDefinition(fa* self) {
+    public unsafe static Quavavan.GARLADOR.Import.ImportDataDefinition ToImportDataDefinition(ImportDataDefinitionW* self) {
         nint address;
         address = new System.IntPtr(*(int*)self);
         System.Runtime.InteropServices.GCHandle gCHandle = (System.Runtime.InteropServices.GCHandle)address;
@@ -244,7 +244,7 @@ internal partial class Module {
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public unsafe static fc* InitImportSimpleFormHandle(fc* self) {
+    public unsafe static ImportSimpleFormW* InitImportSimpleFormHandle(ImportSimpleFormW* self) {
         System.Runtime.InteropServices.GCHandle gCHandle;
         System.Runtime.InteropServices.GCHandle gCHandle2 = System.Runtime.InteropServices.GCHandle.Alloc(null);
         gCHandle = gCHandle2;
@@ -253,7 +253,7 @@ internal partial class Module {
         return self;
     }
 
-    public unsafe static void FreeImportSimpleFormHandle(fc* self) {
+    public unsafe static void FreeImportSimpleFormHandle(ImportSimpleFormW* self) {
         System.Runtime.InteropServices.GCHandle gCHandle;
         nint address;
         address = new System.IntPtr(*(int*)self);
@@ -264,7 +264,7 @@ internal partial class Module {
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public unsafe static fc* SetImportSimpleForm(fc* self, Quavavan.GARLADOR.Import.ImportSimpleForm obj) {
+    public unsafe static ImportSimpleFormW* SetImportSimpleForm(ImportSimpleFormW* self, Quavavan.GARLADOR.Import.ImportSimpleForm obj) {
         nint address;
         address = new System.IntPtr(*(int*)self);
         System.Runtime.InteropServices.GCHandle gCHandle = (System.Runtime.InteropServices.GCHandle)address;
@@ -272,7 +272,7 @@ internal partial class Module {
         return self;
     }
 
-    public unsafe static Quavavan.GARLADOR.Import.ImportSimpleForm GetImportSimpleForm(fc* self) {
+    public unsafe static Quavavan.GARLADOR.Import.ImportSimpleForm GetImportSimpleForm(ImportSimpleFormW* self) {
         nint address;
         address = new System.IntPtr(*(int*)self);
         System.Runtime.InteropServices.GCHandle gCHandle = (System.Runtime.InteropServices.GCHandle)address;
@@ -280,7 +280,7 @@ internal partial class Module {
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public unsafe static fd* InitImportWizardHandle(fd* self) {
+    public unsafe static ImportWizardW* InitImportWizardHandle(ImportWizardW* self) {
         System.Runtime.InteropServices.GCHandle gCHandle;
         System.Runtime.InteropServices.GCHandle gCHandle2 = System.Runtime.InteropServices.GCHandle.Alloc(null);
         gCHandle = gCHandle2;
@@ -289,7 +289,7 @@ internal partial class Module {
         return self;
     }
 
-    public unsafe static void FreeImportWizardHandle(fd* self) {
+    public unsafe static void FreeImportWizardHandle(ImportWizardW* self) {
         System.Runtime.InteropServices.GCHandle gCHandle;
         nint address;
         address = new System.IntPtr(*(int*)self);
@@ -300,7 +300,7 @@ internal partial class Module {
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public unsafe static fd* SetImportWizard(fd* self, Quavavan.GARLADOR.Import.ImportWizard obj) {
+    public unsafe static ImportWizardW* SetImportWizard(ImportWizardW* self, Quavavan.GARLADOR.Import.ImportWizard obj) {
         nint address;
         address = new System.IntPtr(*(int*)self);
         System.Runtime.InteropServices.GCHandle gCHandle = (System.Runtime.InteropServices.GCHandle)address;
@@ -308,7 +308,7 @@ internal partial class Module {
         return self;
     }
 
-    public unsafe static Quavavan.GARLADOR.Import.ImportWizard GetImportWizard(fd* self) {
+    public unsafe static Quavavan.GARLADOR.Import.ImportWizard GetImportWizard(ImportWizardW* self) {
         nint address;
         address = new System.IntPtr(*(int*)self);
         System.Runtime.InteropServices.GCHandle gCHandle = (System.Runtime.InteropServices.GCHandle)address;
@@ -553,14 +553,14 @@ internal partial class Module {
     }
 
     public unsafe static void DestroyLabelPartSetupDlgWrapper(CLabelPartSetupDlgWrapper* self) {
-        FreeLabelPartSetupDlgHandle((fe*)self);
+        FreeLabelPartSetupDlgHandle((LabelPartSetupDlgW*)self);
     }
 
     public unsafe static int ShowLabelPartSetupDlg(CLabelPartSetupDlgWrapper* self) {
         try {
             // Exceptions from showing the dialog are swallowed and reported as 0, the same value
             // as a cancel. Only an OK result returns 1.
-            System.Windows.Forms.DialogResult dialogResult = ((System.Windows.Forms.Form)GetLabelPartSetupDlg((fe*)self)).ShowDialog();
+            System.Windows.Forms.DialogResult dialogResult = ((System.Windows.Forms.Form)GetLabelPartSetupDlg((LabelPartSetupDlgW*)self)).ShowDialog();
             if (dialogResult == System.Windows.Forms.DialogResult.OK) {
                 return 1;
             }
@@ -570,7 +570,7 @@ internal partial class Module {
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public unsafe static fe* InitLabelPartSetupDlgHandle(fe* self) {
+    public unsafe static LabelPartSetupDlgW* InitLabelPartSetupDlgHandle(LabelPartSetupDlgW* self) {
         System.Runtime.InteropServices.GCHandle gCHandle;
         System.Runtime.InteropServices.GCHandle gCHandle2 = System.Runtime.InteropServices.GCHandle.Alloc(null);
         gCHandle = gCHandle2;
@@ -579,7 +579,7 @@ internal partial class Module {
         return self;
     }
 
-    public unsafe static void FreeLabelPartSetupDlgHandle(fe* self) {
+    public unsafe static void FreeLabelPartSetupDlgHandle(LabelPartSetupDlgW* self) {
         System.Runtime.InteropServices.GCHandle gCHandle;
         nint address;
         address = new System.IntPtr(*(int*)self);
@@ -590,7 +590,7 @@ internal partial class Module {
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public unsafe static fe* SetLabelPartSetupDlg(fe* self, Quavavan.GARLADOR.UICore.LabelPartSetupDlg obj) {
+    public unsafe static LabelPartSetupDlgW* SetLabelPartSetupDlg(LabelPartSetupDlgW* self, Quavavan.GARLADOR.UICore.LabelPartSetupDlg obj) {
         nint address;
         address = new System.IntPtr(*(int*)self);
         System.Runtime.InteropServices.GCHandle gCHandle = (System.Runtime.InteropServices.GCHandle)address;
@@ -598,7 +598,7 @@ internal partial class Module {
         return self;
     }
 
-    public unsafe static Quavavan.GARLADOR.UICore.LabelPartSetupDlg GetLabelPartSetupDlg(fe* self) {
+    public unsafe static Quavavan.GARLADOR.UICore.LabelPartSetupDlg GetLabelPartSetupDlg(LabelPartSetupDlgW* self) {
         nint address;
         address = new System.IntPtr(*(int*)self);
         System.Runtime.InteropServices.GCHandle gCHandle = (System.Runtime.InteropServices.GCHandle)address;
@@ -665,7 +665,7 @@ internal partial class Module {
     }
 
     public unsafe static void* DeleteFileNewDlgWrapper(CFileNewDlgWrapper* self, uint obj) {
-        ain(self);
+        DestroyFileNewDlgWrapper(self);
         if ((obj & 1) != 0) {
             delete((void*)self);
         }
@@ -692,7 +692,7 @@ internal partial class Module {
     }
 
     public unsafe static void* DeleteFavoritePartsListDlgWrapper(CFavoritePartsListDlgWrapper* self, uint obj) {
-        aif(self);
+        DestroyFavoritePartsListDlgWrapper(self);
         if ((obj & 1) != 0) {
             delete((void*)self);
         }
@@ -716,11 +716,11 @@ internal partial class Module {
     /// Releases the wizard form handle held in the wrapper's first slot.
     /// </summary>
     public unsafe static void DestroyNewDataCommWrapper(CNewDataCommWrapper* self) {
-        FreeDataCommWizardFormHandle((fk*)self);
+        FreeDataCommWizardFormHandle((FileNewWizardCtrlW*)self);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public unsafe static fk* InitDataCommWizardFormHandle(fk* self) {
+    public unsafe static FileNewWizardCtrlW* InitDataCommWizardFormHandle(FileNewWizardCtrlW* self) {
         System.Runtime.InteropServices.GCHandle gCHandle;
         System.Runtime.InteropServices.GCHandle gCHandle2 = System.Runtime.InteropServices.GCHandle.Alloc(null);
         gCHandle = gCHandle2;
@@ -729,7 +729,7 @@ internal partial class Module {
         return self;
     }
 
-    public unsafe static void FreeDataCommWizardFormHandle(fk* self) {
+    public unsafe static void FreeDataCommWizardFormHandle(FileNewWizardCtrlW* self) {
         System.Runtime.InteropServices.GCHandle gCHandle;
         nint address;
         address = new System.IntPtr(*(int*)self);
@@ -740,7 +740,7 @@ internal partial class Module {
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public unsafe static fk* SetDataCommWizardForm(fk* self, Quavavan.GARLADOR.UICore.FileNewWizardCtrl obj) {
+    public unsafe static FileNewWizardCtrlW* SetDataCommWizardForm(FileNewWizardCtrlW* self, Quavavan.GARLADOR.UICore.FileNewWizardCtrl obj) {
         nint address;
         address = new System.IntPtr(*(int*)self);
         System.Runtime.InteropServices.GCHandle gCHandle = (System.Runtime.InteropServices.GCHandle)address;
@@ -748,7 +748,7 @@ internal partial class Module {
         return self;
     }
 
-    public unsafe static Quavavan.GARLADOR.UICore.FileNewWizardCtrl GetDataCommWizardForm(fk* self) {
+    public unsafe static Quavavan.GARLADOR.UICore.FileNewWizardCtrl GetDataCommWizardForm(FileNewWizardCtrlW* self) {
         nint address;
         address = new System.IntPtr(*(int*)self);
         System.Runtime.InteropServices.GCHandle gCHandle = (System.Runtime.InteropServices.GCHandle)address;
@@ -756,17 +756,17 @@ internal partial class Module {
     }
 
     public unsafe static void DestroyObjectPropertiesWrapper(CObjectPropertiesWrapper* self) {
-        FreeObjectPropertiesSheetHandle((fl*)self);
+        FreeObjectPropertiesSheetHandle((ObjectPropertiesSheetW*)self);
     }
 
     public unsafe static int ShowObjectPropertiesSheet(CObjectPropertiesWrapper* self) {
         // Unlike the label-part dialog, an exception here propagates to the native caller.
-        System.Windows.Forms.DialogResult dialogResult = ((System.Windows.Forms.Form)GetObjectPropertiesSheet((fl*)self)).ShowDialog();
+        System.Windows.Forms.DialogResult dialogResult = ((System.Windows.Forms.Form)GetObjectPropertiesSheet((ObjectPropertiesSheetW*)self)).ShowDialog();
         return ((dialogResult == System.Windows.Forms.DialogResult.OK) ? 1 : 0);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public unsafe static fl* InitObjectPropertiesSheetHandle(fl* self) {
+    public unsafe static ObjectPropertiesSheetW* InitObjectPropertiesSheetHandle(ObjectPropertiesSheetW* self) {
         System.Runtime.InteropServices.GCHandle gCHandle;
         System.Runtime.InteropServices.GCHandle gCHandle2 = System.Runtime.InteropServices.GCHandle.Alloc(null);
         gCHandle = gCHandle2;
@@ -775,7 +775,7 @@ internal partial class Module {
         return self;
     }
 
-    public unsafe static void FreeObjectPropertiesSheetHandle(fl* self) {
+    public unsafe static void FreeObjectPropertiesSheetHandle(ObjectPropertiesSheetW* self) {
         System.Runtime.InteropServices.GCHandle gCHandle;
         nint address;
         address = new System.IntPtr(*(int*)self);
@@ -786,7 +786,7 @@ internal partial class Module {
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public unsafe static fl* SetObjectPropertiesSheet(fl* self, Quavavan.GARLADOR.UICore.ObjectPropertiesSheet obj) {
+    public unsafe static ObjectPropertiesSheetW* SetObjectPropertiesSheet(ObjectPropertiesSheetW* self, Quavavan.GARLADOR.UICore.ObjectPropertiesSheet obj) {
         nint address;
         address = new System.IntPtr(*(int*)self);
         System.Runtime.InteropServices.GCHandle gCHandle = (System.Runtime.InteropServices.GCHandle)address;
@@ -794,7 +794,7 @@ internal partial class Module {
         return self;
     }
 
-    public unsafe static Quavavan.GARLADOR.UICore.ObjectPropertiesSheet GetObjectPropertiesSheet(fl* self) {
+    public unsafe static Quavavan.GARLADOR.UICore.ObjectPropertiesSheet GetObjectPropertiesSheet(ObjectPropertiesSheetW* self) {
         nint address;
         address = new System.IntPtr(*(int*)self);
         System.Runtime.InteropServices.GCHandle gCHandle = (System.Runtime.InteropServices.GCHandle)address;
@@ -802,11 +802,11 @@ internal partial class Module {
     }
 
     public unsafe static void DestroyPartsDBWrapper(CPartsDBWrapper* self) {
-        FreePartsDBMgrHandle((fm*)self);
+        FreePartsDBMgrHandle((PartsDBMgrW*)self);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public unsafe static fm* InitPartsDBMgrHandle(fm* self) {
+    public unsafe static PartsDBMgrW* InitPartsDBMgrHandle(PartsDBMgrW* self) {
         System.Runtime.InteropServices.GCHandle gCHandle;
         System.Runtime.InteropServices.GCHandle gCHandle2 = System.Runtime.InteropServices.GCHandle.Alloc(null);
         gCHandle = gCHandle2;
@@ -815,7 +815,7 @@ internal partial class Module {
         return self;
     }
 
-    public unsafe static void FreePartsDBMgrHandle(fm* self) {
+    public unsafe static void FreePartsDBMgrHandle(PartsDBMgrW* self) {
         System.Runtime.InteropServices.GCHandle gCHandle;
         nint address;
         address = new System.IntPtr(*(int*)self);
@@ -826,7 +826,7 @@ internal partial class Module {
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public unsafe static fm* SetPartsDBMgr(fm* self, Quavavan.GARLADOR.PartsDatabase.PartsDBMgr obj) {
+    public unsafe static PartsDBMgrW* SetPartsDBMgr(PartsDBMgrW* self, Quavavan.GARLADOR.PartsDatabase.PartsDBMgr obj) {
         nint address;
         address = new System.IntPtr(*(int*)self);
         System.Runtime.InteropServices.GCHandle gCHandle = (System.Runtime.InteropServices.GCHandle)address;
@@ -834,7 +834,7 @@ internal partial class Module {
         return self;
     }
 
-    public unsafe static Quavavan.GARLADOR.PartsDatabase.PartsDBMgr GetPartsDBMgr(fm* self) {
+    public unsafe static Quavavan.GARLADOR.PartsDatabase.PartsDBMgr GetPartsDBMgr(PartsDBMgrW* self) {
         nint address;
         address = new System.IntPtr(*(int*)self);
         System.Runtime.InteropServices.GCHandle gCHandle = (System.Runtime.InteropServices.GCHandle)address;
@@ -861,7 +861,7 @@ internal partial class Module {
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public unsafe static ft* InitSimpleSequencingFormHandle(ft* self) {
+    public unsafe static SimpleSequencingFormW* InitSimpleSequencingFormHandle(SimpleSequencingFormW* self) {
         System.Runtime.InteropServices.GCHandle gCHandle;
         System.Runtime.InteropServices.GCHandle gCHandle2 = System.Runtime.InteropServices.GCHandle.Alloc(null);
         gCHandle = gCHandle2;
@@ -870,7 +870,7 @@ internal partial class Module {
         return self;
     }
 
-    public unsafe static void FreeSimpleSequencingFormHandle(ft* self) {
+    public unsafe static void FreeSimpleSequencingFormHandle(SimpleSequencingFormW* self) {
         System.Runtime.InteropServices.GCHandle gCHandle;
         nint address;
         address = new System.IntPtr(*(int*)self);
@@ -881,7 +881,7 @@ internal partial class Module {
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public unsafe static ft* SetSimpleSequencingForm(ft* self, Quavavan.GARLADOR.Sequencing.SimpleSequencingForm obj) {
+    public unsafe static SimpleSequencingFormW* SetSimpleSequencingForm(SimpleSequencingFormW* self, Quavavan.GARLADOR.Sequencing.SimpleSequencingForm obj) {
         nint address;
         address = new System.IntPtr(*(int*)self);
         System.Runtime.InteropServices.GCHandle gCHandle = (System.Runtime.InteropServices.GCHandle)address;
@@ -889,7 +889,7 @@ internal partial class Module {
         return self;
     }
 
-    public unsafe static Quavavan.GARLADOR.Sequencing.SimpleSequencingForm GetSimpleSequencingForm(ft* self) {
+    public unsafe static Quavavan.GARLADOR.Sequencing.SimpleSequencingForm GetSimpleSequencingForm(SimpleSequencingFormW* self) {
         nint address;
         address = new System.IntPtr(*(int*)self);
         System.Runtime.InteropServices.GCHandle gCHandle = (System.Runtime.InteropServices.GCHandle)address;

@@ -160,14 +160,14 @@ internal partial class Module {
     /// <summary>
     /// Frees the wrapper's handles, the last made first, then the date/time data's format strings.
     /// </summary>
-    public unsafe static void ahj(CDateTimeWrapper* self) {
-        aia(&self->_formattedString);
-        ahw(&self->_dateTimeForm);
-        ahr(&self->_dateTimeDataDefinition);
-        ahf((DateTimeData*)((nint)self + 32));
+    public unsafe static void DestroyDateTimeWrapper(CDateTimeWrapper* self) {
+        FreeFormattedStringHandle(&self->_formattedString);
+        FreeDateTimeFormHandle(&self->_dateTimeForm);
+        FreeDateTimeDataDefinitionHandle(&self->_dateTimeDataDefinition);
+        DestroyDateTimeData((DateTimeData*)((nint)self + 32));
     }
 
-    public unsafe static void ant(CSequencingWrapper* self) {
+    public unsafe static void DestroySequencingWrapper(CSequencingWrapper* self) {
         FreeBlockSequencingFormRoot(&self->_blockSequencingForm);
         FreeSequencingWizardRoot(&self->_sequencingWizard);
         FreeAdvancedSequencingFormRoot(&self->_advancedSequencingForm);
@@ -175,7 +175,7 @@ internal partial class Module {
         FreeSimpleSequencingFormHandle(&self->_simpleSequencingForm);
     }
 
-    public unsafe static void aju(CImportWrapper* self) {
+    public unsafe static void DestroyImportWrapper(CImportWrapper* self) {
         FreeImportWizardHandle(&self->_importWizard);
         FreeImportSimpleFormHandle(&self->_importSimpleForm);
         FreeImportDataFormHandle(&self->_importDataForm);
@@ -186,7 +186,7 @@ internal partial class Module {
     /// Hands the part the label part setup dialog chose to the editor, the program's main window:
     /// true applies the new part to the open file, false puts the file's original part back.
     /// </summary>
-    public static void alk(Quavavan.GARLADOR.PartsDatabase.LabelPart part, bool bApply) {
+    public static void ApplyOrRestoreLabelPart(Quavavan.GARLADOR.PartsDatabase.LabelPart part, bool bApply) {
         foreach (System.Windows.Forms.Form form in System.Windows.Forms.Application.OpenForms) {
             MainForm editor = form as MainForm;
             if (editor == null) {
@@ -205,7 +205,7 @@ internal partial class Module {
     /// The tabbed import dialog on the wrapper's definition, in the definition's mode. Only OK
     /// returns true; the definition then holds what the user chose.
     /// </summary>
-    public unsafe static bool ajx(CImportWrapper* self, bool bIsTemplate) {
+    public unsafe static bool ShowImportDataForm(CImportWrapper* self, bool bIsTemplate) {
         Quavavan.GARLADOR.Import.ImportDataDefinition definition = GetImportDataDefinition(&self->_importDataDefinition);
         SetImportDataForm(&self->_importDataForm, new Quavavan.GARLADOR.Import.ImportDataForm(definition, definition.EnhancedMode, bIsTemplate));
         return GetImportDataForm(&self->_importDataForm).ShowDialog() == System.Windows.Forms.DialogResult.OK;
@@ -215,13 +215,13 @@ internal partial class Module {
     /// The simple import dialog. It has one form whichever dialog the user prefers, so UseWizard
     /// does not change it.
     /// </summary>
-    public unsafe static bool ajy(CImportWrapper* self, bool UseWizard, bool bIsTemplate) {
+    public unsafe static bool ShowImportSimpleForm(CImportWrapper* self, bool UseWizard, bool bIsTemplate) {
         Quavavan.GARLADOR.Import.ImportDataDefinition definition = GetImportDataDefinition(&self->_importDataDefinition);
         SetImportSimpleForm(&self->_importSimpleForm, new Quavavan.GARLADOR.Import.ImportSimpleForm(definition, definition.EnhancedMode, bIsTemplate));
         return GetImportSimpleForm(&self->_importSimpleForm).ShowDialog() == System.Windows.Forms.DialogResult.OK;
     }
 
-    public unsafe static bool ajz(CImportWrapper* self, bool bIsTemplate) {
+    public unsafe static bool ShowImportWizard(CImportWrapper* self, bool bIsTemplate) {
         Quavavan.GARLADOR.Import.ImportDataDefinition definition = GetImportDataDefinition(&self->_importDataDefinition);
         SetImportWizard(&self->_importWizard, new Quavavan.GARLADOR.Import.ImportWizard(definition, definition.EnhancedMode, bIsTemplate));
         return GetImportWizard(&self->_importWizard).ShowDialog() == System.Windows.Forms.DialogResult.OK;

@@ -756,7 +756,7 @@ internal partial class Module {
 	/// The object is always destroyed through anh. Its memory is freed only when bit 1 of flags is
 	/// set.
 	/// </summary>
-	public static unsafe void* acg(CPartsDBWrapper* self, uint flags) {
+	public static unsafe void* DeletePartsDBWrapper(CPartsDBWrapper* self, uint flags) {
 		anh(self);
 		if ((flags & 1u) != 0u) {
 			delete((void*)self);

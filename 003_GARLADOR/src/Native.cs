@@ -89,23 +89,23 @@ internal unsafe struct tagSequenceParameters
 /// <summary>
 /// A GCHandle kept as an int: the managed object a wrapper holds.
 /// </summary>
-internal struct eo { public int _target; }
-internal struct er { public int _target; }
-internal struct es { public int _target; }
-internal struct et { public int _target; }
-internal struct eu { public int _target; }
-internal struct ev { public int _target; }
-internal struct ey { public int _target; }
-internal struct fa { public int _target; }
-internal struct fb { public int _target; }
-internal struct fc { public int _target; }
-internal struct fd { public int _target; }
-internal struct fe { public int _target; }
-internal struct fk { public int _target; }
-internal struct fl { public int _target; }
-internal struct fm { public int _target; }
+internal struct CommandMultiplierFormW { public int _target; }
+internal struct DateTimeDataDefinitionW { public int _target; }
+internal struct DateTimeFormW { public int _target; }
+internal struct FormattedStringW { public int _target; }
+internal struct FavoritePartsListDlgW { public int _target; }
+internal struct FileNewDlgW { public int _target; }
+internal struct FontDlgW { public int _target; }
+internal struct ImportDataDefinitionW { public int _target; }
+internal struct ImportDataFormW { public int _target; }
+internal struct ImportSimpleFormW { public int _target; }
+internal struct ImportWizardW { public int _target; }
+internal struct LabelPartSetupDlgW { public int _target; }
+internal struct FileNewWizardCtrlW { public int _target; }
+internal struct ObjectPropertiesSheetW { public int _target; }
+internal struct PartsDBMgrW { public int _target; }
 internal struct fs { public int _target; }
-internal struct ft { public int _target; }
+internal struct SimpleSequencingFormW { public int _target; }
 internal struct AdvancedSequenceDataW { public int _target; }
 internal struct AdvancedSequenceDialogW { public int _target; }
 internal struct BlockSequencingFormW { public int _target; }
@@ -120,13 +120,13 @@ internal struct ZoomDlgW { public int _target; }
 internal struct CZoomDlgWrapper { public ZoomDlgW _thisWrapper; }
 internal struct CUserDefaultsWrapper { public UserDefaultsDlgW _thisWrapper; }
 internal struct CWelcomeDlgWrapper { public WelcomeDlgW _thisWrapper; public bool SkipWelcome; public int UserSelection; }
-internal struct CFileNewDlgWrapper { public ev _thisWrapper; }
-internal struct CFavoritePartsListDlgWrapper { public eu _thisWrapper; }
-internal struct CFontDlgWrapper { public ey _thisWrapper; }
-internal struct CLabelPartSetupDlgWrapper { public fe _thisWrapper; }
-internal struct CObjectPropertiesWrapper { public fl _thisWrapper; }
-internal struct CNewDataCommWrapper { public fk _thisWrapper; }
-internal struct CPartsDBWrapper { public fm _thisWrapper; }
+internal struct CFileNewDlgWrapper { public FileNewDlgW _thisWrapper; }
+internal struct CFavoritePartsListDlgWrapper { public FavoritePartsListDlgW _thisWrapper; }
+internal struct CFontDlgWrapper { public FontDlgW _thisWrapper; }
+internal struct CLabelPartSetupDlgWrapper { public LabelPartSetupDlgW _thisWrapper; }
+internal struct CObjectPropertiesWrapper { public ObjectPropertiesSheetW _thisWrapper; }
+internal struct CNewDataCommWrapper { public FileNewWizardCtrlW _thisWrapper; }
+internal struct CPartsDBWrapper { public PartsDBMgrW _thisWrapper; }
 
 /// <summary>
 /// The sequencing dialogs' handles come first; the formatting, sequencing and 110-block data
@@ -135,7 +135,7 @@ internal struct CPartsDBWrapper { public fm _thisWrapper; }
 [StructLayout(LayoutKind.Explicit)]
 internal struct CSequencingWrapper
 {
-    [FieldOffset(0)] public ft _simpleSequencingForm;
+    [FieldOffset(0)] public SimpleSequencingFormW _simpleSequencingForm;
     [FieldOffset(4)] public fs _advancedSequenceData;
     [FieldOffset(8)] public AdvancedSequenceDialogW _advancedSequencingForm;
     [FieldOffset(12)] public SequencingWizardW _sequencingWizard;
@@ -149,9 +149,9 @@ internal struct CSequencingWrapper
 [StructLayout(LayoutKind.Explicit)]
 internal struct CDateTimeWrapper
 {
-    [FieldOffset(84)] public er _dateTimeDataDefinition;
-    [FieldOffset(88)] public es _dateTimeForm;
-    [FieldOffset(92)] public et _formattedString;
+    [FieldOffset(84)] public DateTimeDataDefinitionW _dateTimeDataDefinition;
+    [FieldOffset(88)] public DateTimeFormW _dateTimeForm;
+    [FieldOffset(92)] public FormattedStringW _formattedString;
 }
 
 /// <summary>
@@ -161,10 +161,10 @@ internal struct CDateTimeWrapper
 [StructLayout(LayoutKind.Explicit)]
 internal struct CImportWrapper
 {
-    [FieldOffset(296)] public fa _importDataDefinition;
-    [FieldOffset(300)] public fb _importDataForm;
-    [FieldOffset(304)] public fc _importSimpleForm;
-    [FieldOffset(308)] public fd _importWizard;
+    [FieldOffset(296)] public ImportDataDefinitionW _importDataDefinition;
+    [FieldOffset(300)] public ImportDataFormW _importDataForm;
+    [FieldOffset(304)] public ImportSimpleFormW _importSimpleForm;
+    [FieldOffset(308)] public ImportWizardW _importWizard;
 }
 
 namespace ATL

@@ -12,14 +12,14 @@ namespace GARLADOR
         /// </summary>
         public static void ApplyToFile(LabelPart newPart)
         {
-            Module.alk(newPart, true);
+            Module.ApplyOrRestoreLabelPart(newPart, true);
         }
         /// <summary>
         /// Passes false, the reverse of ApplyToFile.
         /// </summary>
         public static void Restore(LabelPart originalPart)
         {
-            Module.alk(originalPart, false);
+            Module.ApplyOrRestoreLabelPart(originalPart, false);
         }
     }
 }
