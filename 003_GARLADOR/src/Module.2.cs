@@ -506,7 +506,7 @@ internal static partial class Module
         return (void*)*(int*)((byte*)lpThis + 588);
     }
 
-    public unsafe static CFontTableArray* agh(CBaseDoc* lpThis)
+    public unsafe static CFontTableArray* GetFontTableArray(CBaseDoc* lpThis)
     {
         return (CFontTableArray*)((byte*)lpThis + 548);
     }

@@ -2,14 +2,14 @@ internal partial class Module {
     /// <summary>
     /// Marks the document modified or clean; every edit command passes 1.
     /// </summary>
-    public unsafe static void yn(CBaseDoc* self, int bModified) {
+    public unsafe static void SetModifiedFlag(CBaseDoc* self, int bModified) {
         SetModifiedFlag((CDocument*)self, bModified);
     }
 
     /// <summary>
     /// The document's first view: the view list sits at +44, just before the modified flag.
     /// </summary>
-    public unsafe static CObject* yh(CBaseDoc* self) {
+    public unsafe static CObject* GetFirstView(CBaseDoc* self) {
         CObList* views = (CObList*)((nint)self + 44);
         __POSITION* position = GetHeadPosition(views);
         return *GetNext(views, &position);
@@ -19,15 +19,15 @@ internal partial class Module {
     /// Marks the document modified and redraws every label with hint 3, as after a change to the
     /// whole list.
     /// </summary>
-    public unsafe static void abs(CBaseDoc* self) {
-        yn(self, 1);
+    public unsafe static void SetModifiedAndRedrawAll(CBaseDoc* self) {
+        SetModifiedFlag(self, 1);
         aro((CDocument*)self, 0, 3, 0);
     }
 
     /// <summary>
-    /// A new label takes the document's default font, the LOGFONT at 964 that abc to abf set.
+    /// A new label takes the document's default font, the LOGFONT at 964 that SetDefaultFontSize to SetDefaultFontUnderline set.
     /// </summary>
-    public unsafe static void aav(CBaseDoc* self, CLabel* label) {
+    public unsafe static void ApplyDefaultFont(CBaseDoc* self, CLabel* label) {
         SetLabelFont(label, (tagLOGFONTW*)((nint)self + 964));
     }
 

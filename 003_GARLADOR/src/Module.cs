@@ -225,7 +225,7 @@ internal partial class Module {
 		return *(byte*)((nint)self + 592) != 0;
 	}
 
-	public static unsafe CPart* xr(CBaseDoc* self) {
+	public static unsafe CPart* GetPart(CBaseDoc* self) {
 		return arb((CLabelList*)((nint)self + 160));
 	}
 
@@ -237,7 +237,7 @@ internal partial class Module {
 		return *(int*)((nint)self + 104);
 	}
 
-	public static unsafe int yi(CBaseDoc* self) {
+	public static unsafe int GetLabelCount(CBaseDoc* self) {
 		return arm((CLabelList*)((nint)self + 160));
 	}
 
@@ -248,7 +248,7 @@ internal partial class Module {
 	/// <summary>
 	/// Fills copies starting at startingLabel and stepping skipPattern + 1 each time; e.g. start 2,
 	/// copies 3, skip 1 fills indices 2, 4, 6. Indices with no label are passed over but still use
-	/// up a copy. With copies of zero or less nothing is filled, but abs still runs.
+	/// up a copy. With copies of zero or less nothing is filled, but SetModifiedAndRedrawAll still runs.
 	/// </summary>
 	public static unsafe void yr(CBaseDoc* self, int startingLabel, int copies, int skipPattern) {
 		asl((CLabelList*)((nint)self + 160));
@@ -268,14 +268,14 @@ internal partial class Module {
 				remaining = remaining - 1u;
 			} while (remaining > 0u);
 		}
-		abs(self);
+		SetModifiedAndRedrawAll(self);
 	}
 
 	/// <summary>
 	/// Switches the view into mode 1 only if it is not already in that mode.
 	/// </summary>
 	public static unsafe void yz(CBaseDoc* self) {
-		CBaseVIEW* view = (CBaseVIEW*)yh(self);
+		CBaseVIEW* view = (CBaseVIEW*)GetFirstView(self);
 		if (*(int*)((nint)view + 104) != 1) {
 			arz(view, 1);
 		}
@@ -287,7 +287,7 @@ internal partial class Module {
 	public static unsafe void zb(CBaseDoc* self) {
 		asa(arw((CLabelList*)((nint)self + 160)));
 		aro((CDocument*)self, 0, 2, 0);
-		yn(self, 1);
+		SetModifiedFlag(self, 1);
 	}
 
 	public static unsafe void zd(CBaseDoc* self) {
@@ -315,7 +315,7 @@ internal partial class Module {
 	}
 
 	public static unsafe void zp(CBaseDoc* self) {
-		abs(self);
+		SetModifiedAndRedrawAll(self);
 	}
 
 	/// <summary>
@@ -326,7 +326,7 @@ internal partial class Module {
 		CBaseDoc* labels = (CBaseDoc*)((nint)self + 160);
 		arn((CUndoMgr*)((nint)self + 1080), 3, (CObject*)arw((CLabelList*)labels), 0);
 		asx((CLabelList*)labels, true, false);
-		yn(self, 1);
+		SetModifiedFlag(self, 1);
 		aro((CDocument*)self, 0, 2, 0);
 	}
 
@@ -334,7 +334,7 @@ internal partial class Module {
 		CBaseDoc* labels = (CBaseDoc*)((nint)self + 160);
 		arn((CUndoMgr*)((nint)self + 1080), 3, (CObject*)arw((CLabelList*)labels), 0);
 		asx((CLabelList*)labels, false, true);
-		yn(self, 1);
+		SetModifiedFlag(self, 1);
 		aro((CDocument*)self, 0, 2, 0);
 	}
 
@@ -342,7 +342,7 @@ internal partial class Module {
 		CBaseDoc* labels = (CBaseDoc*)((nint)self + 160);
 		arn((CUndoMgr*)((nint)self + 1080), 3, (CObject*)arw((CLabelList*)labels), 0);
 		asy((CLabelList*)labels, 3, 2);
-		yn(self, 1);
+		SetModifiedFlag(self, 1);
 		aro((CDocument*)self, 0, 2, 0);
 	}
 
@@ -350,7 +350,7 @@ internal partial class Module {
 		CBaseDoc* labels = (CBaseDoc*)((nint)self + 160);
 		arn((CUndoMgr*)((nint)self + 1080), 3, (CObject*)arw((CLabelList*)labels), 0);
 		asy((CLabelList*)labels, 3, 1);
-		yn(self, 1);
+		SetModifiedFlag(self, 1);
 		aro((CDocument*)self, 0, 2, 0);
 	}
 
@@ -358,7 +358,7 @@ internal partial class Module {
 		CBaseDoc* labels = (CBaseDoc*)((nint)self + 160);
 		arn((CUndoMgr*)((nint)self + 1080), 3, (CObject*)arw((CLabelList*)labels), 0);
 		asy((CLabelList*)labels, 3, 0);
-		yn(self, 1);
+		SetModifiedFlag(self, 1);
 		aro((CDocument*)self, 0, 2, 0);
 	}
 
@@ -366,7 +366,7 @@ internal partial class Module {
 		CBaseDoc* labels = (CBaseDoc*)((nint)self + 160);
 		arn((CUndoMgr*)((nint)self + 1080), 3, (CObject*)arw((CLabelList*)labels), 0);
 		asy((CLabelList*)labels, 2, 3);
-		yn(self, 1);
+		SetModifiedFlag(self, 1);
 		aro((CDocument*)self, 0, 2, 0);
 	}
 
@@ -374,7 +374,7 @@ internal partial class Module {
 		CBaseDoc* labels = (CBaseDoc*)((nint)self + 160);
 		arn((CUndoMgr*)((nint)self + 1080), 3, (CObject*)arw((CLabelList*)labels), 0);
 		asy((CLabelList*)labels, 0, 3);
-		yn(self, 1);
+		SetModifiedFlag(self, 1);
 		aro((CDocument*)self, 0, 2, 0);
 	}
 
@@ -382,7 +382,7 @@ internal partial class Module {
 		CBaseDoc* labels = (CBaseDoc*)((nint)self + 160);
 		arn((CUndoMgr*)((nint)self + 1080), 3, (CObject*)arw((CLabelList*)labels), 0);
 		asy((CLabelList*)labels, 1, 3);
-		yn(self, 1);
+		SetModifiedFlag(self, 1);
 		aro((CDocument*)self, 0, 2, 0);
 	}
 
@@ -405,7 +405,7 @@ internal partial class Module {
 		}
 		asz(arw((CLabelList*)labels));
 		*(int*)((nint)self + 1060) = 0;
-		yn(self, 1);
+		SetModifiedFlag(self, 1);
 		aro((CDocument*)self, 0, 2, 0);
 	}
 
@@ -423,7 +423,7 @@ internal partial class Module {
 		}
 		asz(arw((CLabelList*)labels));
 		*(int*)((nint)self + 1060) = 1;
-		yn(self, 1);
+		SetModifiedFlag(self, 1);
 		aro((CDocument*)self, 0, 2, 0);
 	}
 
@@ -441,14 +441,14 @@ internal partial class Module {
 		}
 		asz(arw((CLabelList*)labels));
 		*(int*)((nint)self + 1060) = 2;
-		yn(self, 1);
+		SetModifiedFlag(self, 1);
 		aro((CDocument*)self, 0, 2, 0);
 	}
 
 	/// <summary>
 	/// Alignment follows one of two paths, depending on the app setting from atf. One path works on
 	/// the selection, like justification does; the other applies the value to the whole label list.
-	/// The chosen value is stored at 1064, and acb copies it into each new label.
+	/// The chosen value is stored at 1064, and InsertLabel copies it into each new label.
 	/// </summary>
 	public static unsafe void aai(CBaseDoc* self) {
 		CBaseDoc* labels = (CBaseDoc*)((nint)self + 160);
@@ -470,9 +470,9 @@ internal partial class Module {
 		asz(arw((CLabelList*)labels));
 		*(int*)((nint)self + 1064) = 0;
 		// This redraw uses hint 1, where the justification commands use hint 2. Here the redraw
-		// comes before yn, while aaj and aak call yn first.
+		// comes before SetModifiedFlag, while aaj and aak call it first.
 		aro((CDocument*)self, 0, 1, 0);
-		yn(self, 1);
+		SetModifiedFlag(self, 1);
 	}
 
 	public static unsafe void aaj(CBaseDoc* self) {
@@ -494,7 +494,7 @@ internal partial class Module {
 		}
 		asz(arw((CLabelList*)labels));
 		*(int*)((nint)self + 1064) = 1;
-		yn(self, 1);
+		SetModifiedFlag(self, 1);
 		aro((CDocument*)self, 0, 1, 0);
 	}
 
@@ -517,7 +517,7 @@ internal partial class Module {
 		}
 		asz(arw((CLabelList*)labels));
 		*(int*)((nint)self + 1064) = 2;
-		yn(self, 1);
+		SetModifiedFlag(self, 1);
 		aro((CDocument*)self, 0, 1, 0);
 	}
 
@@ -535,7 +535,7 @@ internal partial class Module {
 	/// compared, so a mixed or empty state can be shown. Without a selection, the stored default is
 	/// compared instead.
 	/// </summary>
-	public static unsafe void aaw(CBaseDoc* self, CCmdUI* pCmdUI, int justification) {
+	public static unsafe void OnUpdateJustification(CBaseDoc* self, CCmdUI* pCmdUI, int justification) {
 		int selected, state;
 		if (*(int*)((nint)asw((CLabelList*)((nint)self + 160)) + 12) != 0) {
 			selected = awb(asw((CLabelList*)((nint)self + 160)));
@@ -553,7 +553,7 @@ internal partial class Module {
 	/// Mirrors the two paths in aai, so the check state comes from the same place the command wrote
 	/// to.
 	/// </summary>
-	public static unsafe void aax(CBaseDoc* self, CCmdUI* pCmdUI, int alignment) {
+	public static unsafe void OnUpdateAlignment(CBaseDoc* self, CCmdUI* pCmdUI, int alignment) {
 		int state, listAlignment;
 		if (atf(GetAppPtr())) {
 			if (*(int*)((nint)asw((CLabelList*)((nint)self + 160)) + 12) != 0) {
@@ -583,13 +583,13 @@ internal partial class Module {
 		*(int*)((nint)self + 960) = value;
 	}
 
-	public static unsafe void abc(CBaseDoc* self, int fontSize) {
+	public static unsafe void SetDefaultFontSize(CBaseDoc* self, int fontSize) {
 		if (fontSize > 0) {
 			*(int*)((nint)self + 964) = -MulDiv(fontSize, 1000, 72);
 		}
 	}
 
-	public static unsafe void abd(CBaseDoc* self, bool bValue) {
+	public static unsafe void SetDefaultFontBold(CBaseDoc* self, bool bValue) {
 		nint weightField = (nint)self + 980;
 		int weight;
 		if (!bValue) {
@@ -600,11 +600,11 @@ internal partial class Module {
 		*(int*)weightField = weight;
 	}
 
-	public static unsafe void abe(CBaseDoc* self, bool bValue) {
+	public static unsafe void SetDefaultFontItalic(CBaseDoc* self, bool bValue) {
 		*(bool*)((nint)self + 984) = bValue;
 	}
 
-	public static unsafe void abf(CBaseDoc* self, bool bValue) {
+	public static unsafe void SetDefaultFontUnderline(CBaseDoc* self, bool bValue) {
 		*(bool*)((nint)self + 985) = bValue;
 	}
 
@@ -616,7 +616,7 @@ internal partial class Module {
 		return *(int*)((nint)self + 1056);
 	}
 
-	public static unsafe int abi(CBaseDoc* self) {
+	public static unsafe int GetJustification(CBaseDoc* self) {
 		return *(int*)((nint)self + 1060);
 	}
 
@@ -644,7 +644,7 @@ internal partial class Module {
 	/// 30 labels per page and a count of 47, the remainder is 17, so 13 labels are appended. If the
 	/// count is already a multiple of the page size, nothing is added.
 	/// </summary>
-	public static unsafe void abr(CBaseDoc* self) {
+	public static unsafe void PadToFullPages(CBaseDoc* self) {
 		uint remaining;
 		int missing, remainder, perPage;
 		CPart* part = arb((CLabelList*)((nint)self + 160));
@@ -658,7 +658,7 @@ internal partial class Module {
 		if (0 < missing) {
 			remaining = (uint)missing;
 			do {
-				acb(self, 0);
+				InsertLabel(self, 0);
 				remaining = remaining - 1u;
 			} while (remaining > 0u);
 		}
@@ -668,14 +668,14 @@ internal partial class Module {
 	/// A non-null but empty selection records no undo step and returns false. A null list is passed
 	/// on to the undo manager.
 	/// </summary>
-	public static unsafe bool abu(CBaseDoc* self, CSelLabelList* pList, int type, CLinkedObject* pLinkedObject) {
+	public static unsafe bool RecordUndo(CBaseDoc* self, CSelLabelList* pList, int type, CLinkedObject* pLinkedObject) {
 		if (pList != null && *(int*)((nint)pList + 12) == 0) {
 			return false;
 		}
 		return arn((CUndoMgr*)((nint)self + 1080), type, (CObject*)pList, pLinkedObject);
 	}
 
-	public static unsafe bool abu(CBaseDoc* self, CSelLabelList* pList, int type, CObList* pObjects) {
+	public static unsafe bool RecordUndo(CBaseDoc* self, CSelLabelList* pList, int type, CObList* pObjects) {
 		if (pList != null && *(int*)((nint)pList + 12) == 0) {
 			return false;
 		}
@@ -690,9 +690,9 @@ internal partial class Module {
 	/// Insertion is allowed only if capacity minus the requested count minus the current count is
 	/// still zero or more; e.g. 30 - 5 - 24 = 1 passes, and 30 - 7 - 24 = -1 fails.
 	/// </summary>
-	public static unsafe bool abx(CBaseDoc* self, int NoLabelsToInsert) {
+	public static unsafe bool CanInsertLabels(CBaseDoc* self, int NoLabelsToInsert) {
 		bool canInsert = false;
-		if (auc((CLabelList*)((nint)self + 160)) - NoLabelsToInsert - yi(self) >= 0) {
+		if (auc((CLabelList*)((nint)self + 160)) - NoLabelsToInsert - GetLabelCount(self) >= 0) {
 			canInsert = true;
 		}
 		return canInsert;
@@ -707,10 +707,10 @@ internal partial class Module {
 	/// overload applies the user default through auh, and only while the flag at 592 is clear; the
 	/// index overload never does.
 	/// </summary>
-	public static unsafe CLabel* acb(CBaseDoc* self, CLabel* pBefore) {
+	public static unsafe CLabel* InsertLabel(CBaseDoc* self, CLabel* pBefore) {
 		CLabel* label = aru((CLabelList*)((nint)self + 160), pBefore);
 		if (label != null) {
-			aav(self, label);
+			ApplyDefaultFont(self, label);
 			auj(label, *(int*)((nint)self + 1064));
 			aui(label, *(int*)((nint)self + 960));
 			if (*(byte*)((nint)self + 592) == 0) {
@@ -720,17 +720,17 @@ internal partial class Module {
 		return label;
 	}
 
-	public static unsafe CLabel* acb(CBaseDoc* self, int nIndex) {
+	public static unsafe CLabel* InsertLabel(CBaseDoc* self, int nIndex) {
 		CLabel* label = aru((CLabelList*)((nint)self + 160), nIndex);
 		if (label != null) {
-			aav(self, label);
+			ApplyDefaultFont(self, label);
 			auj(label, *(int*)((nint)self + 1064));
 			aui(label, *(int*)((nint)self + 960));
 		}
 		return label;
 	}
 
-	public static unsafe int acc(CBaseDoc* self) {
+	public static unsafe int GetAlignment(CBaseDoc* self) {
 		return *(int*)((nint)self + 1064);
 	}
 
@@ -741,14 +741,14 @@ internal partial class Module {
 	public static unsafe void acd(CBaseDoc* self, double value) {
 		if (*(double*)((nint)self + 576) != value) {
 			*(double*)((nint)self + 576) = value;
-			yn(self, 1);
+			SetModifiedFlag(self, 1);
 		}
 	}
 
 	public static unsafe void ace(CBaseDoc* self, double value) {
 		if (*(double*)((nint)self + 568) != value) {
 			*(double*)((nint)self + 568) = value;
-			yn(self, 1);
+			SetModifiedFlag(self, 1);
 		}
 	}
 
@@ -768,7 +768,7 @@ internal partial class Module {
 	/// Returns the previous rotation. When the rotation is unchanged, nothing is touched. Otherwise
 	/// the list is rotated and the current label is passed along with the rotation.
 	/// </summary>
-	public static unsafe int ach(CBaseDoc* self, int Rotation) {
+	public static unsafe int SetRotation(CBaseDoc* self, int Rotation) {
 		CBaseDoc* labels = (CBaseDoc*)((nint)self + 160);
 		int oldRotation = aul((CLabelList*)labels);
 		CLabel* current = asl((CLabelList*)labels);
