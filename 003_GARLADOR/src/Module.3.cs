@@ -636,7 +636,7 @@ internal partial class Module {
     }
 
     public unsafe static int LoadToolBar(CToolBar* self, uint nIDResource) {
-        return alz(self, (ushort)nIDResource);
+        return LoadToolBarIntResource(self, (ushort)nIDResource);
     }
 
     public static void InitializeManagedWrapper() {

@@ -130,7 +130,7 @@ internal partial class Module {
     /// <summary>
     /// Loads the toolbar whose resource id is given, as an integer resource name.
     /// </summary>
-    public unsafe static int alz(CToolBar* self, ushort nIDResource) {
+    public unsafe static int LoadToolBarIntResource(CToolBar* self, ushort nIDResource) {
         return LoadToolBarResource(self, (char*)nIDResource);
     }
 
@@ -138,7 +138,7 @@ internal partial class Module {
     /// Releases one sequence element: its three strings, the key at +4, the ending value at +8 and
     /// the starting value at +16.
     /// </summary>
-    public unsafe static void aoa(SequenceGenerationData* self) {
+    public unsafe static void DestroySequenceGenerationData(SequenceGenerationData* self) {
         DestroyString((ATL.CStringT*)((nint)self + 16));
         DestroyString((ATL.CStringT*)((nint)self + 8));
         DestroyString((ATL.CStringT*)((nint)self + 4));

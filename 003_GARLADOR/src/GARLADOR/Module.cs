@@ -239,7 +239,7 @@ using Quavavan.GARLADOR.Sequencing;
                         {
                             // Elements are released one at a time before the block is freed,
                             // because freeing the memory alone would skip per-element cleanup.
-                            aoa((SequenceGenerationData*)((byte*)*i_lightingModules + cy));
+                            DestroySequenceGenerationData((SequenceGenerationData*)((byte*)*i_lightingModules + cy));
                             ++d;
                             cy = cy + 28;
                         } while (d < *d_moduleCount);
@@ -344,7 +344,7 @@ using Quavavan.GARLADOR.Sequencing;
                                 x = nNewSize * 28;
                                 do
                                 {
-                                    aoa((SequenceGenerationData*)((byte*)*i_lightingModules + x));
+                                    DestroySequenceGenerationData((SequenceGenerationData*)((byte*)*i_lightingModules + x));
                                     ++y;
                                     x = x + 28;
                                 } while (y < *d_moduleCount - nNewSize);
