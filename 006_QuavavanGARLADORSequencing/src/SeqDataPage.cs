@@ -1340,16 +1340,16 @@ namespace Quavavan.GARLADOR.Sequencing
             int NumberOfIterations = (int)SequencingFormData.NumberOfIterations;
 
             // Update Radio Buttons based on object type
-            if (SequencingFormData.BarcodeType == -1)
+            if (SequencingFormData.BarcodeType == (int)BarcodeApp.BarCode.NOBARCODE)
             {
                 rbIsTextObject.Visible = false;
                 rbIsBarcodeObject.Visible = false;
             }
-            else if (SequencingFormData.TemplateType == -1)
+            else if (SequencingFormData.TemplateType == (int)TEMPLATE_TYPES.TEMPLATE_LABEL_LIB)
             {
                 rbIsBarcodeObject.Enabled = false;
             }
-            else if (SequencingFormData.TemplateType == 1)
+            else if (SequencingFormData.TemplateType == (int)TEMPLATE_TYPES.TEMPLATE_WIRE_LIB)
             {
                 rbIsTextObject.Enabled = false;
             }

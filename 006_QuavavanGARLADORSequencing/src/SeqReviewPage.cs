@@ -91,13 +91,13 @@ namespace Quavavan.GARLADOR.Sequencing
 				DataGridTextBoxColumn();
 
 			ArrayList seqTypeList = new ArrayList();
-			seqTypeList.Add(new DataPair(LocStringResources.GetString("strDecimal"), 0));
-			seqTypeList.Add(new DataPair(LocStringResources.GetString("strHex"), 1));
-			seqTypeList.Add(new DataPair(LocStringResources.GetString("strOctal"), 2));
-			seqTypeList.Add(new DataPair(LocStringResources.GetString("strConstant"), 3));
-			seqTypeList.Add(new DataPair(LocStringResources.GetString("strAlpha"), 4));
-			seqTypeList.Add(new DataPair(LocStringResources.GetString("strAlphaNumeric"), 5));
-			seqTypeList.Add(new DataPair(LocStringResources.GetString("strCustom"), 6));
+			seqTypeList.Add(new DataPair(LocStringResources.GetString("strDecimal"), (int)SEQUENCE_TYPE.SEQ_TYPE_DECIMAL));
+			seqTypeList.Add(new DataPair(LocStringResources.GetString("strHex"), (int)SEQUENCE_TYPE.SEQ_TYPE_HEX));
+			seqTypeList.Add(new DataPair(LocStringResources.GetString("strOctal"), (int)SEQUENCE_TYPE.SEQ_TYPE_OCTAL));
+			seqTypeList.Add(new DataPair(LocStringResources.GetString("strConstant"), (int)SEQUENCE_TYPE.SEQ_TYPE_CONSTANT));
+			seqTypeList.Add(new DataPair(LocStringResources.GetString("strAlpha"), (int)SEQUENCE_TYPE.SEQ_TYPE_ALPHA));
+			seqTypeList.Add(new DataPair(LocStringResources.GetString("strAlphaNumeric"), (int)SEQUENCE_TYPE.SEQ_TYPE_ALPHANUMERIC));
+			seqTypeList.Add(new DataPair(LocStringResources.GetString("strCustom"), (int)SEQUENCE_TYPE.SEQ_TYPE_CUSTOM));
 			
 			dataGridTextBoxColumnType = new
 				DataGridComboBoxColumn(seqTypeList, "TypeName", "TypeValue", 1);

@@ -25,7 +25,7 @@ namespace Quavavan.GARLADOR.Sequencing
 		/// </summary>
 		public void Initialize()
 		{
-			SerialType      = 0;
+			SerialType      = (uint)SEQUENCE_TYPE.SEQ_TYPE_DECIMAL;
 			endingValue     = "";
 			startingValue   = "";
 			priority        = 1;
@@ -48,19 +48,19 @@ namespace Quavavan.GARLADOR.Sequencing
 				// character as 0, otherwise as 1.
 				switch (serialType)
 				{
-					case 0:	// Decimal   0-9
-					case 1: // Hex       0-9,A-F
-					case 2: // Octal     0-7
-					case 5:	// Alpha-Numeric
+					case (uint)SEQUENCE_TYPE.SEQ_TYPE_DECIMAL:	// Decimal   0-9
+					case (uint)SEQUENCE_TYPE.SEQ_TYPE_HEX: // Hex       0-9,A-F
+					case (uint)SEQUENCE_TYPE.SEQ_TYPE_OCTAL: // Octal     0-7
+					case (uint)SEQUENCE_TYPE.SEQ_TYPE_ALPHANUMERIC:	// Alpha-Numeric
 						zeroBasedKey = true;
 						break;
 
-					// Types 3, 4 and 6 are not zero-based, so a run over a letter key goes past
+					// Constant, alpha and custom are not zero-based, so a run over a letter key goes past
 					// its last character by prefixing a new first character rather than carrying a
 					// zero.
-					case 3:
-					case 4:
-					case 6:
+					case (uint)SEQUENCE_TYPE.SEQ_TYPE_CONSTANT:
+					case (uint)SEQUENCE_TYPE.SEQ_TYPE_ALPHA:
+					case (uint)SEQUENCE_TYPE.SEQ_TYPE_CUSTOM:
 						zeroBasedKey = false;
 						break;
 
@@ -70,27 +70,27 @@ namespace Quavavan.GARLADOR.Sequencing
 				}
 				switch (serialType)
 				{
-					case 0:	// Decimal   0-9
+					case (uint)SEQUENCE_TYPE.SEQ_TYPE_DECIMAL:	// Decimal   0-9
 						sequencingKey = rmStrings.GetString("strDecimalKey");
 						break;
-					case 1: // Hex       0-9,A-F
+					case (uint)SEQUENCE_TYPE.SEQ_TYPE_HEX: // Hex       0-9,A-F
 						sequencingKey = rmStrings.GetString("strHexKey");
 						break;
-					case 2: // Octal     0-7
+					case (uint)SEQUENCE_TYPE.SEQ_TYPE_OCTAL: // Octal     0-7
 						sequencingKey = rmStrings.GetString("strOctalKey");
 						break;
-					case 4: // Alpha
+					case (uint)SEQUENCE_TYPE.SEQ_TYPE_ALPHA: // Alpha
 						sequencingKey = rmStrings.GetString("strAlphaKey");
 						break;
 						
-					case 5:	// Alpha-Numeric
+					case (uint)SEQUENCE_TYPE.SEQ_TYPE_ALPHANUMERIC:	// Alpha-Numeric
 						sequencingKey = rmStrings.GetString("strAlphaNumericKey");
 						break;
 
-					// No key is loaded for 3 and 6; the current SequencingKey is kept, so a custom
+					// No key is loaded for constant and custom; the current SequencingKey is kept, so a custom
 					// key must be set through SequencingKey.
-					case 3:
-					case 6:	// Custom
+					case (uint)SEQUENCE_TYPE.SEQ_TYPE_CONSTANT:
+					case (uint)SEQUENCE_TYPE.SEQ_TYPE_CUSTOM:	// Custom
 						break;
 					// An unknown type falls back to the decimal alphabet but stays non-zero-based,
 					// as the first switch sets.

@@ -74,11 +74,11 @@ namespace Quavavan.GARLADOR.Sequencing
 			StartValue = string.Copy(BlockSequencingData.StartingValue);
 			string labelText;
 
-			if (BlockSequencingData.BlockType == 0)
+			if (BlockSequencingData.BlockType == (uint)BlockTypes._110BackboneSep)
 			{
 				SequencingKey = BlockSequencingData.SequencingKey;
 				NumericStartValue = ToLong(StartValue, SequencingKey, true);
-				// For BlockType 0 each pass of the outer loop below emits LabelsPerRow + 1 labels
+				// For _110BackboneSep each pass of the outer loop below emits LabelsPerRow + 1 labels
 				// and doubles the iterations.
 				NumericEndValue = 2 * BlockSequencingData.LabelsPerRow * BlockSequencingData.NumberOfIterations * BlockSequencingData.PairsPerBlock + NumericStartValue;
 
@@ -162,9 +162,9 @@ namespace Quavavan.GARLADOR.Sequencing
 				{
 					mySequence = new SequenceData();
 					mySequence = AdvancedSequencingData[sequenceCounter];
-					// Type 3 counters never change; priority 0 counters are handled after the
+					// Constant counters never change; priority 0 counters are handled after the
 					// loop.
-					if (mySequence.Priority == NextPriority && mySequence.SerialType != 3 && mySequence.Priority != 0)
+					if (mySequence.Priority == NextPriority && mySequence.SerialType != (uint)SequenceType.CONSTANT && mySequence.Priority != 0)
 					{
 						int myMaxKeyCounter = maxKeyCounter;
 						EndValue = string.Copy(mySequence.EndingValue);
@@ -199,7 +199,7 @@ namespace Quavavan.GARLADOR.Sequencing
 				thisSequence = new SequenceData();
 				thisSequence = AdvancedSequencingData[sequenceCounter];
 				// Priority 0 counters step once on every label, whatever the other counters do.
-				if (thisSequence.Priority == 0 && thisSequence.SerialType != 3)
+				if (thisSequence.Priority == 0 && thisSequence.SerialType != (uint)SequenceType.CONSTANT)
 				{
 					oldKeyCounter = 1;
 					EndValue = string.Copy(thisSequence.EndingValue);
