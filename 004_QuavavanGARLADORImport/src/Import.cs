@@ -815,14 +815,14 @@ public class ImportDataDefinition
 									myString="";
 							else
 							{
-								myString=(string) currentRow[col].ToString();
+								myString=currentRow[col].ToString();
 								oneGoodResult = true;
 							}
 							tempResults.Add(myString);
 						}
 					}
 				}
-				FieldsInResultSet = (int)dt.Columns.Count;
+				FieldsInResultSet = dt.Columns.Count;
 			}
 			else
 			{
@@ -839,7 +839,7 @@ public class ImportDataDefinition
 								myString="";
 							else
 							{
-								myString=(string) currentRow[col].ToString();
+								myString=currentRow[col].ToString();
 								oneGoodResult = true;
 							}
 							tempResults.Add(myString);
@@ -848,7 +848,7 @@ public class ImportDataDefinition
 				}
 				// With no rows, the previous FieldsInResultSet is kept.
 				if( dt.Rows.Count > 0)				
-					FieldsInResultSet = (int)dt.Columns.Count;
+					FieldsInResultSet = dt.Columns.Count;
 			}
 			
 			

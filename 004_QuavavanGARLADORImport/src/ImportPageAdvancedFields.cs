@@ -595,7 +595,7 @@ namespace Quavavan.GARLADOR.Import
 				dgridIncluded.Focus();
 				// Column 1 of the manual grid is the Field combo column, since Object comes first
 				// in the manual table style.
-				dgridIncluded.CurrentCell = new DataGridCell(0, (int)1);
+				dgridIncluded.CurrentCell = new DataGridCell(0, 1);
 				checkDuplicateSide.Checked = false;
 				checkDuplicateSide.Enabled = false;
 			}
@@ -666,7 +666,7 @@ namespace Quavavan.GARLADOR.Import
 				btnFieldRestore.Enabled = true;
 			}
 			dgridIncluded.CurrentCell =
-				new DataGridCell(dgCurrent.RowNumber, (int)0);
+				new DataGridCell(dgCurrent.RowNumber, 0);
 		}
 
 		private void btnMoveDown_Click(object sender, System.EventArgs e)
@@ -697,7 +697,7 @@ namespace Quavavan.GARLADOR.Import
 				btnFieldRestore.Enabled = true;
 			}
 			dgridIncluded.CurrentCell =
-				new DataGridCell(dgCurrent.RowNumber, (int)0);
+				new DataGridCell(dgCurrent.RowNumber, 0);
 		}
 		private void btnFieldDelete_Click(System.Object sender, System.EventArgs e)
 		{
@@ -727,9 +727,9 @@ namespace Quavavan.GARLADOR.Import
 			// Moving the current cell to column 1 and back to column 0 makes the grid commit and
 			// redraw after the row is removed.
 			dgridIncluded.CurrentCell =
-				new DataGridCell(dg.RowNumber, (int)1);
+				new DataGridCell(dg.RowNumber, 1);
 			dgridIncluded.CurrentCell =
-				new DataGridCell(dg.RowNumber, (int)0);
+				new DataGridCell(dg.RowNumber, 0);
 			
 			// fire valid events
 			if (dt.Rows.Count <= 0)
@@ -1217,7 +1217,7 @@ namespace Quavavan.GARLADOR.Import
 			if (dataSourceData.FieldCreationType == FIELD_CREATION_MANUAL )
 			{
 				dgridIncluded.Focus();
-				dgridIncluded.CurrentCell = new DataGridCell(0, (int)1);
+				dgridIncluded.CurrentCell = new DataGridCell(0, 1);
 			}
 
 			if (dt2Use.Rows.Count == 0)

@@ -1345,7 +1345,7 @@ namespace Quavavan.GARLADOR.Import
 			{
 				// A database source skips page 1. GoToNext 2 lands on the fields page, and
 				// btnBack_Click resets GoToBack so Back from there returns to page 0.
-				if (dataSourceData.SourceType == (int)ImportSource.Database)
+				if (dataSourceData.SourceType == ImportSource.Database)
 				{
 					GoToBack = 0;
 					GoToNext = 2;
@@ -1457,7 +1457,7 @@ namespace Quavavan.GARLADOR.Import
 			// option label change with the source type.
 			if (CurrentPage == 1)
 			{
-				if (dataSourceData.SourceType == (int)ImportSource.Text)
+				if (dataSourceData.SourceType == ImportSource.Text)
 				{
 					lblTextOption.Visible = true;
 					lblSourceHeader.Text = LocStringResources.GetString("strTextSource");
@@ -1506,7 +1506,7 @@ namespace Quavavan.GARLADOR.Import
 			// lands on page 0. After the decrement they become GoToNext 1 and GoToBack -1.
 			if (CurrentPage == 2)
 			{
-				if (dataSourceData.SourceType == (int)ImportSource.Database)
+				if (dataSourceData.SourceType == ImportSource.Database)
 				{
 					GoToBack = 0;
 					GoToNext = 2;
