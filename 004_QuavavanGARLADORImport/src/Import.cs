@@ -287,7 +287,7 @@ public class ImportDataDefinition
 			int count;
 			// For text sources, Tables[1] is expected to be the Results table, added after the raw
 			// file rows at index 0. Its view count reflects the current filter.
-			if( SourceType == 0 )
+			if( SourceType == TConnDef.TEXT_FILE )
 				count = dsRawData.Tables[1].DefaultView.Count;
 			else if( loaded && dsRawData.Tables.Contains("Results") )
 				count = dsRawData.Tables["Results"].DefaultView.Count;
@@ -357,7 +357,7 @@ public class ImportDataDefinition
 				switch( SourceType )
 				{
 
-					case 0:
+					case TConnDef.TEXT_FILE:
 						CreateTextFileResultTable();
 						try
 						{
@@ -373,7 +373,7 @@ public class ImportDataDefinition
 							return false;
 						}			
 						break;
-					case 1:
+					case TConnDef.EXCEL_FILE:
 						
 					{
 						var sConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=";
@@ -399,7 +399,7 @@ public class ImportDataDefinition
 						break;
 					}
 						
-					case 2:
+					case TConnDef.LOTUS_FILE:
 
 					
 					{
@@ -426,7 +426,7 @@ public class ImportDataDefinition
 					}					
 						
 						
-					case 4:
+					case TConnDef.MDB_FILE:
 					{
 
 						var da = new System.Data.OleDb.OleDbDataAdapter();
@@ -455,7 +455,7 @@ public class ImportDataDefinition
 						break;
 					}		
 						
-					case 3:						
+					case TConnDef.OTHER_SOURCE:						
 						var daOracle = new System.Data.OleDb.OleDbDataAdapter();
 						var dtOracle = new DataTable();
 						
@@ -653,7 +653,7 @@ public class ImportDataDefinition
 				switch( SourceType )
 				{
 
-					case 0:
+					case TConnDef.TEXT_FILE:
 						CreateTextFileResultTable();
 						dt = dsRawData.Tables[1];
 						try
@@ -666,7 +666,7 @@ public class ImportDataDefinition
 							dt.DefaultView.RowFilter = "F1 = 'adfafe362=11-'";
 						}			
 						break;
-					case 1:
+					case TConnDef.EXCEL_FILE:
 					{
 						var sConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=";
 						var sExtendedProperties = ";Extended Properties=\"Excel 8.0;IMEX=1\"";
@@ -689,7 +689,7 @@ public class ImportDataDefinition
 						break;
 					}
 						
-					case 2:
+					case TConnDef.LOTUS_FILE:
 
 					{
 						var sConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=";
@@ -713,7 +713,7 @@ public class ImportDataDefinition
 					}					
 						
 						
-					case 4:
+					case TConnDef.MDB_FILE:
 						
 						da = new System.Data.OleDb.OleDbDataAdapter();
 						dt = new DataTable();
@@ -738,7 +738,7 @@ public class ImportDataDefinition
 						
 						break;
 						
-					case 3:
+					case TConnDef.OTHER_SOURCE:
 						da = new OleDbDataAdapter();
 						dt = new DataTable();										
 						
@@ -798,7 +798,7 @@ public class ImportDataDefinition
 			string myString;
 			var oneGoodResult = false;
 			
-			if( SourceType == 0 )
+			if( SourceType == TConnDef.TEXT_FILE )
 			{
 				for(int i=0; i<dt.DefaultView.Count; i++)
 				{

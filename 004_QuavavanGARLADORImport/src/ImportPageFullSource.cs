@@ -561,10 +561,10 @@ namespace Quavavan.GARLADOR.Import
 					dataSourceData.SourceType = this.cbDataType.SelectedIndex;
 					break;
 				case 3:
-					this.dataSourceData.SourceType = 4;
+					this.dataSourceData.SourceType = TConnDef.MDB_FILE;
 					break;
 				case 4:
-					this.dataSourceData.SourceType = 3;
+					this.dataSourceData.SourceType = TConnDef.OTHER_SOURCE;
 					break;
 			}
 
@@ -972,18 +972,18 @@ namespace Quavavan.GARLADOR.Import
 				// index 3.
 				switch(this.dataSourceData.SourceType)
 				{
-					case 0:
-					case 1:
-					case 2:
+					case TConnDef.TEXT_FILE:
+					case TConnDef.EXCEL_FILE:
+					case TConnDef.LOTUS_FILE:
 						// Setting SelectedIndex raises cbDataType_SelectedIndexChanged, which
 						// clears editDataSource. That is why the stored connection string is
 						// written to the text box only after this switch.
 						this.cbDataType.SelectedIndex = this.dataSourceData.SourceType;
 						break;
-					case 3:
+					case TConnDef.OTHER_SOURCE:
 						this.cbDataType.SelectedIndex = 4;
 						break;
-					case 4:
+					case TConnDef.MDB_FILE:
 						this.cbDataType.SelectedIndex = 3;
 						break;
 				}
@@ -1025,7 +1025,7 @@ namespace Quavavan.GARLADOR.Import
 			// Changing the delimiter of a text file changes its columns, so the settings that
 			// depend on those columns are cleared and the file is loaded again. This happens
 			// before the connection-string check further down.
-			if(dataSourceData.SourceType == 0) // text file
+			if(dataSourceData.SourceType == TConnDef.TEXT_FILE) // text file
 			{				
 				if(this.rbDelimiterComma.Checked && this.dataSourceData.DelimiterType != 0)
 				{
@@ -1068,7 +1068,7 @@ namespace Quavavan.GARLADOR.Import
 			// An empty source, or an "other" delimiter with no character given, marks the source
 			// invalid and keeps the stored settings.
 			if((this.editDataSource.Text == string.Empty) ||
-				(this.dataSourceData.SourceType == 0 && 
+				(this.dataSourceData.SourceType == TConnDef.TEXT_FILE && 
 				 this.rbDelimiterOther.Checked &&
 				 this.editDelimiterOther.Text == string.Empty))
 			{
@@ -1115,7 +1115,7 @@ namespace Quavavan.GARLADOR.Import
 		/// </summary>
 		public void ControlSaveUD()
 		{
-			if(dataSourceData.SourceType == 0) // text file
+			if(dataSourceData.SourceType == TConnDef.TEXT_FILE) // text file
 			{				
 				if(this.rbDelimiterComma.Checked && this.dataSourceData.DelimiterType != 0)
 				{

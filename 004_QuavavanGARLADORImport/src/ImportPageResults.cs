@@ -288,16 +288,16 @@ namespace Quavavan.GARLADOR.Import
 				{
 					switch (dataSourceData.SourceType)
 					{
-						case 0:
+						case TConnDef.TEXT_FILE:
 							// Source type 0 binds the second table by index; the other types bind
 							// the table named "Results". Type 5 and unknown types leave the grid
 							// unbound.
 							dataGridResults.DataSource = dataSourceData.dsRawData.Tables[1].DefaultView;
 							break;
-						case 1:
-						case 2:
-						case 3:
-						case 4:
+						case TConnDef.EXCEL_FILE:
+						case TConnDef.LOTUS_FILE:
+						case TConnDef.OTHER_SOURCE:
+						case TConnDef.MDB_FILE:
 							dataGridResults.DataSource = dataSourceData.dsRawData.Tables["Results"].DefaultView;
 							break;
 						case 5:

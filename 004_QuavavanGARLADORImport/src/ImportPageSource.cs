@@ -354,29 +354,29 @@ namespace Quavavan.GARLADOR.Import
 		{
 			// Source type 3 is an ODBC or OLE DB connection string typed by the user, so there is
 			// no file to browse for.
-			if(dataSourceData.SourceType == 3)
+			if(dataSourceData.SourceType == TConnDef.OTHER_SOURCE)
 				return;
 
 			// Set the filter appropriately for the data source selection
 			switch(dataSourceData.SourceType)
 			{
 				// Text File
-				case 0:
+				case TConnDef.TEXT_FILE:
 					openFileDlg.Filter = "Text files (*.txt)|*.txt|All files (*.*)|*.*";
 					break;
 
 				// Excel File
-				case 1:
+				case TConnDef.EXCEL_FILE:
 					openFileDlg.Filter = "Excel files (*.xls)|*.xls|All files (*.*)|*.*";
 					break;
 
 				// Lotus File
-				case 2:
+				case TConnDef.LOTUS_FILE:
 					openFileDlg.Filter = "Lotus files (*.wks)|*.wks;*.wk1;*.wk2;*.wk3;*.wk4|All files (*.*)|*.*";
 					break;
 
 				// Access Database
-				case 4:
+				case TConnDef.MDB_FILE:
 					openFileDlg.Filter = "Access files (*.mdb)|*.mdb|All files (*.*)|*.*";
 					break;
 			}
@@ -625,12 +625,12 @@ namespace Quavavan.GARLADOR.Import
 			switch(type)
 			{
 				// If text file
-				case 0:
+				case TConnDef.TEXT_FILE:
 					somethingFound = LoadTextFile(editDataSource.Text);
 					break;
 
 				// If Excel file
-				case 1:
+				case TConnDef.EXCEL_FILE:
 					// Create a connection to our source file
 					conn = new OleDbConnection();
 					// The file path is pasted straight into the connection string, so a path
@@ -688,7 +688,7 @@ namespace Quavavan.GARLADOR.Import
 					break;
 
 				// If Lotus file
-				case 2:
+				case TConnDef.LOTUS_FILE:
 					// Create a connection to our source file
 					conn = new OleDbConnection();
 					provider = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=";
@@ -743,7 +743,7 @@ namespace Quavavan.GARLADOR.Import
 					break;
 
 				// If Access file
-				case 4:
+				case TConnDef.MDB_FILE:
 					// Create a connection to our source file
 					conn = new OleDbConnection();
 					provider = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=";
@@ -815,7 +815,7 @@ namespace Quavavan.GARLADOR.Import
 					break;
 
 				// If ODBC
-				case 3:
+				case TConnDef.OTHER_SOURCE:
 					bIsODBC = editDataSource.Text.IndexOf("MSDASQL") != -1 || editDataSource.Text.IndexOf("DSN") != -1;
 					// if data source is something else (ODBC)
 					if (bIsODBC)
@@ -987,7 +987,7 @@ namespace Quavavan.GARLADOR.Import
 		public void ControlSetup()
 		{
 			// If the data source added is a text file, show the text file options
-			if(dataSourceData.SourceType == 0)
+			if(dataSourceData.SourceType == TConnDef.TEXT_FILE)
 			{
 				rbDelimiterComma.Enabled = true;
 				rbDelimiterTab.Enabled = true;
@@ -1041,7 +1041,7 @@ namespace Quavavan.GARLADOR.Import
 		public void ControlSave()
 		{
 			// If the data source added is a text file, save the text file options
-			if(dataSourceData.SourceType == 0) // Text file
+			if(dataSourceData.SourceType == TConnDef.TEXT_FILE) // Text file
 			{
 				// Changing the delimiter throws away the chosen table and the field selection,
 				// because the column layout derived from the file may differ.

@@ -506,14 +506,14 @@ namespace Quavavan.GARLADOR.Import
 				{
 					switch (this.dataSourceData.SourceType)
 					{
-						case 0: this.cbDataType.SelectedIndex = 0; break;
-						case 1: this.cbDataType.SelectedIndex = 1; break;
-						case 2: this.cbDataType.SelectedIndex = 2; break;
+						case TConnDef.TEXT_FILE: this.cbDataType.SelectedIndex = 0; break;
+						case TConnDef.EXCEL_FILE: this.cbDataType.SelectedIndex = 1; break;
+						case TConnDef.LOTUS_FILE: this.cbDataType.SelectedIndex = 2; break;
 						// Reverse of the mapping in cbDataType_SelectedIndexChanged: SourceType 3
 						// shows combo 4 and SourceType 4 shows combo 3. Setting SelectedIndex
 						// raises that handler, which clears editDataSource and TableName.
-						case 3: this.cbDataType.SelectedIndex = 4; break;
-						case 4: this.cbDataType.SelectedIndex = 3; break;
+						case TConnDef.OTHER_SOURCE: this.cbDataType.SelectedIndex = 4; break;
+						case TConnDef.MDB_FILE: this.cbDataType.SelectedIndex = 3; break;
 					}
 					// Set after the type switch, because the SelectedIndexChanged handler would
 					// otherwise blank this text.
@@ -635,11 +635,11 @@ namespace Quavavan.GARLADOR.Import
 			// reverse of the one in ControlSetup.
 			switch (this.cbDataType.SelectedIndex)
 			{
-				case 0: this.dataSourceData.SourceType = 0; break;
-				case 1: this.dataSourceData.SourceType = 1; break;
-				case 2: this.dataSourceData.SourceType = 2; break;
-				case 3: this.dataSourceData.SourceType = 4; break;
-				case 4: this.dataSourceData.SourceType = 3; break;
+				case 0: this.dataSourceData.SourceType = TConnDef.TEXT_FILE; break;
+				case 1: this.dataSourceData.SourceType = TConnDef.EXCEL_FILE; break;
+				case 2: this.dataSourceData.SourceType = TConnDef.LOTUS_FILE; break;
+				case 3: this.dataSourceData.SourceType = TConnDef.MDB_FILE; break;
+				case 4: this.dataSourceData.SourceType = TConnDef.OTHER_SOURCE; break;
 			}
 
 			this.OnSourceChanged();
