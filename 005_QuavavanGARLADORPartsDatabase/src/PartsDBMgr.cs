@@ -178,26 +178,26 @@ namespace Quavavan.GARLADOR.PartsDatabase {
 			} else {
 				query = "SELECT * From MasterPartList";
 			}
-			bool printerAdded = false;
+			bool whereAdded = false;
 			if (printerType != string.Empty) {
 				query += " WHERE PrinterType = ?";
-				printerAdded = true;
+				whereAdded = true;
 			}
 			if (familyOrType != "All" && familyOrType != string.Empty) {
-				if (printerAdded)
+				if (whereAdded)
 					query += " AND ";
 				else {
 					query += " WHERE ";
-					printerAdded = true;
+					whereAdded = true;
 				}
 				query += "FamilyName = ?";
 			}
 			if (custom) {
-				if (printerAdded) {
+				if (whereAdded) {
 					query += " AND Custom = true";
 				} else {
 					query += " WHERE Custom = true";
-					printerAdded = true;
+					whereAdded = true;
 				}
 			}
 			// Parameters follow the WHERE clause order: PrinterType first, then FamilyName.
@@ -247,26 +247,26 @@ namespace Quavavan.GARLADOR.PartsDatabase {
 			} else {
 				query = "SELECT * From MasterPartList";
 			}
-			bool printerAdded = false;
+			bool whereAdded = false;
 			if (printerType != string.Empty) {
 				query += " WHERE PrinterType = ?";
-				printerAdded = true;
+				whereAdded = true;
 			}
 			if (type != PartsDBRes.GetString("strAll") && type != string.Empty) {
-				if (printerAdded)
+				if (whereAdded)
 					query += " AND ";
 				else {
 					query += " WHERE ";
-					printerAdded = true;
+					whereAdded = true;
 				}
 				query += "OutputName = ?";
 			}
 			if (subCat != PartsDBRes.GetString("strAll") && subCat != string.Empty) {
-				if (printerAdded)
+				if (whereAdded)
 					query += " AND ";
 				else {
 					query += " WHERE ";
-					printerAdded = true;
+					whereAdded = true;
 				}
 				query += "CategoryName = ?";
 			}
@@ -766,18 +766,18 @@ namespace Quavavan.GARLADOR.PartsDatabase {
 			OleDbCommand command = new OleDbCommand(query,this.partsDBConnection);
 			if (printer != string.Empty)
 				AddParameter(command, "PrinterType", printer);
-			StringCollection toc = new StringCollection();
+			StringCollection outputTypeList = new StringCollection();
 			OleDbDataReader dataReader = null;
 			try {
 				this.partsDBConnection.Open();
 				dataReader = command.ExecuteReader();
 				while(dataReader.Read()) {
-					int outputName = dataReader.GetOrdinal("OutputName");
-					if (!dataReader.IsDBNull(outputName)) {
-						toc.Add(dataReader.GetString(outputName));
+					int outputNameOrdinal = dataReader.GetOrdinal("OutputName");
+					if (!dataReader.IsDBNull(outputNameOrdinal)) {
+						outputTypeList.Add(dataReader.GetString(outputNameOrdinal));
 					}
 				}
-				return toc;
+				return outputTypeList;
 			}
 			catch (OleDbException ex) {
 				Trace.WriteLine(ex.Message);
@@ -837,18 +837,18 @@ namespace Quavavan.GARLADOR.PartsDatabase {
 				AddParameter(command, "PrinterType", printer);
 			if (outputType != string.Empty)
 				AddParameter(command, "OutputName", outputType);
-			StringCollection soc = new StringCollection();
+			StringCollection categoryList = new StringCollection();
 			OleDbDataReader dataReader = null;
 			try {
 				this.partsDBConnection.Open();
 				dataReader = command.ExecuteReader();
 				while(dataReader.Read()) {
-					int dataCategoryName = dataReader.GetOrdinal("CategoryName");
-					if (!dataReader.IsDBNull(dataCategoryName)) {
-						soc.Add(dataReader.GetString(dataCategoryName));
+					int categoryNameOrdinal = dataReader.GetOrdinal("CategoryName");
+					if (!dataReader.IsDBNull(categoryNameOrdinal)) {
+						categoryList.Add(dataReader.GetString(categoryNameOrdinal));
 					}
 				}
-				return soc;
+				return categoryList;
 			}
 			catch (OleDbException ex) {
 				Trace.WriteLine(ex.Message);
