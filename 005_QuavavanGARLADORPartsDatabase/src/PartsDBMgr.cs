@@ -676,8 +676,7 @@ namespace Quavavan.GARLADOR.PartsDatabase {
 			}
 			// insert can't take into account the weird format of .csv files
 			// and somehow, the semicolon pops up.  Get rid of them.
-			string temp = str.Replace(";",",");
-			return temp;
+			return str.Replace(";",",");
 		}
 		/// <summary>
 		/// Replaces Part.zoneArray with the part's zones in the order the database returns them.
