@@ -456,10 +456,10 @@ public class ImportDataDefinition
 					}		
 						
 					case TConnDef.OTHER_SOURCE:						
-						var daOracle = new System.Data.OleDb.OleDbDataAdapter();
-						var dtOracle = new DataTable();
+						var daOther = new System.Data.OleDb.OleDbDataAdapter();
+						var dtOther = new DataTable();
 						
-						string strOracleCommand = Import.Query( this, 
+						string strOtherCommand = Import.Query( this, 
 										                        EditedQuery, 
 														        QueryText );
 						
@@ -468,34 +468,34 @@ public class ImportDataDefinition
 							var adoConn = new ADODB.Connection();
 							adoConn.Open( ConnectionString, null, null, 0 );
 
-							object obj = null;
+							object recordsAffected = null;
 							var mRecordSet = new ADODB.Recordset();
 
-							mRecordSet = adoConn.Execute( strOracleCommand, 
-						                                  out obj,
+							mRecordSet = adoConn.Execute( strOtherCommand, 
+						                                  out recordsAffected,
 						                                   (int)ADODB.CommandTypeEnum.adCmdText );
 
 							// This Fill overload copies the rows of an open ADODB recordset, so
 							// the connection is closed only after Fill.
-							daOracle.Fill( dtOracle, mRecordSet );
+							daOther.Fill( dtOther, mRecordSet );
 
 							adoConn.Close();
 						}
 						else
 						{
-							var sOracleCn = new System.Data.OleDb.OleDbConnection(ConnectionString);
-							var cmd = new System.Data.OleDb.OleDbCommand( strOracleCommand, 
-								sOracleCn );
+							var otherCn = new System.Data.OleDb.OleDbConnection(ConnectionString);
+							var cmd = new System.Data.OleDb.OleDbCommand( strOtherCommand, 
+								otherCn );
 							cmd.CommandTimeout = 30;
-							daOracle = new System.Data.OleDb.OleDbDataAdapter();
-							daOracle.SelectCommand = cmd;
-							daOracle.Fill(dtOracle);						
+							daOther = new System.Data.OleDb.OleDbDataAdapter();
+							daOther.SelectCommand = cmd;
+							daOther.Fill(dtOther);						
 							
 							
 						}
 					
 
-						CreateResultsTable(dtOracle);
+						CreateResultsTable(dtOther);
 						break;
 					
 					case 5:
@@ -755,11 +755,11 @@ public class ImportDataDefinition
 							adoConn = new ADODB.Connection();
 							adoConn.Open( ConnectionString, null, null, 0 );
 
-							object obj = null;
+							object recordsAffected = null;
 							var recordSet = new Recordset();
 
 							recordSet = adoConn.Execute( command, 
-														  out obj,
+														  out recordsAffected,
 														  (int)ADODB.CommandTypeEnum.adCmdText );
 
 							da.Fill( dt, recordSet );

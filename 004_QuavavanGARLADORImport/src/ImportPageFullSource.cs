@@ -863,7 +863,7 @@ namespace Quavavan.GARLADOR.Import
 								isExcel = true;
 							}
 
-							object records;
+							object recordsAffected;
                             this.dataSourceData.dsRawData = new DataSet();
 							DataSet dsDataSource = this.dataSourceData.dsRawData;
 							System.Data.OleDb.OleDbDataAdapter daDataSource = new System.Data.OleDb.OleDbDataAdapter();
@@ -879,8 +879,8 @@ namespace Quavavan.GARLADOR.Import
 									string selectString = "SELECT * FROM [" + strTableName + "]";
 									// Unlike the OLE DB branches, which load only the schema, this
 									// fills every row of each table into the DataSet.
-									ADODB._Recordset test = m_Conn.Execute(selectString, out records, (int)CommandTypeEnum.adCmdText);
-									daDataSource.Fill(dsDataSource, test, strTableName);
+									ADODB._Recordset rsTable = m_Conn.Execute(selectString, out recordsAffected, (int)CommandTypeEnum.adCmdText);
+									daDataSource.Fill(dsDataSource, rsTable, strTableName);
 									found = true;
 								}
 								rsTableList.MoveNext();

@@ -949,7 +949,7 @@ namespace Quavavan.GARLADOR.Import
 			Cursor.Current = Cursors.WaitCursor;
 			string sSQL;
 			OleDbDataAdapter dataAdapter;
-			OleDbConnection olkeConnection;
+			OleDbConnection oleConnection;
 			OleDbCommand oleDbCommand;
 			DataTable oleTables;
 			DataSet dsTemp;
@@ -974,13 +974,13 @@ namespace Quavavan.GARLADOR.Import
 						*/
 						try
 						{
-							olkeConnection = new System.Data.OleDb.OleDbConnection();
+							oleConnection = new System.Data.OleDb.OleDbConnection();
 							string sConnect1, sConnect2;
 
 							sConnect1 = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=";
 							// IMEX=1 makes Jet read columns with mixed content as text.
 							sConnect2 = ";Extended Properties=\"Excel 8.0;IMEX=1\"";
-							olkeConnection.ConnectionString = sConnect1 +editDataSource.Text + sConnect2;
+							oleConnection.ConnectionString = sConnect1 +editDataSource.Text + sConnect2;
 
 							dataAdapter = new System.Data.OleDb.OleDbDataAdapter();
 							this.dataSourceData.dsRawData = new DataSet();
@@ -989,13 +989,13 @@ namespace Quavavan.GARLADOR.Import
 							sSQL = "SELECT * FROM [";
 
 							oleDbCommand = new System.Data.OleDb.OleDbCommand();
-							oleDbCommand.Connection = olkeConnection;
+							oleDbCommand.Connection = oleConnection;
 							dataAdapter.SelectCommand = oleDbCommand;
-							olkeConnection.Open();
+							oleConnection.Open();
 
 							// Restricting TABLE_TYPE to "Table" leaves out system tables.
 							// FillSchema reads only the column structure, not rows.
-							oleTables = olkeConnection.GetOleDbSchemaTable(System.Data.OleDb.OleDbSchemaGuid.Tables,new object[] { null, null, null, "Table" });
+							oleTables = oleConnection.GetOleDbSchemaTable(System.Data.OleDb.OleDbSchemaGuid.Tables,new object[] { null, null, null, "Table" });
 
 							foreach (DataRow thisTable in oleTables.Rows)
 							{
@@ -1003,7 +1003,7 @@ namespace Quavavan.GARLADOR.Import
 								dataAdapter.FillSchema(dsTemp,SchemaType.Mapped,thisTable["TABLE_NAME"].ToString());
 								connectionFound = true;
 							}
-							olkeConnection.Close();
+							oleConnection.Close();
 						}
 						catch (Exception)
 						{
@@ -1019,21 +1019,21 @@ namespace Quavavan.GARLADOR.Import
 							/*	Use code for ADO.NET Lotus Import
 							*/
 
-							olkeConnection = new System.Data.OleDb.OleDbConnection();
+							oleConnection = new System.Data.OleDb.OleDbConnection();
 							string sConnect3, sConnect4;
 							sConnect3 = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=";
 							sConnect4 = ";Extended Properties=LOTUS WK4";
-							olkeConnection.ConnectionString = sConnect3 + this.editDataSource.Text + sConnect4;
+							oleConnection.ConnectionString = sConnect3 + this.editDataSource.Text + sConnect4;
 							dataAdapter = new System.Data.OleDb.OleDbDataAdapter();
 							this.dataSourceData.dsRawData = new DataSet();
 							dsTemp = this.dataSourceData.dsRawData;
 							sSQL = "SELECT * FROM [";
 							oleDbCommand = new System.Data.OleDb.OleDbCommand();
-							oleDbCommand.Connection = olkeConnection;
+							oleDbCommand.Connection = oleConnection;
 							dataAdapter.SelectCommand = oleDbCommand;
-							olkeConnection.Open();
+							oleConnection.Open();
 
-							oleTables = olkeConnection.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, new object[]{null, null, null, "Table"});
+							oleTables = oleConnection.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, new object[]{null, null, null, "Table"});
 
 
 							foreach (DataRow thisTable in oleTables.Rows)
@@ -1042,7 +1042,7 @@ namespace Quavavan.GARLADOR.Import
 								dataAdapter.FillSchema(dsTemp,SchemaType.Mapped,thisTable["TABLE_NAME"].ToString());
 								connectionFound = true;
 							}
-							olkeConnection.Close();
+							oleConnection.Close();
 						}
 						catch (Exception)
 						{
@@ -1052,21 +1052,21 @@ namespace Quavavan.GARLADOR.Import
 					case 3:
 						try
 						{
-							olkeConnection = new System.Data.OleDb.OleDbConnection();
+							oleConnection = new System.Data.OleDb.OleDbConnection();
 							string sConnect5, sConnect6;
 							sConnect5 = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=";
 							sConnect6 = ";Persist Security Info=False";
-							olkeConnection.ConnectionString = sConnect5 + this.editDataSource.Text + sConnect6 ;
+							oleConnection.ConnectionString = sConnect5 + this.editDataSource.Text + sConnect6 ;
 							dataAdapter = new System.Data.OleDb.OleDbDataAdapter();
 							this.dataSourceData.dsRawData = new DataSet();
 							dsTemp = this.dataSourceData.dsRawData;
 							sSQL = "SELECT * FROM [";
 							oleDbCommand = new System.Data.OleDb.OleDbCommand();
-							oleDbCommand.Connection = olkeConnection;
+							oleDbCommand.Connection = oleConnection;
 							dataAdapter.SelectCommand = oleDbCommand;
-							olkeConnection.Open();
+							oleConnection.Open();
 
-							oleTables = olkeConnection.GetOleDbSchemaTable(System.Data.OleDb.OleDbSchemaGuid.Tables,new object[] { null, null, null, "Table" });
+							oleTables = oleConnection.GetOleDbSchemaTable(System.Data.OleDb.OleDbSchemaGuid.Tables,new object[] { null, null, null, "Table" });
 
 							foreach (DataRow thisTable in oleTables.Rows)
 							{
@@ -1075,7 +1075,7 @@ namespace Quavavan.GARLADOR.Import
 								connectionFound = true;
 							}
 
-							System.Data.OleDb.OleDbConnection TempConn = olkeConnection;
+							System.Data.OleDb.OleDbConnection TempConn = oleConnection;
 							// Access and generic OLE DB sources also list views, each added as its
 							// own table.
 							oleTables = TempConn.GetOleDbSchemaTable(System.Data.OleDb.OleDbSchemaGuid.Views,new object[] { null, null, null});
@@ -1086,7 +1086,7 @@ namespace Quavavan.GARLADOR.Import
 								dataAdapter.FillSchema(dsTemp,SchemaType.Mapped,thisTable["TABLE_NAME"].ToString());
 								connectionFound = true;
 							}
-							olkeConnection.Close();
+							oleConnection.Close();
 						}
 						catch (Exception)
 						{
@@ -1122,25 +1122,25 @@ namespace Quavavan.GARLADOR.Import
 
 								dataAdapter = new System.Data.OleDb.OleDbDataAdapter();
 
-								ADODB.Recordset oleDataReader = new ADODB.RecordsetClass();
-								oleDataReader = DataConnection.OpenSchema(ADODB.SchemaEnum.adSchemaTables, Restrictions,System.Type.Missing);
+								ADODB.Recordset rsTableList = new ADODB.RecordsetClass();
+								rsTableList = DataConnection.OpenSchema(ADODB.SchemaEnum.adSchemaTables, Restrictions,System.Type.Missing);
 
-								while (!oleDataReader.EOF)
+								while (!rsTableList.EOF)
 								{
 									string table_name;
-									table_name = oleDataReader.Fields["table_name"].Value.ToString();
+									table_name = rsTableList.Fields["table_name"].Value.ToString();
 
-									if ((bIsExcel == true) || (oleDataReader.Fields["table_type"].Value.ToString().CompareTo("TABLE") == 0))
+									if ((bIsExcel == true) || (rsTableList.Fields["table_type"].Value.ToString().CompareTo("TABLE") == 0))
 									{
-										string SQL0 ="SELECT * FROM [" + table_name + "]";
+										string selectString ="SELECT * FROM [" + table_name + "]";
 										// Unlike the OLE DB paths, the ODBC path reads full data
 										// rows into dsRawData, not just the schema.
-										rValue = DataConnection.Execute(SQL0, out rValue, (int)ADODB.CommandTypeEnum.adCmdText);
+										rValue = DataConnection.Execute(selectString, out rValue, (int)ADODB.CommandTypeEnum.adCmdText);
 
 										dataAdapter.Fill(dsTemp, rValue, table_name);
 										connectionFound = true;
 									}
-									oleDataReader.MoveNext();
+									rsTableList.MoveNext();
 								}
 								DataConnection.Close();
 							}
@@ -1154,19 +1154,19 @@ namespace Quavavan.GARLADOR.Import
 						{
 							try
 							{
-								olkeConnection = new System.Data.OleDb.OleDbConnection();
-								olkeConnection.ConnectionString = editDataSource.Text;
+								oleConnection = new System.Data.OleDb.OleDbConnection();
+								oleConnection.ConnectionString = editDataSource.Text;
 								dataAdapter = new System.Data.OleDb.OleDbDataAdapter();
 								this.dataSourceData.dsRawData = new DataSet();
 								dsTemp = this.dataSourceData.dsRawData;
 								sSQL = "SELECT * FROM [";
 
 								oleDbCommand = new System.Data.OleDb.OleDbCommand();
-								oleDbCommand.Connection = olkeConnection;
+								oleDbCommand.Connection = oleConnection;
 								dataAdapter.SelectCommand = oleDbCommand;
-								olkeConnection.Open();
+								oleConnection.Open();
 
-								oleTables = olkeConnection.GetOleDbSchemaTable(System.Data.OleDb.OleDbSchemaGuid.Tables,new object[] { null, null, null, "Table" });
+								oleTables = oleConnection.GetOleDbSchemaTable(System.Data.OleDb.OleDbSchemaGuid.Tables,new object[] { null, null, null, "Table" });
 
 								foreach (DataRow thisTable in oleTables.Rows)
 								{
@@ -1175,7 +1175,7 @@ namespace Quavavan.GARLADOR.Import
 									connectionFound = true;
 								}
 
-								System.Data.OleDb.OleDbConnection TempConn = olkeConnection;
+								System.Data.OleDb.OleDbConnection TempConn = oleConnection;
 								oleTables = TempConn.GetOleDbSchemaTable(System.Data.OleDb.OleDbSchemaGuid.Views,new object[] { null, null, null});
 
 								foreach (DataRow thisTable in oleTables.Rows)
@@ -1184,7 +1184,7 @@ namespace Quavavan.GARLADOR.Import
 									dataAdapter.FillSchema(dsTemp,SchemaType.Mapped,thisTable["TABLE_NAME"].ToString());
 									connectionFound = true;
 								}
-								olkeConnection.Close();
+								oleConnection.Close();
 							}
 							catch (Exception)
 							{
