@@ -669,8 +669,7 @@ namespace Quavavan.GARLADOR.Sequencing
 			get
 			{
 				LocStringResources = new System.Resources.ResourceManager("Quavavan.GARLADOR.Sequencing.Sequencing", typeof(SimpleSequencingForm).Assembly);
-				string myKey = LocStringResources.GetString("strDecimalKey");
-				return myKey;
+				return LocStringResources.GetString("strDecimalKey");
 			}
 		}
 	}
