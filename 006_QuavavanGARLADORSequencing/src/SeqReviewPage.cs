@@ -1055,12 +1055,12 @@ namespace Quavavan.GARLADOR.Sequencing
 
 					// Ensure minimum amount is one.
 					// Refer to SEQUENCING.CS for methodology behind these calculations.
-					ulong Temp = (ulong) ((Math.Abs(endingValue - startingValue) 
+					ulong componentIterations = (ulong) ((Math.Abs(endingValue - startingValue) 
 						+ Math.Abs(iterationStep)) / Math.Abs(iterationStep));
-					Temp = (Temp == 0) ? 1 : Temp;
+					componentIterations = (componentIterations == 0) ? 1 : componentIterations;
 
 					// Multiply each interim level component together.
-					Iterations = Iterations * Temp;
+					Iterations = Iterations * componentIterations;
 				}
             }
 
