@@ -1,6 +1,6 @@
 /*
  * Stand-in for the native label renderer that was linked into the mixed-mode assembly `part`
- * (not in this repo, not rebuilt). It serves the externs of 002_part/src/DrawCore.cs that
+ * (not in this repo, not rebuilt). It serves the externs of part/src/DrawCore.cs that
  * ManagedTemplate and ManagedWrapper reach: a template keeps the size and the unlocked object
  * types its host handed over, and drawing gives a blank (white) bitmap of the part's shape.
  * A bitmap handle is a libgdiplus GpBitmap, which is what Mono's Image.FromHbitmap takes;

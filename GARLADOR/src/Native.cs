@@ -1,7 +1,7 @@
 // Declarations of the native MFC editor's types and functions that 003's Module names. The
 // native code is not in this repo and is not rebuilt: the types are empty unless Module reads a
 // field, and a call to an extern below fails at run time, so only Module's managed paths run.
-// CLabel, CObList and CPart are part's (002_part), which the editor shares with the renderer.
+// CLabel, CObList and CPart are part's (part), which the editor shares with the renderer.
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
