@@ -52,9 +52,10 @@ namespace GARLADOR.Tests
 		}
 
 		/// <summary>
-		/// Runs action, closing each message box it shows, and returns the messages shown.
+		/// Runs action, closing each message box it shows (or giving it answer), and returns the
+		/// messages shown.
 		/// </summary>
-		public static List<string> MessagesShown(Action action)
+		public static List<string> MessagesShown(Action action, DialogResult answer = DialogResult.None)
 		{
 			List<string> shown = new List<string>();
 			List<Form> closed = new List<Form>();
@@ -66,7 +67,10 @@ namespace GARLADOR.Tests
 					if (text != null && !closed.Contains(form)) {
 						closed.Add(form);
 						shown.Add((string)text.GetValue(form));
-						form.Close();
+						if (answer == DialogResult.None)
+							form.Close();
+						else
+							form.DialogResult = answer;
 						break;
 					}
 				}
@@ -76,6 +80,8 @@ namespace GARLADOR.Tests
 				action();
 			} finally {
 				timer.Dispose();
+				// Lets the box close before another opens.
+				Application.DoEvents();
 			}
 			return shown;
 		}

@@ -268,34 +268,14 @@ public class SequencingTests
 			Assert.Equal("0123456789", table.Rows[1]["SequenceKey"]);
 			// Yes to each "delete?": the first row, then the current one again, leave the third.
 			grid.CurrentRowIndex = 0;
-			Answer(DialogResult.Yes, () => Call(page, "btnDeleteComponent_Click", page, EventArgs.Empty));
-			Answer(DialogResult.Yes, () => Call(page, "btnDeleteComponent_Click", page, EventArgs.Empty));
+			GARLADOR.Tests.PartsDatabaseFixture.MessagesShown(() => Call(page, "btnDeleteComponent_Click", page, EventArgs.Empty), DialogResult.Yes);
+			GARLADOR.Tests.PartsDatabaseFixture.MessagesShown(() => Call(page, "btnDeleteComponent_Click", page, EventArgs.Empty), DialogResult.Yes);
 			Assert.Equal("3", table.Rows.Cast<DataRow>().Single()["Start"]);
 			page.ControlSetup();
 			for (int row = 0; row < 3; row++)
 				grid.Select(row);
-			Answer(DialogResult.Yes, () => Call(page, "btnDeleteComponent_Click", page, EventArgs.Empty));
+			GARLADOR.Tests.PartsDatabaseFixture.MessagesShown(() => Call(page, "btnDeleteComponent_Click", page, EventArgs.Empty), DialogResult.Yes);
 			Assert.Equal("X", table.Rows.Cast<DataRow>().Single()["Start"]);
-		}
-	}
-
-	/// <summary>Runs action, answering each message box it shows.</summary>
-	static void Answer(DialogResult answer, Action action)
-	{
-		Timer timer = new Timer { Interval = 100 };
-		timer.Tick += (s, e) =>
-		{
-			Form box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.GetType().GetField("msgbox_text", Any) != null);
-			if (box != null)
-				box.DialogResult = answer;
-		};
-		timer.Start();
-		try { action(); }
-		finally
-		{
-			timer.Dispose();
-			// Lets the box close before another opens.
-			Application.DoEvents();
 		}
 	}
 
