@@ -447,11 +447,11 @@ namespace Quavavan.GARLADOR.PartsDatabase {
 		#endregion
 		#region Create Functions
 		/// <summary>
-		/// Inserts the part row and then one row per non-empty zone. Name and Desc are rewritten on
-		/// the passed object (quotes doubled, semicolons turned into commas), so the caller sees
-		/// the altered text.
+		/// Inserts the part row and then one row per non-empty zone, all or none. Name and Desc are
+		/// rewritten on the passed object (quotes doubled, semicolons turned into commas), so the
+		/// caller sees the altered text. False after a database error, which the user is shown.
 		/// </summary>
-		public void CreateNewPart(LabelPart newPart) {
+		public bool CreateNewPart(LabelPart newPart) {
 			newPart.Name = this.ReplaceApostrophes(newPart.Name);
 			newPart.Desc = this.ReplaceApostrophes(newPart.Desc);
 			string query = "SELECT FamilyID From PartFamily Where FamilyName = ?";
@@ -464,6 +464,8 @@ namespace Quavavan.GARLADOR.PartsDatabase {
 			int partID = -1;
 			try {
 				this.partsDBConnection.Open();
+				// Closing the connection without Commit rolls the part and its zones back.
+				command.Transaction = this.partsDBConnection.BeginTransaction();
 				dataReader = command.ExecuteReader();
 				if (dataReader.Read()) {
 					familyID = dataReader.GetInt32(dataReader.GetOrdinal("FamilyID"));
@@ -522,8 +524,12 @@ namespace Quavavan.GARLADOR.PartsDatabase {
 						}
 					}
 				}
+				command.Transaction.Commit();
+				return true;
 			} catch (OleDbException ex) {
 				Trace.WriteLine(ex.Message);
+				MessageBox.Show(PartsDBRes.GetString("strDatabaseError"));
+				return false;
 			} finally {
 				if (dataReader != null)
 					dataReader.Close();

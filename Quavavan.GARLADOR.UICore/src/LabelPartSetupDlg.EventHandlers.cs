@@ -78,10 +78,8 @@ namespace Quavavan.GARLADOR.UICore
                     // silently takes a master name.
                     editedPart.Name = saveCustomPartDlg.PartName;
                     editedPart.Custom = true;
-                    partsDBMgr.CreateNewPart(editedPart);
-
-                    //If Wraptor, set up custom part in the .ini file
-                    if (editedPart.PrinterType == "Wraptor")
+                    //If saved and Wraptor, set up custom part in the .ini file
+                    if (partsDBMgr.CreateNewPart(editedPart) && editedPart.PrinterType == "Wraptor")
                     {
                         WraptorDriver wraptorDriver = new WraptorDriver();
                         wraptorDriver.AddCustomPart(editedPart);

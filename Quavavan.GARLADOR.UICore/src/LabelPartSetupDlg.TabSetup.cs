@@ -377,7 +377,8 @@ namespace Quavavan.GARLADOR.UICore
 					createdPart.Name = saveCustomPartDlg.PartName;
 					createdPart.Custom = true;
 					PartsDBMgr partsDBMgr = new PartsDBMgr();
-					partsDBMgr.CreateNewPart(createdPart);
+					if(!partsDBMgr.CreateNewPart(createdPart))
+						return;
 					partsDBMgr.AddToCategory(createdPart.Name, createTabOutputCtrl.Text, string.Empty);
 					if(createdPart.PrinterType == "Wraptor")
 					{

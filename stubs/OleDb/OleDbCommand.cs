@@ -28,6 +28,11 @@ namespace System.Data.OleDb
 
 		public OleDbParameterCollection Parameters { get; private set; }
 
+		/// <summary>
+		/// SQLite keeps one transaction a connection, so the command runs in it without being told.
+		/// </summary>
+		public OleDbTransaction Transaction { get; set; }
+
 		public OleDbDataReader ExecuteReader()
 		{
 			return new OleDbDataReader(OleDbException.Run(() => ToSqlite().ExecuteReader()));

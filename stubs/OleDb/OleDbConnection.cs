@@ -38,6 +38,11 @@ namespace System.Data.OleDb
 			OleDbException.Run(() => { ToSqlite().Open(); return 0; });
 		}
 
+		public OleDbTransaction BeginTransaction()
+		{
+			return new OleDbTransaction(OleDbException.Run(() => ToSqlite().BeginTransaction()));
+		}
+
 		public void Close()
 		{
 			Sqlite.Close();

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Specialized;
 using System.IO;
 using System.Linq;
+using Mono.Data.Sqlite;
 using Quavavan.GARLADOR.PartsDatabase;
 using Xunit;
 
@@ -150,6 +151,25 @@ namespace GARLADOR.Tests
 			Assert.Equal(new[] { "An error occurred while accessing the parts database." },
 				PartsDatabaseFixture.MessagesShown(() => families = new PartsDBMgr().GetAllPartFamilies("", false)));
 			Assert.Null(families);
+		}
+
+		[Fact]
+		public void PartWhoseZoneIsRefusedIsNotCreated()
+		{
+			using (SqliteConnection db = new SqliteConnection("Data Source=" + fixture.DatabaseFile)) {
+				db.Open();
+				new SqliteCommand("CREATE TRIGGER NoZones BEFORE INSERT ON Zones BEGIN SELECT RAISE(ABORT, 'refused'); END", db).ExecuteNonQuery();
+			}
+			LabelPart part = new LabelPart();
+			part.Name = "Tag";
+			part.Desc = "";
+			part.zoneArray = new LabelZone[] { new LabelZone() };
+			part.zoneArray[0].Width = 20000;
+			part.zoneArray[0].Height = 8000;
+			bool created = true;
+			Assert.Single(PartsDatabaseFixture.MessagesShown(() => created = new PartsDBMgr().CreateNewPart(part)));
+			Assert.False(created);
+			Assert.False(new PartsDBMgr().PartNameExists("Tag"));
 		}
 	}
 }
