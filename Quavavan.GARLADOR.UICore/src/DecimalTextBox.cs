@@ -103,8 +103,10 @@ namespace Quavavan.GARLADOR.UICore
                 if (this.Text != string.Empty)
                 {
                     // Parsed with the current culture, so "1,5" reads as 1.5 where comma is the
-                    // separator. A lone separator arrives here as "0" through Text.
-                    return Convert.ToDouble(this.Text);
+                    // separator. A lone separator arrives here as "0" through Text. Pasted text
+                    // skips the key filter, and text that is not a number reads as 0.
+                    double value;
+                    return Double.TryParse(this.Text, out value) ? value : 0.0;
                 }
                 else
                 {

@@ -67,9 +67,10 @@ namespace Quavavan.GARLADOR.UICore
                 // Empty text reads as 0 instead of throwing.
                 if (this.Text != String.Empty)
                 {
-                    // Throws OverflowException for digit strings beyond the int range, such as
-                    // 2147483648.
-                    return Convert.ToInt32(this.Text);
+                    // Pasted text skips the key filter. Text that is not a whole number in the
+                    // int range, such as "abc" or 2147483648, reads as 0 too.
+                    int value;
+                    return Int32.TryParse(this.Text, out value) ? value : 0;
                 }
                 else
                 {

@@ -146,6 +146,19 @@ namespace GARLADOR.Tests
 		}
 
 		[Fact]
+		public void ObjectPropertiesReadPastedTextThatIsNoNumberAsZero()
+		{
+			using (ObjectPropertiesSheet dlg = new ObjectPropertiesSheet(General(1), Text("text"), new MBarcodeObjectData { textData = Text("barcode") }))
+			{
+				Assert.Equal(DialogResult.OK, Show(dlg, () => {
+					Ctl<TextBox>(dlg, "editLeft").Text = "abc";
+					Ctl<TextBox>(dlg, "editRotation").Text = "abc";
+				}, "btnOk"));
+				Assert.Equal(new object[] { 0L, 0 }, new object[] { dlg.generalData.left, dlg.generalData.rotation });
+			}
+		}
+
+		[Fact]
 		public void ObjectPropertiesCarryTheValuesBackUnchangedWhenCancelled()
 		{
 			MBarcodeObjectData barcode = new MBarcodeObjectData { ratio = 3, height = 4000, textData = Text("barcode") };

@@ -135,6 +135,7 @@ namespace GARLADOR.Tests
 		[InlineData("25", true)]
 		[InlineData("400", true)]
 		[InlineData("401", false)]
+		[InlineData("abc", false)]
 		public void CustomZoomMustLieBetween25And400(string percent, bool accepted)
 		{
 			using (ZoomDlg dlg = new ZoomDlg())
